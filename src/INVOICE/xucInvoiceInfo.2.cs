@@ -1,0 +1,2227 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Data;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
+using DevExpress.XtraBars;
+
+namespace Perfect.Sale.Invoice.INVOICE
+{
+    public partial class xucInvoiceInfo : System.Windows.Forms.UserControl
+    {
+        /// <summary>
+        /// Builds the layout, grids, bindings and bar items; every BeginInit above must be paired
+        /// with an EndInit before ResumeLayout.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(xucInvoiceInfo));
+            DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
+            this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
+            this.reportButton = new DevExpress.XtraEditors.SimpleButton();
+            this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
+            this.historyButton = new DevExpress.XtraEditors.SimpleButton();
+            this.selectButton = new DevExpress.XtraEditors.SimpleButton();
+            this.taxIdControl2 = new TaxIdControl();
+            this.printButton = new DevExpress.XtraEditors.SimpleButton();
+            this.exportButton = new DevExpress.XtraEditors.SimpleButton();
+            this.closeButton = new DevExpress.XtraEditors.SimpleButton();
+            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
+            this.saveButton = new DevExpress.XtraEditors.SimpleButton();
+            this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
+            this.historyGrid = new DevExpress.XtraGrid.GridControl();
+            this.historyGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.invoiceHistoryDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceHistory();
+            this.historyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.historyDateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyNumberColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyAmountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyStatusColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.repositoryHistoryLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.historyLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.codeTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.titleTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.printRemarkText = new DevExpress.XtraEditors.TextEdit();
+            this.noteTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.grandTotalEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.discountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.subtotalEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.localCurrencyBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.discountedAmountEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.priceCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.amountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.discountPercentEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.detailGrid = new DevExpress.XtraGrid.GridControl();
+            this.invoiceBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.invoiceDetailsDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceDetails();
+            this.bandedGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
+            this.detailBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.itemCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.itemNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.unitColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryQuantityEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+            this.quantityColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryCustomerLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.historyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.productsDataSet = new Perfect.Sale.Invoice.DS.dsProducts();
+            this.customerGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryNoteEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+            this.amountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.discountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.priceColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.discountColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.amountBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
+            this.calcColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryAmountEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
+            this.repositoryProductLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.searchButton = new DevExpress.XtraEditors.SimpleButton();
+            this.invoiceNumberEdit = new DevExpress.XtraEditors.TextEdit();
+            this.referenceEdit = new DevExpress.XtraEditors.TextEdit();
+            this.exchangeRateEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.currencyComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.invoiceDateEdit = new DevExpress.XtraEditors.DateEdit();
+            this.customerCodeTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.customerNameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.customerTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.addressTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.accountEdit = new DevExpress.XtraEditors.TextEdit();
+            this.addressEdit = new DevExpress.XtraEditors.TextEdit();
+            this.customerNameEdit = new DevExpress.XtraEditors.TextEdit();
+            this.customerIdEdit = new DevExpress.XtraEditors.TextEdit();
+            this.companyLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.currencyListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.customersDataSet = new Perfect.Sale.Invoice.DS.dsCustomers();
+            this.customerLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.codeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.symbolColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.buyerLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.currencyDataSet = new Perfect.Sale.Invoice.DS.dsCurrency();
+            this.currencyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.rateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.activeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.mainGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.statusItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.remarkItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.searchTextItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.searchButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.detailGridItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.summaryGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.lineItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.subTotalItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.taxEditItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.discountEditItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.unitItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.quantityItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.priceItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.amountItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.netEditItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.codeItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.titleItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.statusEditItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.footerGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.noteItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.mainItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.phoneItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.faxItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.taxIdItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.emptySpaceItem = new DevExpress.XtraLayout.EmptySpaceItem();
+            this.invoiceDateItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.currencyItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.discountItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.taxItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.netItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.grandTotalItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.addressItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.taxControlItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.buttonGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.historyGridItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.historyButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.reportButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.saveButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.cancelButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.refreshButtonLayoutItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.exportButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.closeButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.refreshButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.selectButtonItem = new DevExpress.XtraLayout.LayoutControlItem();
+            this.historyListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.invoiceDetailBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.productBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.customerBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.detailGroup = new DevExpress.XtraLayout.LayoutControlGroup();
+            this.invoiceDetailTableAdapter = new Perfect.Sale.Invoice.DS.dsInvoiceDetailsTableAdapters.tbInvoiceDetailTableAdapter();
+            this.gridContextMenu = new DevExpress.XtraBars.PopupMenu(this.components);
+            this.barManager = new DevExpress.XtraBars.BarManager(this.components);
+            this.topDock = new DevExpress.XtraBars.BarDockControl();
+            this.bottomDock = new DevExpress.XtraBars.BarDockControl();
+            this.leftDock = new DevExpress.XtraBars.BarDockControl();
+            this.rightDock = new DevExpress.XtraBars.BarDockControl();
+            this.newItem = new DevExpress.XtraBars.BarButtonItem();
+            this.deleteItem = new DevExpress.XtraBars.BarButtonItem();
+            this.exportItem = new DevExpress.XtraBars.BarButtonItem();
+            this.refreshItem = new DevExpress.XtraBars.BarButtonItem();
+            this.copyItem = new DevExpress.XtraBars.BarButtonItem();
+            this.pasteItem = new DevExpress.XtraBars.BarButtonItem();
+            this.insertItem = new DevExpress.XtraBars.BarButtonItem();
+            this.removeItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveUpItem = new DevExpress.XtraBars.BarButtonItem();
+            this.moveDownItem = new DevExpress.XtraBars.BarButtonItem();
+            this.saveItem = new DevExpress.XtraBars.BarButtonItem();
+            this.printItem = new DevExpress.XtraBars.BarButtonItem();
+            this.undoItem = new DevExpress.XtraBars.BarButtonItem();
+            this.helpItem = new DevExpress.XtraBars.BarButtonItem();
+            this.clearItem = new DevExpress.XtraBars.BarButtonItem();
+            this.customerTableAdapter = new Perfect.Sale.Invoice.DS.dsCustomersTableAdapters.tbCUSTOMERTableAdapter();
+            this.productListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.productTableAdapter = new Perfect.Sale.Invoice.DS.dsProductsTableAdapters.tbPRODUCTTableAdapter();
+            this.currencyTableAdapter = new Perfect.Sale.Invoice.DS.dsCurrencyTableAdapters.tbCURRENCYTableAdapter();
+            this.historyDetailBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.invoiceHistoryTableAdapter = new Perfect.Sale.Core.DS.dsInvoiceHistoryTableAdapters.InvoiceHistoryTableAdapter();
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).BeginInit();
+            this.layoutControl.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceHistoryDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statusItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.remarkItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchTextItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.summaryGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lineItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subTotalItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxEditItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountEditItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.unitItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.quantityItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netEditItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.codeItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.titleItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statusEditItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.footerGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.noteItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.phoneItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.faxItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxIdItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grandTotalItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxControlItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.saveButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cancelButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.refreshButtonLayoutItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.exportButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.closeButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.refreshButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selectButtonItem)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyListBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridContextMenu)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productListBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyDetailBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // layoutControl
+            // 
+            this.layoutControl.Controls.Add(this.reportButton);
+            this.layoutControl.Controls.Add(this.historyButton);
+            this.layoutControl.Controls.Add(this.selectButton);
+            this.layoutControl.Controls.Add(this.taxIdControl2);
+            this.layoutControl.Controls.Add(this.printButton);
+            this.layoutControl.Controls.Add(this.exportButton);
+            this.layoutControl.Controls.Add(this.closeButton);
+            this.layoutControl.Controls.Add(this.refreshButton);
+            this.layoutControl.Controls.Add(this.saveButton);
+            this.layoutControl.Controls.Add(this.cancelButton);
+            this.layoutControl.Controls.Add(this.historyGrid);
+            this.layoutControl.Controls.Add(this.codeTextEdit);
+            this.layoutControl.Controls.Add(this.titleTextEdit);
+            this.layoutControl.Controls.Add(this.printRemarkText);
+            this.layoutControl.Controls.Add(this.noteTextEdit);
+            this.layoutControl.Controls.Add(this.grandTotalEdit);
+            this.layoutControl.Controls.Add(this.discountCalcEdit);
+            this.layoutControl.Controls.Add(this.subtotalEdit);
+            this.layoutControl.Controls.Add(this.localCurrencyBox);
+            this.layoutControl.Controls.Add(this.discountedAmountEdit);
+            this.layoutControl.Controls.Add(this.priceCalcEdit);
+            this.layoutControl.Controls.Add(this.amountCalcEdit);
+            this.layoutControl.Controls.Add(this.discountPercentEdit);
+            this.layoutControl.Controls.Add(this.detailGrid);
+            this.layoutControl.Controls.Add(this.searchButton);
+            this.layoutControl.Controls.Add(this.invoiceNumberEdit);
+            this.layoutControl.Controls.Add(this.referenceEdit);
+            this.layoutControl.Controls.Add(this.exchangeRateEdit);
+            this.layoutControl.Controls.Add(this.currencyComboBox);
+            this.layoutControl.Controls.Add(this.invoiceDateEdit);
+            this.layoutControl.Controls.Add(this.customerCodeTextEdit);
+            this.layoutControl.Controls.Add(this.customerNameTextEdit);
+            this.layoutControl.Controls.Add(this.customerTypeBox);
+            this.layoutControl.Controls.Add(this.addressTextEdit);
+            this.layoutControl.Controls.Add(this.accountEdit);
+            this.layoutControl.Controls.Add(this.addressEdit);
+            this.layoutControl.Controls.Add(this.customerNameEdit);
+            this.layoutControl.Controls.Add(this.customerIdEdit);
+            this.layoutControl.Controls.Add(this.companyLookUp);
+            this.layoutControl.Controls.Add(this.buyerLookUp);
+            this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.layoutControl.Location = new System.Drawing.Point(0, 0);
+            this.layoutControl.Name = StringDecoder.ci(1157265496);
+            this.layoutControl.Root = this.mainGroup;
+            this.layoutControl.Size = new System.Drawing.Size(1000, 700);
+            this.layoutControl.TabIndex = 0;
+            this.layoutControl.Text = StringDecoder.ci(1157251399);
+            // 
+            // reportButton
+            // 
+            this.reportButton.ImageIndex = 13;
+            this.reportButton.ImageList = this.imageCollection;
+            this.reportButton.Location = new System.Drawing.Point(881, 26);
+            this.reportButton.Name = StringDecoder.ci(1157251447);
+            this.reportButton.Size = new System.Drawing.Size(113, 22);
+            this.reportButton.StyleController = this.layoutControl;
+            this.reportButton.TabIndex = 43;
+            this.reportButton.Text = StringDecoder.ci(1157251358);
+            this.reportButton.Click += new System.EventHandler(this.OnDeleteInvoice);
+            // 
+            // imageCollection
+            // 
+            this.imageCollection.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject(StringDecoder.ci(1157251348))));
+            this.imageCollection.Images.SetKeyName(46, StringDecoder.ci(1157251379));
+            this.imageCollection.Images.SetKeyName(47, StringDecoder.ci(1157251551));
+            this.imageCollection.Images.SetKeyName(48, StringDecoder.ci(1157251530));
+            // 
+            // historyButton
+            // 
+            this.historyButton.ImageIndex = 43;
+            this.historyButton.ImageList = this.imageCollection;
+            this.historyButton.Location = new System.Drawing.Point(747, 26);
+            this.historyButton.Name = StringDecoder.ci(1157251581);
+            this.historyButton.Size = new System.Drawing.Size(130, 22);
+            this.historyButton.StyleController = this.layoutControl;
+            this.historyButton.TabIndex = 42;
+            this.historyButton.Text = StringDecoder.ci(1157251558);
+            this.historyButton.Click += new System.EventHandler(this.OnInvoiceRowSelected);
+            // 
+            // selectButton
+            // 
+            this.selectButton.ImageIndex = 9;
+            this.selectButton.ImageList = this.imageCollection;
+            this.selectButton.Location = new System.Drawing.Point(301, 3);
+            this.selectButton.Name = StringDecoder.ci(1157251484);
+            this.selectButton.Size = new System.Drawing.Size(98, 22);
+            this.selectButton.StyleController = this.layoutControl;
+            this.selectButton.TabIndex = 40;
+            this.selectButton.Text = StringDecoder.ci(1157251468);
+            this.selectButton.Click += new System.EventHandler(this.OnPageSetupClick);
+            // 
+            // taxIdControl2
+            // 
+            this.taxIdControl2.Location = new System.Drawing.Point(81, 148);
+            this.taxIdControl2.Name = StringDecoder.ci(1157251513);
+            this.taxIdControl2.Size = new System.Drawing.Size(416, 22);
+            this.taxIdControl2.TabIndex = 41;
+            this.taxIdControl2.TaxID = string.Empty;
+            // 
+            // printButton
+            // 
+            this.printButton.ImageIndex = 42;
+            this.printButton.ImageList = this.imageCollection;
+            this.printButton.Location = new System.Drawing.Point(612, 3);
+            this.printButton.Name = StringDecoder.ci(1157251499);
+            this.printButton.Size = new System.Drawing.Size(128, 22);
+            this.printButton.StyleController = this.layoutControl;
+            this.printButton.TabIndex = 40;
+            this.printButton.Text = StringDecoder.ci(1157251160);
+            this.printButton.Click += new System.EventHandler(this.OnRefreshLookups);
+            // 
+            // exportButton
+            // 
+            this.exportButton.ImageIndex = 9;
+            this.exportButton.ImageList = this.imageCollection;
+            this.exportButton.Location = new System.Drawing.Point(509, 3);
+            this.exportButton.Name = StringDecoder.ci(1157251149);
+            this.exportButton.Size = new System.Drawing.Size(99, 22);
+            this.exportButton.StyleController = this.layoutControl;
+            this.exportButton.TabIndex = 39;
+            this.exportButton.Text = StringDecoder.ci(1157251196);
+            this.exportButton.Click += new System.EventHandler(this.OnPrintClick);
+            // 
+            // closeButton
+            // 
+            this.closeButton.ImageIndex = 43;
+            this.closeButton.ImageList = this.imageCollection;
+            this.closeButton.Location = new System.Drawing.Point(403, 3);
+            this.closeButton.Name = StringDecoder.ci(1157251189);
+            this.closeButton.Size = new System.Drawing.Size(102, 22);
+            this.closeButton.StyleController = this.layoutControl;
+            this.closeButton.TabIndex = 38;
+            this.closeButton.Text = StringDecoder.ci(1157251170);
+            this.closeButton.Click += new System.EventHandler(this.OnPreviewClick);
+            // 
+            // refreshButton
+            // 
+            this.refreshButton.ImageIndex = 13;
+            this.refreshButton.ImageList = this.imageCollection;
+            this.refreshButton.Location = new System.Drawing.Point(198, 3);
+            this.refreshButton.Name = StringDecoder.ci(1157251083);
+            this.refreshButton.Size = new System.Drawing.Size(99, 22);
+            this.refreshButton.StyleController = this.layoutControl;
+            this.refreshButton.TabIndex = 37;
+            this.refreshButton.Text = StringDecoder.ci(1157251131);
+            this.refreshButton.Click += new System.EventHandler(this.OnSaveCompleted);
+            // 
+            // saveButton
+            // 
+            this.saveButton.ImageIndex = 10;
+            this.saveButton.ImageList = this.imageCollection;
+            this.saveButton.Location = new System.Drawing.Point(100, 3);
+            this.saveButton.Name = StringDecoder.ci(1157265572);
+            this.saveButton.Size = new System.Drawing.Size(94, 22);
+            this.saveButton.StyleController = this.layoutControl;
+            this.saveButton.TabIndex = 36;
+            this.saveButton.Text = StringDecoder.ci(1157251110);
+            this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
+            // 
+            // cancelButton
+            // 
+            this.cancelButton.ImageIndex = 6;
+            this.cancelButton.ImageList = this.imageCollection;
+            this.cancelButton.Location = new System.Drawing.Point(3, 3);
+            this.cancelButton.Name = StringDecoder.ci(1157251291);
+            this.cancelButton.Size = new System.Drawing.Size(93, 22);
+            this.cancelButton.StyleController = this.layoutControl;
+            this.cancelButton.TabIndex = 35;
+            this.cancelButton.Text = StringDecoder.ci(1157251276);
+            this.cancelButton.Click += new System.EventHandler(this.OnAddClick);
+            // 
+            // historyGrid
+            // 
+            this.historyGrid.DataSource = this.historyGridBindingSource;
+            this.historyGrid.Location = new System.Drawing.Point(747, 52);
+            this.historyGrid.MainView = this.historyGridView;
+            this.historyGrid.Name = StringDecoder.ci(1157251321);
+            this.historyGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryHistoryLookUp});
+            this.historyGrid.Size = new System.Drawing.Size(247, 642);
+            this.historyGrid.TabIndex = 34;
+            this.historyGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.historyGridView});
+            this.historyGrid.DoubleClick += new System.EventHandler(this.OnFormClosed);
+            this.historyGrid.Click += new System.EventHandler(this.OnPlaceholderClick);
+            // 
+            // historyGridBindingSource
+            // 
+            this.historyGridBindingSource.DataMember = StringDecoder.ci(1157251300);
+            this.historyGridBindingSource.DataSource = this.invoiceHistoryDataSet;
+            // 
+            // invoiceHistoryDataSet
+            // 
+            this.invoiceHistoryDataSet.DataSetName = StringDecoder.ci(1157251217);
+            this.invoiceHistoryDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // historyGridView
+            // 
+            this.historyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.historyDateColumn,
+            this.historyNumberColumn,
+            this.historyAmountColumn,
+            this.historyStatusColumn});
+            this.historyGridView.GridControl = this.historyGrid;
+            this.historyGridView.Name = StringDecoder.ci(1157251256);
+            this.historyGridView.OptionsLayout.StoreAllOptions = true;
+            this.historyGridView.OptionsLayout.StoreAppearance = true;
+            this.historyGridView.OptionsMenu.EnableColumnMenu = false;
+            this.historyGridView.OptionsMenu.EnableGroupPanelMenu = false;
+            this.historyGridView.OptionsSelection.MultiSelect = true;
+            this.historyGridView.OptionsView.AnimationType = DevExpress.XtraGrid.Views.Base.GridAnimationType.AnimateFocusedItem;
+            this.historyGridView.OptionsView.ColumnAutoWidth = false;
+            this.historyGridView.OptionsView.RowAutoHeight = true;
+            this.historyGridView.OptionsView.ShowAutoFilterRow = true;
+            this.historyGridView.OptionsView.ShowFooter = true;
+            this.historyGridView.OptionsView.ShowGroupPanel = false;
+            this.historyGridView.PaintStyleName = StringDecoder.ci(1157251245);
+            this.historyGridView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
+            this.historyGridView.VertScrollTipFieldName = StringDecoder.ci(1157266575);
+            this.historyGridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.HandleRowClick);
+            this.historyGridView.DoubleClick += new System.EventHandler(this.OnFormLoad2);
+            // 
+            // historyDateColumn
+            // 
+            this.historyDateColumn.FieldName = StringDecoder.ci(1157251232);
+            this.historyDateColumn.Name = StringDecoder.ci(1157251929);
+            // 
+            // historyNumberColumn
+            // 
+            this.historyNumberColumn.Caption = StringDecoder.ci(1157251917);
+            this.historyNumberColumn.FieldName = StringDecoder.ci(1157266575);
+            this.historyNumberColumn.Name = StringDecoder.ci(1157251962);
+            this.historyNumberColumn.Visible = true;
+            this.historyNumberColumn.VisibleIndex = 0;
+            // 
+            // historyAmountColumn
+            // 
+            this.historyAmountColumn.Caption = StringDecoder.ci(1157251947);
+            this.historyAmountColumn.DisplayFormat.FormatString = StringDecoder.ci(1157251856);
+            this.historyAmountColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.historyAmountColumn.FieldName = StringDecoder.ci(1157251841);
+            this.historyAmountColumn.Name = StringDecoder.ci(1157251891);
+            this.historyAmountColumn.Visible = true;
+            this.historyAmountColumn.VisibleIndex = 1;
+            this.historyAmountColumn.Width = 84;
+            // 
+            // historyStatusColumn
+            // 
+            this.historyStatusColumn.Caption = StringDecoder.ci(1157251872);
+            this.historyStatusColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252041);
+            this.historyStatusColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.historyStatusColumn.FieldName = StringDecoder.ci(1157267267);
+            this.historyStatusColumn.Name = StringDecoder.ci(1157252078);
+            this.historyStatusColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.historyStatusColumn.Visible = true;
+            this.historyStatusColumn.VisibleIndex = 2;
+            this.historyStatusColumn.Width = 93;
+            // 
+            // repositoryHistoryLookUp
+            // 
+            this.repositoryHistoryLookUp.AutoHeight = false;
+            this.repositoryHistoryLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryHistoryLookUp.Name = StringDecoder.ci(1157251998);
+            this.repositoryHistoryLookUp.View = this.historyLookUpView;
+            // 
+            // historyLookUpView
+            // 
+            this.historyLookUpView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.historyLookUpView.Name = StringDecoder.ci(1157252026);
+            this.historyLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.historyLookUpView.OptionsView.ShowGroupPanel = false;
+            // 
+            // codeTextEdit
+            // 
+            this.codeTextEdit.Location = new System.Drawing.Point(480, 672);
+            this.codeTextEdit.Name = StringDecoder.ci(1157251666);
+            this.codeTextEdit.Size = new System.Drawing.Size(255, 20);
+            this.codeTextEdit.StyleController = this.layoutControl;
+            this.codeTextEdit.TabIndex = 33;
+            // 
+            // titleTextEdit
+            // 
+            this.titleTextEdit.Location = new System.Drawing.Point(241, 672);
+            this.titleTextEdit.Name = StringDecoder.ci(1157251650);
+            this.titleTextEdit.Size = new System.Drawing.Size(235, 20);
+            this.titleTextEdit.StyleController = this.layoutControl;
+            this.titleTextEdit.TabIndex = 32;
+            // 
+            // printRemarkText
+            // 
+            this.printRemarkText.Location = new System.Drawing.Point(8, 672);
+            this.printRemarkText.Name = StringDecoder.ci(1157251698);
+            this.printRemarkText.Size = new System.Drawing.Size(229, 20);
+            this.printRemarkText.StyleController = this.layoutControl;
+            this.printRemarkText.TabIndex = 31;
+            // 
+            // noteTextEdit
+            // 
+            this.noteTextEdit.Location = new System.Drawing.Point(83, 632);
+            this.noteTextEdit.Name = StringDecoder.ci(1157251685);
+            this.noteTextEdit.Size = new System.Drawing.Size(652, 20);
+            this.noteTextEdit.StyleController = this.layoutControl;
+            this.noteTextEdit.TabIndex = 30;
+            // 
+            // grandTotalEdit
+            // 
+            this.grandTotalEdit.Location = new System.Drawing.Point(590, 600);
+            this.grandTotalEdit.Name = StringDecoder.ci(1157251600);
+            this.grandTotalEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.grandTotalEdit.Size = new System.Drawing.Size(145, 20);
+            this.grandTotalEdit.StyleController = this.layoutControl;
+            this.grandTotalEdit.TabIndex = 29;
+            this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged2);
+            // 
+            // discountCalcEdit
+            // 
+            this.discountCalcEdit.Location = new System.Drawing.Point(475, 600);
+            this.discountCalcEdit.Name = StringDecoder.ci(1157251587);
+            this.discountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.discountCalcEdit.Size = new System.Drawing.Size(111, 20);
+            this.discountCalcEdit.StyleController = this.layoutControl;
+            this.discountCalcEdit.TabIndex = 28;
+            // 
+            // subtotalEdit
+            // 
+            this.subtotalEdit.Location = new System.Drawing.Point(361, 600);
+            this.subtotalEdit.Name = StringDecoder.ci(1157251636);
+            this.subtotalEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.subtotalEdit.Size = new System.Drawing.Size(110, 20);
+            this.subtotalEdit.StyleController = this.layoutControl;
+            this.subtotalEdit.TabIndex = 27;
+            // 
+            // localCurrencyBox
+            // 
+            this.localCurrencyBox.EditValue = StringDecoder.ci(1157251620);
+            this.localCurrencyBox.Enabled = false;
+            this.localCurrencyBox.Location = new System.Drawing.Point(281, 600);
+            this.localCurrencyBox.Name = StringDecoder.ci(1157251802);
+            this.localCurrencyBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.localCurrencyBox.Properties.Items.AddRange(new object[] {
+            StringDecoder.ci(1157251620),
+            StringDecoder.ci(1157251781)});
+            this.localCurrencyBox.Size = new System.Drawing.Size(76, 20);
+            this.localCurrencyBox.StyleController = this.layoutControl;
+            this.localCurrencyBox.TabIndex = 26;
+            this.localCurrencyBox.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            // 
+            // discountedAmountEdit
+            // 
+            this.discountedAmountEdit.Location = new System.Drawing.Point(184, 608);
+            this.discountedAmountEdit.Name = StringDecoder.ci(1157251835);
+            this.discountedAmountEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.discountedAmountEdit.Size = new System.Drawing.Size(93, 20);
+            this.discountedAmountEdit.StyleController = this.layoutControl;
+            this.discountedAmountEdit.TabIndex = 25;
+            this.discountedAmountEdit.EditValueChanged += new System.EventHandler(this.OnRateChanged);
+            // 
+            // priceCalcEdit
+            // 
+            this.priceCalcEdit.Location = new System.Drawing.Point(83, 608);
+            this.priceCalcEdit.Name = StringDecoder.ci(1157251817);
+            this.priceCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.priceCalcEdit.Size = new System.Drawing.Size(97, 20);
+            this.priceCalcEdit.StyleController = this.layoutControl;
+            this.priceCalcEdit.TabIndex = 24;
+            this.priceCalcEdit.EditValueChanged += new System.EventHandler(this.OnCalcChanged);
+            // 
+            // amountCalcEdit
+            // 
+            this.amountCalcEdit.Location = new System.Drawing.Point(184, 584);
+            this.amountCalcEdit.Name = StringDecoder.ci(1157251726);
+            this.amountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.amountCalcEdit.Size = new System.Drawing.Size(93, 20);
+            this.amountCalcEdit.StyleController = this.layoutControl;
+            this.amountCalcEdit.TabIndex = 23;
+            this.amountCalcEdit.EditValueChanged += new System.EventHandler(this.OnMarginChanged);
+            // 
+            // discountPercentEdit
+            // 
+            this.discountPercentEdit.Location = new System.Drawing.Point(83, 584);
+            this.discountPercentEdit.Name = StringDecoder.ci(1157251766);
+            this.discountPercentEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.discountPercentEdit.Size = new System.Drawing.Size(97, 20);
+            this.discountPercentEdit.StyleController = this.layoutControl;
+            this.discountPercentEdit.TabIndex = 22;
+            this.discountPercentEdit.EditValueChanged += new System.EventHandler(this.OnTotalsChanged);
+            // 
+            // detailGrid
+            // 
+            this.detailGrid.DataSource = this.invoiceBindingSource;
+            this.detailGrid.Location = new System.Drawing.Point(3, 203);
+            this.detailGrid.MainView = this.bandedGridView;
+            this.detailGrid.Name = StringDecoder.ci(1157251744);
+            this.detailGrid.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+            this.repositoryQuantityEdit,
+            this.repositoryProductLookUp,
+            this.repositoryAmountEdit,
+            this.repositoryCustomerLookUp,
+            this.repositoryNoteEdit});
+            this.detailGrid.Size = new System.Drawing.Size(737, 372);
+            this.detailGrid.TabIndex = 21;
+            this.detailGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.bandedGridView});
+            // 
+            // invoiceBindingSource
+            // 
+            this.invoiceBindingSource.DataMember = StringDecoder.ci(1157252437);
+            this.invoiceBindingSource.DataSource = this.invoiceDetailsDataSet;
+            // 
+            // invoiceDetailsDataSet
+            // 
+            this.invoiceDetailsDataSet.DataSetName = StringDecoder.ci(1157252479);
+            this.invoiceDetailsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // bandedGridView
+            // 
+            this.bandedGridView.AppearancePrint.FilterPanel.Options.UseFont = true;
+            this.bandedGridView.AppearancePrint.FilterPanel.Options.UseTextOptions = true;
+            this.bandedGridView.AppearancePrint.FilterPanel.TextOptions.Trimming = DevExpress.Utils.Trimming.Word;
+            this.bandedGridView.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.detailBand,
+            this.amountBand});
+            this.bandedGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
+            this.itemCodeColumn,
+            this.itemNameColumn,
+            this.unitColumn,
+            this.quantityColumn,
+            this.priceColumn,
+            this.amountColumn,
+            this.discountColumn,
+            this.priceColumn2,
+            this.discountColumn2,
+            this.calcColumn});
+            this.bandedGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.bandedGridView.GridControl = this.detailGrid;
+            this.bandedGridView.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
+            this.bandedGridView.IndicatorWidth = 30;
+            this.bandedGridView.Name = StringDecoder.ci(1157252454);
+            this.bandedGridView.OptionsBehavior.FocusLeaveOnTab = true;
+            this.bandedGridView.OptionsCustomization.AllowFilter = false;
+            this.bandedGridView.OptionsDetail.AllowExpandEmptyDetails = true;
+            this.bandedGridView.OptionsDetail.AutoZoomDetail = true;
+            this.bandedGridView.OptionsFilter.AllowFilterEditor = false;
+            this.bandedGridView.OptionsFilter.ShowAllTableValuesInFilterPopup = true;
+            this.bandedGridView.OptionsFilter.UseNewCustomFilterDialog = true;
+            this.bandedGridView.OptionsLayout.Columns.StoreAllOptions = true;
+            this.bandedGridView.OptionsLayout.Columns.StoreAppearance = true;
+            this.bandedGridView.OptionsLayout.StoreAllOptions = true;
+            this.bandedGridView.OptionsLayout.StoreAppearance = true;
+            this.bandedGridView.OptionsNavigation.EnterMoveNextColumn = true;
+            this.bandedGridView.OptionsPrint.ExpandAllDetails = true;
+            this.bandedGridView.OptionsPrint.PrintDetails = true;
+            this.bandedGridView.OptionsPrint.PrintFilterInfo = true;
+            this.bandedGridView.OptionsSelection.InvertSelection = true;
+            this.bandedGridView.OptionsSelection.MultiSelect = true;
+            this.bandedGridView.OptionsView.AllowHtmlDrawHeaders = true;
+            this.bandedGridView.OptionsView.AnimationType = DevExpress.XtraGrid.Views.Base.GridAnimationType.AnimateFocusedItem;
+            this.bandedGridView.OptionsView.ShowDetailButtons = false;
+            this.bandedGridView.OptionsView.ShowGroupPanel = false;
+            this.bandedGridView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
+            this.bandedGridView.VertScrollTipFieldName = StringDecoder.ci(1157263738);
+            this.bandedGridView.CustomDrawRowIndicator += new DevExpress.XtraGrid.Views.Grid.RowIndicatorCustomDrawEventHandler(this.DrawRowIndicator);
+            this.bandedGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.HandleCellValueChanged);
+            this.bandedGridView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.HandleInitNewRow);
+            this.bandedGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
+            this.bandedGridView.DoubleClick += new System.EventHandler(this.OnDetailsChanged);
+            // 
+            // detailBand
+            // 
+            this.detailBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.detailBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.detailBand.Caption = StringDecoder.ci(1157252379);
+            this.detailBand.Columns.Add(this.itemCodeColumn);
+            this.detailBand.Columns.Add(this.itemNameColumn);
+            this.detailBand.Columns.Add(this.unitColumn);
+            this.detailBand.Columns.Add(this.quantityColumn);
+            this.detailBand.Columns.Add(this.priceColumn);
+            this.detailBand.Columns.Add(this.amountColumn);
+            this.detailBand.Columns.Add(this.discountColumn);
+            this.detailBand.Columns.Add(this.priceColumn2);
+            this.detailBand.Columns.Add(this.discountColumn2);
+            this.detailBand.Name = StringDecoder.ci(1157252574);
+            this.detailBand.Width = 464;
+            // 
+            // itemCodeColumn
+            // 
+            this.itemCodeColumn.FieldName = StringDecoder.ci(1157266575);
+            this.itemCodeColumn.Name = StringDecoder.ci(1157252558);
+            // 
+            // itemNameColumn
+            // 
+            this.itemNameColumn.FieldName = StringDecoder.ci(1157266560);
+            this.itemNameColumn.Name = StringDecoder.ci(1157252606);
+            // 
+            // unitColumn
+            // 
+            this.unitColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.unitColumn.FieldName = StringDecoder.ci(1157252590);
+            this.unitColumn.Name = StringDecoder.ci(1157252580);
+            this.unitColumn.OptionsColumn.AllowEdit = false;
+            this.unitColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.unitColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.unitColumn.OptionsColumn.AllowMove = false;
+            this.unitColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.unitColumn.OptionsColumn.FixedWidth = true;
+            this.unitColumn.OptionsColumn.ReadOnly = true;
+            this.unitColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.unitColumn.OptionsFilter.AllowAutoFilter = false;
+            this.unitColumn.OptionsFilter.AllowFilter = false;
+            // 
+            // repositoryQuantityEdit
+            // 
+            this.repositoryQuantityEdit.AutoHeight = false;
+            this.repositoryQuantityEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph)});
+            this.repositoryQuantityEdit.DisplayFormat.FormatString = StringDecoder.ci(1157252505);
+            this.repositoryQuantityEdit.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.repositoryQuantityEdit.EditFormat.FormatString = StringDecoder.ci(1157252505);
+            this.repositoryQuantityEdit.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.repositoryQuantityEdit.Name = StringDecoder.ci(1157252482);
+            this.repositoryQuantityEdit.ShowCloseButton = true;
+            // 
+            // quantityColumn
+            // 
+            this.quantityColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.quantityColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.quantityColumn.Caption = StringDecoder.ci(1157252534);
+            this.quantityColumn.ColumnEdit = this.repositoryCustomerLookUp;
+            this.quantityColumn.FieldName = StringDecoder.ci(1157263690);
+            this.quantityColumn.Name = StringDecoder.ci(1157252527);
+            this.quantityColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.quantityColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.quantityColumn.OptionsColumn.AllowMove = false;
+            this.quantityColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.quantityColumn.OptionsColumn.FixedWidth = true;
+            this.quantityColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.quantityColumn.OptionsFilter.AllowAutoFilter = false;
+            this.quantityColumn.OptionsFilter.AllowFilter = false;
+            this.quantityColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.quantityColumn.Visible = true;
+            // 
+            // repositoryCustomerLookUp
+            // 
+            this.repositoryCustomerLookUp.AutoComplete = false;
+            this.repositoryCustomerLookUp.AutoHeight = false;
+            this.repositoryCustomerLookUp.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+            this.repositoryCustomerLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryCustomerLookUp.DataSource = this.historyBindingSource;
+            this.repositoryCustomerLookUp.DisplayMember = StringDecoder.ci(1157263690);
+            this.repositoryCustomerLookUp.Name = StringDecoder.ci(1157252186);
+            this.repositoryCustomerLookUp.NullText = StringDecoder.ci(1157252171);
+            this.repositoryCustomerLookUp.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
+            this.repositoryCustomerLookUp.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.repositoryCustomerLookUp.ValidateOnEnterKey = true;
+            this.repositoryCustomerLookUp.ValueMember = StringDecoder.ci(1157263690);
+            this.repositoryCustomerLookUp.View = this.customerGridView;
+            // 
+            // historyBindingSource
+            // 
+            this.historyBindingSource.DataMember = StringDecoder.ci(1157252218);
+            this.historyBindingSource.DataSource = this.productsDataSet;
+            // 
+            // productsDataSet
+            // 
+            this.productsDataSet.DataSetName = StringDecoder.ci(1157252202);
+            this.productsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // customerGridView
+            // 
+            this.customerGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.customerGridView.Name = StringDecoder.ci(1157252123);
+            this.customerGridView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.customerGridView.OptionsView.ShowAutoFilterRow = true;
+            this.customerGridView.OptionsView.ShowGroupPanel = false;
+            // 
+            // priceColumn
+            // 
+            this.priceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.priceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.priceColumn.Caption = StringDecoder.ci(1157252102);
+            this.priceColumn.ColumnEdit = this.repositoryNoteEdit;
+            this.priceColumn.FieldName = StringDecoder.ci(1157263738);
+            this.priceColumn.Name = StringDecoder.ci(1157252153);
+            this.priceColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn.OptionsColumn.AllowMove = false;
+            this.priceColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn.OptionsColumn.FixedWidth = true;
+            this.priceColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.priceColumn.OptionsFilter.AllowAutoFilter = false;
+            this.priceColumn.OptionsFilter.AllowFilter = false;
+            this.priceColumn.Visible = true;
+            this.priceColumn.Width = 77;
+            // 
+            // repositoryNoteEdit
+            // 
+            this.repositoryNoteEdit.AutoHeight = false;
+            this.repositoryNoteEdit.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.repositoryNoteEdit.Name = StringDecoder.ci(1157252130);
+            // 
+            // amountColumn
+            // 
+            this.amountColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.amountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.amountColumn.Caption = StringDecoder.ci(1157252308);
+            this.amountColumn.FieldName = StringDecoder.ci(1157263720);
+            this.amountColumn.Name = StringDecoder.ci(1157252291);
+            this.amountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.amountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.amountColumn.OptionsColumn.AllowMove = false;
+            this.amountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.amountColumn.OptionsColumn.FixedWidth = true;
+            this.amountColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.amountColumn.OptionsFilter.AllowAutoFilter = false;
+            this.amountColumn.OptionsFilter.AllowFilter = false;
+            this.amountColumn.Visible = true;
+            this.amountColumn.Width = 77;
+            // 
+            // discountColumn
+            // 
+            this.discountColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.discountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.discountColumn.Caption = StringDecoder.ci(1157252337);
+            this.discountColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.discountColumn.FieldName = StringDecoder.ci(1157263643);
+            this.discountColumn.Name = StringDecoder.ci(1157252248);
+            this.discountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn.OptionsColumn.AllowMove = false;
+            this.discountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn.OptionsColumn.FixedWidth = true;
+            this.discountColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.discountColumn.OptionsFilter.AllowAutoFilter = false;
+            this.discountColumn.OptionsFilter.AllowFilter = false;
+            this.discountColumn.Visible = true;
+            this.discountColumn.Width = 77;
+            // 
+            // priceColumn2
+            // 
+            this.priceColumn2.AppearanceHeader.Options.UseTextOptions = true;
+            this.priceColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.priceColumn2.Caption = StringDecoder.ci(1157252230);
+            this.priceColumn2.ColumnEdit = this.repositoryQuantityEdit;
+            this.priceColumn2.FieldName = StringDecoder.ci(1157263678);
+            this.priceColumn2.Name = StringDecoder.ci(1157252275);
+            this.priceColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn2.OptionsColumn.AllowMove = false;
+            this.priceColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.priceColumn2.OptionsColumn.FixedWidth = true;
+            this.priceColumn2.OptionsColumn.ShowInCustomizationForm = false;
+            this.priceColumn2.OptionsFilter.AllowAutoFilter = false;
+            this.priceColumn2.OptionsFilter.AllowFilter = false;
+            this.priceColumn2.Visible = true;
+            this.priceColumn2.Width = 77;
+            // 
+            // discountColumn2
+            // 
+            this.discountColumn2.AppearanceHeader.Options.UseTextOptions = true;
+            this.discountColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.discountColumn2.Caption = StringDecoder.ci(1157252958);
+            this.discountColumn2.ColumnEdit = this.repositoryQuantityEdit;
+            this.discountColumn2.FieldName = StringDecoder.ci(1157263626);
+            this.discountColumn2.Name = StringDecoder.ci(1157252933);
+            this.discountColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn2.OptionsColumn.AllowMove = false;
+            this.discountColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.discountColumn2.OptionsColumn.FixedWidth = true;
+            this.discountColumn2.OptionsColumn.ShowInCustomizationForm = false;
+            this.discountColumn2.OptionsFilter.AllowAutoFilter = false;
+            this.discountColumn2.OptionsFilter.AllowFilter = false;
+            this.discountColumn2.Visible = true;
+            this.discountColumn2.Width = 81;
+            // 
+            // amountBand
+            // 
+            this.amountBand.AppearanceHeader.Options.UseTextOptions = true;
+            this.amountBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.amountBand.Caption = StringDecoder.ci(1157252980);
+            this.amountBand.Columns.Add(this.calcColumn);
+            this.amountBand.Name = StringDecoder.ci(1157252891);
+            this.amountBand.Width = 75;
+            // 
+            // calcColumn
+            // 
+            this.calcColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.calcColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.calcColumn.Caption = StringDecoder.ci(1157251620);
+            this.calcColumn.ColumnEdit = this.repositoryAmountEdit;
+            this.calcColumn.FieldName = StringDecoder.ci(1157267267);
+            this.calcColumn.Name = StringDecoder.ci(1157252875);
+            this.calcColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.calcColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.calcColumn.OptionsColumn.AllowMove = false;
+            this.calcColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.calcColumn.OptionsColumn.FixedWidth = true;
+            this.calcColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.calcColumn.OptionsFilter.AllowAutoFilter = false;
+            this.calcColumn.OptionsFilter.AllowFilter = false;
+            this.calcColumn.Visible = true;
+            // 
+            // repositoryAmountEdit
+            // 
+            this.repositoryAmountEdit.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryAmountEdit.Name = StringDecoder.ci(1157252922);
+            // 
+            // repositoryProductLookUp
+            // 
+            this.repositoryProductLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryProductLookUp.Name = StringDecoder.ci(1157252908);
+            // 
+            // searchButton
+            // 
+            this.searchButton.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 8.25F, System.Drawing.FontStyle.Bold);
+            this.searchButton.Appearance.Options.UseFont = true;
+            this.searchButton.ImageList = this.imageCollection;
+            this.searchButton.Location = new System.Drawing.Point(654, 177);
+            this.searchButton.Margin = new System.Windows.Forms.Padding(0);
+            this.searchButton.Name = StringDecoder.ci(1157253084);
+            this.searchButton.Size = new System.Drawing.Size(86, 22);
+            this.searchButton.StyleController = this.layoutControl;
+            this.searchButton.TabIndex = 20;
+            this.searchButton.Text = StringDecoder.ci(1157253064);
+            this.searchButton.Click += new System.EventHandler(this.OnFormLoad);
+            // 
+            // invoiceNumberEdit
+            // 
+            this.invoiceNumberEdit.Location = new System.Drawing.Point(588, 177);
+            this.invoiceNumberEdit.Name = StringDecoder.ci(1157253099);
+            this.invoiceNumberEdit.Size = new System.Drawing.Size(62, 20);
+            this.invoiceNumberEdit.StyleController = this.layoutControl;
+            this.invoiceNumberEdit.TabIndex = 19;
+            // 
+            // referenceEdit
+            // 
+            this.referenceEdit.Location = new System.Drawing.Point(252, 177);
+            this.referenceEdit.Name = StringDecoder.ci(1157253023);
+            this.referenceEdit.Size = new System.Drawing.Size(246, 20);
+            this.referenceEdit.StyleController = this.layoutControl;
+            this.referenceEdit.TabIndex = 18;
+            // 
+            // exchangeRateEdit
+            // 
+            this.exchangeRateEdit.EditValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+            this.exchangeRateEdit.Location = new System.Drawing.Point(653, 150);
+            this.exchangeRateEdit.Name = StringDecoder.ci(1157252998);
+            this.exchangeRateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.exchangeRateEdit.Properties.DisplayFormat.FormatString = StringDecoder.ci(1157252505);
+            this.exchangeRateEdit.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.exchangeRateEdit.Properties.EditFormat.FormatString = StringDecoder.ci(1157252505);
+            this.exchangeRateEdit.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.exchangeRateEdit.Size = new System.Drawing.Size(84, 20);
+            this.exchangeRateEdit.StyleController = this.layoutControl;
+            this.exchangeRateEdit.TabIndex = 17;
+            this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnRecalculateClick);
+            // 
+            // currencyComboBox
+            // 
+            this.currencyComboBox.EditValue = StringDecoder.ci(1157253048);
+            this.currencyComboBox.Location = new System.Drawing.Point(587, 126);
+            this.currencyComboBox.Name = StringDecoder.ci(1157252703);
+            this.currencyComboBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.currencyComboBox.Properties.Items.AddRange(new object[] {
+            StringDecoder.ci(1157253048),
+            StringDecoder.ci(1157252688),
+            StringDecoder.ci(1157252681),
+            StringDecoder.ci(1157252734),
+            StringDecoder.ci(1157252724)});
+            this.currencyComboBox.Size = new System.Drawing.Size(150, 20);
+            this.currencyComboBox.StyleController = this.layoutControl;
+            this.currencyComboBox.TabIndex = 15;
+            this.currencyComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRecalculateAmounts);
+            this.currencyComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCurrencyOnTab);
+            // 
+            // invoiceDateEdit
+            // 
+            this.invoiceDateEdit.EditValue = new System.DateTime(2010, 6, 8, 0, 0, 0, 0);
+            this.invoiceDateEdit.Location = new System.Drawing.Point(587, 102);
+            this.invoiceDateEdit.Name = StringDecoder.ci(1157252710);
+            this.invoiceDateEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.invoiceDateEdit.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.invoiceDateEdit.Size = new System.Drawing.Size(150, 20);
+            this.invoiceDateEdit.StyleController = this.layoutControl;
+            this.invoiceDateEdit.TabIndex = 14;
+            this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnEmptyClick);
+            this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusDiscountOnTab);
+            // 
+            // customerCodeTextEdit
+            // 
+            this.customerCodeTextEdit.Location = new System.Drawing.Point(587, 77);
+            this.customerCodeTextEdit.Name = StringDecoder.ci(1157252630);
+            this.customerCodeTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.customerCodeTextEdit.Properties.Appearance.Options.UseFont = true;
+            this.customerCodeTextEdit.Size = new System.Drawing.Size(150, 21);
+            this.customerCodeTextEdit.StyleController = this.layoutControl;
+            this.customerCodeTextEdit.TabIndex = 13;
+            this.customerCodeTextEdit.EditValueChanged += new System.EventHandler(this.OnNoOpClick);
+            this.customerCodeTextEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
+            this.customerCodeTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
+            // 
+            // customerNameTextEdit
+            // 
+            this.customerNameTextEdit.Location = new System.Drawing.Point(587, 52);
+            this.customerNameTextEdit.Name = StringDecoder.ci(1157252614);
+            this.customerNameTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.customerNameTextEdit.Properties.Appearance.Options.UseFont = true;
+            this.customerNameTextEdit.Size = new System.Drawing.Size(150, 21);
+            this.customerNameTextEdit.StyleController = this.layoutControl;
+            this.customerNameTextEdit.TabIndex = 12;
+            this.customerNameTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
+            // 
+            // customerTypeBox
+            // 
+            this.customerTypeBox.EditValue = StringDecoder.ci(1157252662);
+            this.customerTypeBox.Location = new System.Drawing.Point(383, 124);
+            this.customerTypeBox.Name = StringDecoder.ci(1157252655);
+            this.customerTypeBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.customerTypeBox.Properties.Items.AddRange(new object[] {
+            StringDecoder.ci(1157252662),
+            StringDecoder.ci(1157252829)});
+            this.customerTypeBox.Size = new System.Drawing.Size(114, 20);
+            this.customerTypeBox.StyleController = this.layoutControl;
+            this.customerTypeBox.TabIndex = 10;
+            // 
+            // addressTextEdit
+            // 
+            this.addressTextEdit.Location = new System.Drawing.Point(80, 177);
+            this.addressTextEdit.Name = StringDecoder.ci(1157252818);
+            this.addressTextEdit.Size = new System.Drawing.Size(93, 20);
+            this.addressTextEdit.StyleController = this.layoutControl;
+            this.addressTextEdit.TabIndex = 9;
+            // 
+            // accountEdit
+            // 
+            this.accountEdit.Location = new System.Drawing.Point(81, 124);
+            this.accountEdit.Name = StringDecoder.ci(1157252802);
+            this.accountEdit.Size = new System.Drawing.Size(223, 20);
+            this.accountEdit.StyleController = this.layoutControl;
+            this.accountEdit.TabIndex = 8;
+            // 
+            // addressEdit
+            // 
+            this.addressEdit.Location = new System.Drawing.Point(81, 100);
+            this.addressEdit.Name = StringDecoder.ci(1157252851);
+            this.addressEdit.Size = new System.Drawing.Size(416, 20);
+            this.addressEdit.StyleController = this.layoutControl;
+            this.addressEdit.TabIndex = 7;
+            // 
+            // customerNameEdit
+            // 
+            this.customerNameEdit.Location = new System.Drawing.Point(253, 76);
+            this.customerNameEdit.Name = StringDecoder.ci(1157252832);
+            this.customerNameEdit.Size = new System.Drawing.Size(244, 20);
+            this.customerNameEdit.StyleController = this.layoutControl;
+            this.customerNameEdit.TabIndex = 5;
+            this.customerNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerLookupKeyDown);
+            this.customerNameEdit.TextChanged += new System.EventHandler(this.OnRemarkChanged);
+            // 
+            // customerIdEdit
+            // 
+            this.customerIdEdit.Location = new System.Drawing.Point(81, 76);
+            this.customerIdEdit.Name = StringDecoder.ci(1157252746);
+            this.customerIdEdit.Size = new System.Drawing.Size(93, 20);
+            this.customerIdEdit.StyleController = this.layoutControl;
+            this.customerIdEdit.TabIndex = 4;
+            this.customerIdEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerCodeKeyDown);
+            // 
+            // companyLookUp
+            // 
+            this.companyLookUp.Location = new System.Drawing.Point(81, 52);
+            this.companyLookUp.Name = StringDecoder.ci(1157252790);
+            this.companyLookUp.Properties.AutoComplete = false;
+            this.companyLookUp.Properties.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+            this.companyLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, string.Empty, -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject(StringDecoder.ci(1157252774)))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, string.Empty, null, null, true)});
+            this.companyLookUp.Properties.DataSource = this.currencyListBindingSource;
+            this.companyLookUp.Properties.DisplayMember = StringDecoder.ci(1157267210);
+            this.companyLookUp.Properties.NullText = string.Empty;
+            this.companyLookUp.Properties.PopupSizeable = false;
+            this.companyLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.companyLookUp.Properties.ValueMember = StringDecoder.ci(1157249349);
+            this.companyLookUp.Properties.View = this.customerLookUpView;
+            this.companyLookUp.Properties.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.OnCustomerButtonPressed);
+            this.companyLookUp.Size = new System.Drawing.Size(416, 20);
+            this.companyLookUp.StyleController = this.layoutControl;
+            this.companyLookUp.TabIndex = 6;
+            this.companyLookUp.TabStop = false;
+            this.companyLookUp.EditValueChanged += new System.EventHandler(this.OnCustomerChanged);
+            // 
+            // currencyListBindingSource
+            // 
+            this.currencyListBindingSource.DataMember = StringDecoder.ci(1157249395);
+            this.currencyListBindingSource.DataSource = this.customersDataSet;
+            // 
+            // customersDataSet
+            // 
+            this.customersDataSet.DataSetName = StringDecoder.ci(1157249376);
+            this.customersDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // customerLookUpView
+            // 
+            this.customerLookUpView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.nameColumn,
+            this.codeColumn,
+            this.symbolColumn});
+            this.customerLookUpView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.customerLookUpView.Name = StringDecoder.ci(1157249294);
+            this.customerLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.customerLookUpView.OptionsView.ShowAutoFilterRow = true;
+            this.customerLookUpView.OptionsView.ShowGroupPanel = false;
+            // 
+            // nameColumn
+            // 
+            this.nameColumn.Caption = StringDecoder.ci(1157249332);
+            this.nameColumn.FieldName = StringDecoder.ci(1157267238);
+            this.nameColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.nameColumn.Name = StringDecoder.ci(1157249317);
+            this.nameColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.nameColumn.Visible = true;
+            this.nameColumn.VisibleIndex = 0;
+            this.nameColumn.Width = 200;
+            // 
+            // codeColumn
+            // 
+            this.codeColumn.FieldName = StringDecoder.ci(1157249349);
+            this.codeColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.codeColumn.Name = StringDecoder.ci(1157249490);
+            this.codeColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            // 
+            // symbolColumn
+            // 
+            this.symbolColumn.Caption = StringDecoder.ci(1157249535);
+            this.symbolColumn.FieldName = StringDecoder.ci(1157267210);
+            this.symbolColumn.FilterMode = DevExpress.XtraGrid.ColumnFilterMode.DisplayText;
+            this.symbolColumn.Name = StringDecoder.ci(1157249434);
+            this.symbolColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.symbolColumn.Visible = true;
+            this.symbolColumn.VisibleIndex = 1;
+            this.symbolColumn.Width = 200;
+            // 
+            // buyerLookUp
+            // 
+            this.buyerLookUp.EditValue = StringDecoder.ci(1157251620);
+            this.buyerLookUp.Location = new System.Drawing.Point(587, 150);
+            this.buyerLookUp.Name = StringDecoder.ci(1157249412);
+            this.buyerLookUp.Properties.AutoComplete = false;
+            this.buyerLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.buyerLookUp.Properties.DataSource = this.currencyBindingSource;
+            this.buyerLookUp.Properties.DisplayMember = StringDecoder.ci(1157249458);
+            this.buyerLookUp.Properties.NullText = string.Empty;
+            this.buyerLookUp.Properties.PopupSizeable = false;
+            this.buyerLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.buyerLookUp.Properties.ValueMember = StringDecoder.ci(1157249458);
+            this.buyerLookUp.Properties.View = this.currencyGridView;
+            this.buyerLookUp.Size = new System.Drawing.Size(62, 20);
+            this.buyerLookUp.StyleController = this.layoutControl;
+            this.buyerLookUp.TabIndex = 16;
+            this.buyerLookUp.TabStop = false;
+            this.buyerLookUp.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged);
+            // 
+            // currencyBindingSource
+            // 
+            this.currencyBindingSource.DataMember = StringDecoder.ci(1157249440);
+            this.currencyBindingSource.DataSource = this.currencyDataSet;
+            // 
+            // currencyDataSet
+            // 
+            this.currencyDataSet.DataSetName = StringDecoder.ci(1157249105);
+            this.currencyDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // currencyGridView
+            // 
+            this.currencyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.rateColumn,
+            this.activeColumn});
+            this.currencyGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.currencyGridView.Name = StringDecoder.ci(1157249150);
+            this.currencyGridView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.currencyGridView.OptionsView.ShowGroupPanel = false;
+            // 
+            // rateColumn
+            // 
+            this.rateColumn.Caption = StringDecoder.ci(1157249134);
+            this.rateColumn.FieldName = StringDecoder.ci(1157249458);
+            this.rateColumn.Name = StringDecoder.ci(1157249051);
+            this.rateColumn.Visible = true;
+            this.rateColumn.VisibleIndex = 0;
+            // 
+            // activeColumn
+            // 
+            this.activeColumn.Caption = StringDecoder.ci(1157249028);
+            this.activeColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252505);
+            this.activeColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.activeColumn.FieldName = StringDecoder.ci(1157249075);
+            this.activeColumn.Name = StringDecoder.ci(1157249058);
+            this.activeColumn.Visible = true;
+            this.activeColumn.VisibleIndex = 1;
+            // 
+            // mainGroup
+            // 
+            this.mainGroup.CustomizationFormText = StringDecoder.ci(1157266299);
+            this.mainGroup.EnableIndentsWithoutBorders = DevExpress.Utils.DefaultBoolean.True;
+            this.mainGroup.GroupBordersVisible = false;
+            this.mainGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.statusItem,
+            this.remarkItem,
+            this.searchTextItem,
+            this.searchButtonItem,
+            this.detailGridItem,
+            this.summaryGroup,
+            this.footerGroup,
+            this.buttonGroup,
+            this.saveButtonItem,
+            this.cancelButtonItem,
+            this.refreshButtonLayoutItem,
+            this.exportButtonItem,
+            this.closeButtonItem,
+            this.refreshButtonItem,
+            this.selectButtonItem});
+            this.mainGroup.Location = new System.Drawing.Point(0, 0);
+            this.mainGroup.Name = StringDecoder.ci(1157266299);
+            this.mainGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(1, 1, 1, 1);
+            this.mainGroup.Size = new System.Drawing.Size(1000, 700);
+            this.mainGroup.Spacing = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.mainGroup.Text = StringDecoder.ci(1157266299);
+            this.mainGroup.TextVisible = false;
+            // 
+            // statusItem
+            // 
+            this.statusItem.Control = this.addressTextEdit;
+            this.statusItem.CustomizationFormText = StringDecoder.ci(1157266745);
+            this.statusItem.Location = new System.Drawing.Point(0, 174);
+            this.statusItem.Name = StringDecoder.ci(1157266745);
+            this.statusItem.Padding = new DevExpress.XtraLayout.Utils.Padding(7, 2, 2, 2);
+            this.statusItem.Size = new System.Drawing.Size(174, 26);
+            this.statusItem.Text = StringDecoder.ci(1157249232);
+            this.statusItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // remarkItem
+            // 
+            this.remarkItem.Control = this.referenceEdit;
+            this.remarkItem.CustomizationFormText = StringDecoder.ci(1157249275);
+            this.remarkItem.Location = new System.Drawing.Point(174, 174);
+            this.remarkItem.Name = StringDecoder.ci(1157249259);
+            this.remarkItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.remarkItem.Size = new System.Drawing.Size(325, 26);
+            this.remarkItem.Text = StringDecoder.ci(1157249275);
+            this.remarkItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // searchTextItem
+            // 
+            this.searchTextItem.Control = this.invoiceNumberEdit;
+            this.searchTextItem.CustomizationFormText = StringDecoder.ci(1157249169);
+            this.searchTextItem.Location = new System.Drawing.Point(499, 174);
+            this.searchTextItem.Name = StringDecoder.ci(1157249198);
+            this.searchTextItem.Padding = new DevExpress.XtraLayout.Utils.Padding(16, 2, 2, 2);
+            this.searchTextItem.Size = new System.Drawing.Size(152, 26);
+            this.searchTextItem.Text = StringDecoder.ci(1157249876);
+            this.searchTextItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // searchButtonItem
+            // 
+            this.searchButtonItem.Control = this.searchButton;
+            this.searchButtonItem.CustomizationFormText = StringDecoder.ci(1157249909);
+            this.searchButtonItem.Location = new System.Drawing.Point(651, 174);
+            this.searchButtonItem.Name = StringDecoder.ci(1157249909);
+            this.searchButtonItem.Size = new System.Drawing.Size(90, 26);
+            this.searchButtonItem.Text = StringDecoder.ci(1157249909);
+            this.searchButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.searchButtonItem.TextToControlDistance = 0;
+            this.searchButtonItem.TextVisible = false;
+            // 
+            // detailGridItem
+            // 
+            this.detailGridItem.Control = this.detailGrid;
+            this.detailGridItem.CustomizationFormText = StringDecoder.ci(1157249819);
+            this.detailGridItem.Location = new System.Drawing.Point(0, 200);
+            this.detailGridItem.Name = StringDecoder.ci(1157249819);
+            this.detailGridItem.Size = new System.Drawing.Size(741, 376);
+            this.detailGridItem.Text = StringDecoder.ci(1157249819);
+            this.detailGridItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.detailGridItem.TextSize = new System.Drawing.Size(0, 0);
+            this.detailGridItem.TextToControlDistance = 0;
+            this.detailGridItem.TextVisible = false;
+            // 
+            // summaryGroup
+            // 
+            this.summaryGroup.CustomizationFormText = StringDecoder.ci(1157265674);
+            this.summaryGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.lineItem,
+            this.subTotalItem,
+            this.taxEditItem,
+            this.discountEditItem,
+            this.unitItem,
+            this.quantityItem,
+            this.priceItem,
+            this.amountItem,
+            this.netEditItem,
+            this.codeItem,
+            this.titleItem,
+            this.statusEditItem});
+            this.summaryGroup.Location = new System.Drawing.Point(0, 576);
+            this.summaryGroup.Name = StringDecoder.ci(1157265674);
+            this.summaryGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(2, 2, 2, 2);
+            this.summaryGroup.Size = new System.Drawing.Size(741, 122);
+            this.summaryGroup.Text = StringDecoder.ci(1157265674);
+            this.summaryGroup.TextVisible = false;
+            // 
+            // lineItem
+            // 
+            this.lineItem.Control = this.noteTextEdit;
+            this.lineItem.CustomizationFormText = StringDecoder.ci(1157249793);
+            this.lineItem.Location = new System.Drawing.Point(0, 48);
+            this.lineItem.Name = StringDecoder.ci(1157249793);
+            this.lineItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.lineItem.Size = new System.Drawing.Size(731, 24);
+            this.lineItem.Text = StringDecoder.ci(1157249831);
+            this.lineItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // subTotalItem
+            // 
+            this.subTotalItem.Control = this.discountPercentEdit;
+            this.subTotalItem.CustomizationFormText = StringDecoder.ci(1157249988);
+            this.subTotalItem.Location = new System.Drawing.Point(0, 0);
+            this.subTotalItem.Name = StringDecoder.ci(1157250023);
+            this.subTotalItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.subTotalItem.Size = new System.Drawing.Size(176, 24);
+            this.subTotalItem.Text = StringDecoder.ci(1157249988);
+            this.subTotalItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // taxEditItem
+            // 
+            this.taxEditItem.Control = this.priceCalcEdit;
+            this.taxEditItem.CustomizationFormText = StringDecoder.ci(1157249933);
+            this.taxEditItem.Location = new System.Drawing.Point(0, 24);
+            this.taxEditItem.Name = StringDecoder.ci(1157249982);
+            this.taxEditItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.taxEditItem.Size = new System.Drawing.Size(176, 24);
+            this.taxEditItem.Text = StringDecoder.ci(1157249933);
+            this.taxEditItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // discountEditItem
+            // 
+            this.discountEditItem.Control = this.amountCalcEdit;
+            this.discountEditItem.CustomizationFormText = StringDecoder.ci(1157249956);
+            this.discountEditItem.Location = new System.Drawing.Point(176, 0);
+            this.discountEditItem.Name = StringDecoder.ci(1157249956);
+            this.discountEditItem.Size = new System.Drawing.Size(97, 24);
+            this.discountEditItem.Text = StringDecoder.ci(1157249956);
+            this.discountEditItem.TextSize = new System.Drawing.Size(0, 0);
+            this.discountEditItem.TextToControlDistance = 0;
+            this.discountEditItem.TextVisible = false;
+            // 
+            // unitItem
+            // 
+            this.unitItem.Control = this.discountedAmountEdit;
+            this.unitItem.CustomizationFormText = StringDecoder.ci(1157249610);
+            this.unitItem.Location = new System.Drawing.Point(176, 24);
+            this.unitItem.Name = StringDecoder.ci(1157249610);
+            this.unitItem.Size = new System.Drawing.Size(97, 24);
+            this.unitItem.Text = StringDecoder.ci(1157249610);
+            this.unitItem.TextSize = new System.Drawing.Size(0, 0);
+            this.unitItem.TextToControlDistance = 0;
+            this.unitItem.TextVisible = false;
+            // 
+            // quantityItem
+            // 
+            this.quantityItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.quantityItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.quantityItem.Control = this.localCurrencyBox;
+            this.quantityItem.CustomizationFormText = StringDecoder.ci(1157249648);
+            this.quantityItem.Location = new System.Drawing.Point(273, 0);
+            this.quantityItem.Name = StringDecoder.ci(1157249561);
+            this.quantityItem.Size = new System.Drawing.Size(80, 48);
+            this.quantityItem.Text = StringDecoder.ci(1157249648);
+            this.quantityItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.quantityItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // priceItem
+            // 
+            this.priceItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.priceItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.priceItem.Control = this.subtotalEdit;
+            this.priceItem.CustomizationFormText = StringDecoder.ci(1157249599);
+            this.priceItem.Location = new System.Drawing.Point(353, 0);
+            this.priceItem.Name = StringDecoder.ci(1157249572);
+            this.priceItem.Size = new System.Drawing.Size(114, 48);
+            this.priceItem.Text = StringDecoder.ci(1157249599);
+            this.priceItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.priceItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // amountItem
+            // 
+            this.amountItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.amountItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.amountItem.Control = this.discountCalcEdit;
+            this.amountItem.CustomizationFormText = StringDecoder.ci(1157249738);
+            this.amountItem.Location = new System.Drawing.Point(467, 0);
+            this.amountItem.Name = StringDecoder.ci(1157249789);
+            this.amountItem.Size = new System.Drawing.Size(115, 48);
+            this.amountItem.Text = StringDecoder.ci(1157249738);
+            this.amountItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.amountItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // netEditItem
+            // 
+            this.netEditItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.netEditItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.netEditItem.Control = this.grandTotalEdit;
+            this.netEditItem.CustomizationFormText = StringDecoder.ci(1157249763);
+            this.netEditItem.Location = new System.Drawing.Point(582, 0);
+            this.netEditItem.Name = StringDecoder.ci(1157249672);
+            this.netEditItem.Size = new System.Drawing.Size(149, 48);
+            this.netEditItem.Text = StringDecoder.ci(1157249763);
+            this.netEditItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.netEditItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // codeItem
+            // 
+            this.codeItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.codeItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.codeItem.Control = this.printRemarkText;
+            this.codeItem.CustomizationFormText = StringDecoder.ci(1157249710);
+            this.codeItem.Location = new System.Drawing.Point(0, 72);
+            this.codeItem.Name = StringDecoder.ci(1157250391);
+            this.codeItem.Size = new System.Drawing.Size(233, 40);
+            this.codeItem.Text = StringDecoder.ci(1157249710);
+            this.codeItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.codeItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // titleItem
+            // 
+            this.titleItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.titleItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.titleItem.Control = this.titleTextEdit;
+            this.titleItem.CustomizationFormText = StringDecoder.ci(1157250429);
+            this.titleItem.Location = new System.Drawing.Point(233, 72);
+            this.titleItem.Name = StringDecoder.ci(1157250402);
+            this.titleItem.Size = new System.Drawing.Size(239, 40);
+            this.titleItem.Text = StringDecoder.ci(1157250429);
+            this.titleItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.titleItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // statusEditItem
+            // 
+            this.statusEditItem.AppearanceItemCaption.Options.UseTextOptions = true;
+            this.statusEditItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.statusEditItem.Control = this.codeTextEdit;
+            this.statusEditItem.CustomizationFormText = StringDecoder.ci(1157250312);
+            this.statusEditItem.Location = new System.Drawing.Point(472, 72);
+            this.statusEditItem.Name = StringDecoder.ci(1157250351);
+            this.statusEditItem.Size = new System.Drawing.Size(259, 40);
+            this.statusEditItem.Text = StringDecoder.ci(1157250312);
+            this.statusEditItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.statusEditItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // footerGroup
+            // 
+            this.footerGroup.CustomizationFormText = StringDecoder.ci(1157250517);
+            this.footerGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.noteItem,
+            this.mainItem,
+            this.phoneItem,
+            this.faxItem,
+            this.taxIdItem,
+            this.emptySpaceItem,
+            this.invoiceDateItem,
+            this.currencyItem,
+            this.discountItem,
+            this.taxItem,
+            this.netItem,
+            this.grandTotalItem,
+            this.addressItem,
+            this.taxControlItem});
+            this.footerGroup.Location = new System.Drawing.Point(0, 26);
+            this.footerGroup.Name = StringDecoder.ci(1157266386);
+            this.footerGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.footerGroup.Size = new System.Drawing.Size(741, 148);
+            this.footerGroup.Text = StringDecoder.ci(1157250538);
+            // 
+            // noteItem
+            // 
+            this.noteItem.Control = this.customerIdEdit;
+            this.noteItem.CustomizationFormText = StringDecoder.ci(1157252534);
+            this.noteItem.Location = new System.Drawing.Point(0, 24);
+            this.noteItem.Name = StringDecoder.ci(1157266196);
+            this.noteItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.noteItem.Size = new System.Drawing.Size(172, 24);
+            this.noteItem.Text = StringDecoder.ci(1157252534);
+            this.noteItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // mainItem
+            // 
+            this.mainItem.Control = this.customerNameEdit;
+            this.mainItem.CustomizationFormText = StringDecoder.ci(1157250435);
+            this.mainItem.Location = new System.Drawing.Point(172, 24);
+            this.mainItem.Name = StringDecoder.ci(1157266704);
+            this.mainItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.mainItem.Size = new System.Drawing.Size(323, 24);
+            this.mainItem.Text = StringDecoder.ci(1157250489);
+            this.mainItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // phoneItem
+            // 
+            this.phoneItem.Control = this.addressEdit;
+            this.phoneItem.CustomizationFormText = StringDecoder.ci(1157250132);
+            this.phoneItem.Location = new System.Drawing.Point(0, 48);
+            this.phoneItem.Name = StringDecoder.ci(1157266166);
+            this.phoneItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.phoneItem.Size = new System.Drawing.Size(495, 24);
+            this.phoneItem.Text = StringDecoder.ci(1157250132);
+            this.phoneItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // faxItem
+            // 
+            this.faxItem.Control = this.accountEdit;
+            this.faxItem.CustomizationFormText = StringDecoder.ci(1157250175);
+            this.faxItem.Location = new System.Drawing.Point(0, 72);
+            this.faxItem.Name = StringDecoder.ci(1157265917);
+            this.faxItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.faxItem.Size = new System.Drawing.Size(302, 24);
+            this.faxItem.Text = StringDecoder.ci(1157250175);
+            this.faxItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // taxIdItem
+            // 
+            this.taxIdItem.Control = this.customerTypeBox;
+            this.taxIdItem.CustomizationFormText = StringDecoder.ci(1157250156);
+            this.taxIdItem.Location = new System.Drawing.Point(302, 72);
+            this.taxIdItem.Name = StringDecoder.ci(1157266359);
+            this.taxIdItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.taxIdItem.Size = new System.Drawing.Size(193, 24);
+            this.taxIdItem.Text = StringDecoder.ci(1157250063);
+            this.taxIdItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // emptySpaceItem
+            // 
+            this.emptySpaceItem.CustomizationFormText = StringDecoder.ci(1157250094);
+            this.emptySpaceItem.Location = new System.Drawing.Point(495, 0);
+            this.emptySpaceItem.Name = StringDecoder.ci(1157250094);
+            this.emptySpaceItem.Size = new System.Drawing.Size(11, 122);
+            this.emptySpaceItem.Text = StringDecoder.ci(1157250094);
+            this.emptySpaceItem.TextSize = new System.Drawing.Size(0, 0);
+            // 
+            // invoiceDateItem
+            // 
+            this.invoiceDateItem.Control = this.customerNameTextEdit;
+            this.invoiceDateItem.CustomizationFormText = StringDecoder.ci(1157250264);
+            this.invoiceDateItem.Location = new System.Drawing.Point(506, 0);
+            this.invoiceDateItem.Name = StringDecoder.ci(1157265993);
+            this.invoiceDateItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.invoiceDateItem.Size = new System.Drawing.Size(229, 25);
+            this.invoiceDateItem.Text = StringDecoder.ci(1157250245);
+            this.invoiceDateItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // currencyItem
+            // 
+            this.currencyItem.Control = this.customerCodeTextEdit;
+            this.currencyItem.CustomizationFormText = StringDecoder.ci(1157251917);
+            this.currencyItem.Location = new System.Drawing.Point(506, 25);
+            this.currencyItem.Name = StringDecoder.ci(1157265949);
+            this.currencyItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.currencyItem.Size = new System.Drawing.Size(229, 25);
+            this.currencyItem.Text = StringDecoder.ci(1157251917);
+            this.currencyItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // discountItem
+            // 
+            this.discountItem.Control = this.invoiceDateEdit;
+            this.discountItem.CustomizationFormText = StringDecoder.ci(1157250286);
+            this.discountItem.Location = new System.Drawing.Point(506, 50);
+            this.discountItem.Name = StringDecoder.ci(1157250277);
+            this.discountItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.discountItem.Size = new System.Drawing.Size(229, 24);
+            this.discountItem.Text = StringDecoder.ci(1157250286);
+            this.discountItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // taxItem
+            // 
+            this.taxItem.Control = this.currencyComboBox;
+            this.taxItem.CustomizationFormText = StringDecoder.ci(1157249738);
+            this.taxItem.Location = new System.Drawing.Point(506, 74);
+            this.taxItem.Name = StringDecoder.ci(1157250187);
+            this.taxItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.taxItem.Size = new System.Drawing.Size(229, 24);
+            this.taxItem.Text = StringDecoder.ci(1157249738);
+            this.taxItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // netItem
+            // 
+            this.netItem.Control = this.buyerLookUp;
+            this.netItem.CustomizationFormText = StringDecoder.ci(1157249648);
+            this.netItem.Location = new System.Drawing.Point(506, 98);
+            this.netItem.Name = StringDecoder.ci(1157250225);
+            this.netItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.netItem.Size = new System.Drawing.Size(141, 24);
+            this.netItem.Text = StringDecoder.ci(1157250903);
+            this.netItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // grandTotalItem
+            // 
+            this.grandTotalItem.Control = this.exchangeRateEdit;
+            this.grandTotalItem.CustomizationFormText = StringDecoder.ci(1157250940);
+            this.grandTotalItem.Location = new System.Drawing.Point(647, 98);
+            this.grandTotalItem.Name = StringDecoder.ci(1157250940);
+            this.grandTotalItem.Size = new System.Drawing.Size(88, 24);
+            this.grandTotalItem.Text = StringDecoder.ci(1157250940);
+            this.grandTotalItem.TextSize = new System.Drawing.Size(0, 0);
+            this.grandTotalItem.TextToControlDistance = 0;
+            this.grandTotalItem.TextVisible = false;
+            // 
+            // addressItem
+            // 
+            this.addressItem.Control = this.companyLookUp;
+            this.addressItem.CustomizationFormText = StringDecoder.ci(1157252308);
+            this.addressItem.Location = new System.Drawing.Point(0, 0);
+            this.addressItem.Name = StringDecoder.ci(1157266782);
+            this.addressItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.addressItem.Size = new System.Drawing.Size(495, 24);
+            this.addressItem.Text = StringDecoder.ci(1157252308);
+            this.addressItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // taxControlItem
+            // 
+            this.taxControlItem.Control = this.taxIdControl2;
+            this.taxControlItem.CustomizationFormText = StringDecoder.ci(1157250914);
+            this.taxControlItem.Location = new System.Drawing.Point(0, 96);
+            this.taxControlItem.Name = StringDecoder.ci(1157266405);
+            this.taxControlItem.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 2, 2, 2);
+            this.taxControlItem.Size = new System.Drawing.Size(495, 26);
+            this.taxControlItem.Text = StringDecoder.ci(1157250914);
+            this.taxControlItem.TextSize = new System.Drawing.Size(68, 13);
+            // 
+            // buttonGroup
+            // 
+            this.buttonGroup.CustomizationFormText = StringDecoder.ci(1157250840);
+            this.buttonGroup.ExpandButtonLocation = DevExpress.Utils.GroupElementLocation.BeforeText;
+            this.buttonGroup.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] {
+            this.historyGridItem,
+            this.historyButtonItem,
+            this.reportButtonItem});
+            this.buttonGroup.Location = new System.Drawing.Point(741, 0);
+            this.buttonGroup.Name = StringDecoder.ci(1157250869);
+            this.buttonGroup.Padding = new DevExpress.XtraLayout.Utils.Padding(0, 0, 0, 0);
+            this.buttonGroup.Size = new System.Drawing.Size(257, 698);
+            this.buttonGroup.Text = StringDecoder.ci(1157250840);
+            // 
+            // historyGridItem
+            // 
+            this.historyGridItem.Control = this.historyGrid;
+            this.historyGridItem.CustomizationFormText = StringDecoder.ci(1157251035);
+            this.historyGridItem.Location = new System.Drawing.Point(0, 26);
+            this.historyGridItem.Name = StringDecoder.ci(1157251060);
+            this.historyGridItem.Size = new System.Drawing.Size(251, 646);
+            this.historyGridItem.Text = StringDecoder.ci(1157251035);
+            this.historyGridItem.TextLocation = DevExpress.Utils.Locations.Top;
+            this.historyGridItem.TextSize = new System.Drawing.Size(0, 0);
+            this.historyGridItem.TextToControlDistance = 0;
+            this.historyGridItem.TextVisible = false;
+            // 
+            // historyButtonItem
+            // 
+            this.historyButtonItem.Control = this.historyButton;
+            this.historyButtonItem.CustomizationFormText = StringDecoder.ci(1157250970);
+            this.historyButtonItem.Location = new System.Drawing.Point(0, 0);
+            this.historyButtonItem.Name = StringDecoder.ci(1157250970);
+            this.historyButtonItem.Size = new System.Drawing.Size(134, 26);
+            this.historyButtonItem.Text = StringDecoder.ci(1157250970);
+            this.historyButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.historyButtonItem.TextToControlDistance = 0;
+            this.historyButtonItem.TextVisible = false;
+            // 
+            // reportButtonItem
+            // 
+            this.reportButtonItem.Control = this.reportButton;
+            this.reportButtonItem.CustomizationFormText = StringDecoder.ci(1157250944);
+            this.reportButtonItem.Location = new System.Drawing.Point(134, 0);
+            this.reportButtonItem.Name = StringDecoder.ci(1157250944);
+            this.reportButtonItem.Size = new System.Drawing.Size(117, 26);
+            this.reportButtonItem.Text = StringDecoder.ci(1157250944);
+            this.reportButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.reportButtonItem.TextToControlDistance = 0;
+            this.reportButtonItem.TextVisible = false;
+            // 
+            // saveButtonItem
+            // 
+            this.saveButtonItem.Control = this.cancelButton;
+            this.saveButtonItem.CustomizationFormText = StringDecoder.ci(1157250982);
+            this.saveButtonItem.Location = new System.Drawing.Point(0, 0);
+            this.saveButtonItem.Name = StringDecoder.ci(1157250982);
+            this.saveButtonItem.Size = new System.Drawing.Size(97, 26);
+            this.saveButtonItem.Text = StringDecoder.ci(1157250982);
+            this.saveButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.saveButtonItem.TextToControlDistance = 0;
+            this.saveButtonItem.TextVisible = false;
+            // 
+            // cancelButtonItem
+            // 
+            this.cancelButtonItem.Control = this.saveButton;
+            this.cancelButtonItem.CustomizationFormText = StringDecoder.ci(1157250636);
+            this.cancelButtonItem.Location = new System.Drawing.Point(97, 0);
+            this.cancelButtonItem.Name = StringDecoder.ci(1157250636);
+            this.cancelButtonItem.Size = new System.Drawing.Size(98, 26);
+            this.cancelButtonItem.Text = StringDecoder.ci(1157250636);
+            this.cancelButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.cancelButtonItem.TextToControlDistance = 0;
+            this.cancelButtonItem.TextVisible = false;
+            // 
+            // refreshButtonLayoutItem
+            // 
+            this.refreshButtonLayoutItem.Control = this.refreshButton;
+            this.refreshButtonLayoutItem.CustomizationFormText = StringDecoder.ci(1157250674);
+            this.refreshButtonLayoutItem.Location = new System.Drawing.Point(195, 0);
+            this.refreshButtonLayoutItem.Name = StringDecoder.ci(1157250674);
+            this.refreshButtonLayoutItem.Size = new System.Drawing.Size(103, 26);
+            this.refreshButtonLayoutItem.Text = StringDecoder.ci(1157250674);
+            this.refreshButtonLayoutItem.TextSize = new System.Drawing.Size(0, 0);
+            this.refreshButtonLayoutItem.TextToControlDistance = 0;
+            this.refreshButtonLayoutItem.TextVisible = false;
+            // 
+            // exportButtonItem
+            // 
+            this.exportButtonItem.Control = this.closeButton;
+            this.exportButtonItem.CustomizationFormText = StringDecoder.ci(1157250584);
+            this.exportButtonItem.Location = new System.Drawing.Point(400, 0);
+            this.exportButtonItem.Name = StringDecoder.ci(1157250584);
+            this.exportButtonItem.Size = new System.Drawing.Size(106, 26);
+            this.exportButtonItem.Text = StringDecoder.ci(1157250584);
+            this.exportButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.exportButtonItem.TextToControlDistance = 0;
+            this.exportButtonItem.TextVisible = false;
+            // 
+            // closeButtonItem
+            // 
+            this.closeButtonItem.Control = this.exportButton;
+            this.closeButtonItem.CustomizationFormText = StringDecoder.ci(1157250622);
+            this.closeButtonItem.Location = new System.Drawing.Point(506, 0);
+            this.closeButtonItem.Name = StringDecoder.ci(1157250622);
+            this.closeButtonItem.Size = new System.Drawing.Size(103, 26);
+            this.closeButtonItem.Text = StringDecoder.ci(1157250622);
+            this.closeButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.closeButtonItem.TextToControlDistance = 0;
+            this.closeButtonItem.TextVisible = false;
+            // 
+            // refreshButtonItem
+            // 
+            this.refreshButtonItem.Control = this.printButton;
+            this.refreshButtonItem.CustomizationFormText = StringDecoder.ci(1157250596);
+            this.refreshButtonItem.Location = new System.Drawing.Point(609, 0);
+            this.refreshButtonItem.Name = StringDecoder.ci(1157250596);
+            this.refreshButtonItem.Size = new System.Drawing.Size(132, 26);
+            this.refreshButtonItem.Text = StringDecoder.ci(1157250596);
+            this.refreshButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.refreshButtonItem.TextToControlDistance = 0;
+            this.refreshButtonItem.TextVisible = false;
+            // 
+            // selectButtonItem
+            // 
+            this.selectButtonItem.Control = this.selectButton;
+            this.selectButtonItem.CustomizationFormText = StringDecoder.ci(1157250762);
+            this.selectButtonItem.Location = new System.Drawing.Point(298, 0);
+            this.selectButtonItem.Name = StringDecoder.ci(1157250762);
+            this.selectButtonItem.Size = new System.Drawing.Size(102, 26);
+            this.selectButtonItem.Text = StringDecoder.ci(1157250762);
+            this.selectButtonItem.TextSize = new System.Drawing.Size(0, 0);
+            this.selectButtonItem.TextToControlDistance = 0;
+            this.selectButtonItem.TextVisible = false;
+            // 
+            // historyListBindingSource
+            // 
+            this.historyListBindingSource.DataMember = StringDecoder.ci(1157251300);
+            this.historyListBindingSource.DataSource = this.invoiceHistoryDataSet;
+            // 
+            // invoiceDetailBindingSource
+            // 
+            this.invoiceDetailBindingSource.DataSource = this.invoiceDetailsDataSet;
+            this.invoiceDetailBindingSource.Position = 0;
+            // 
+            // productBindingSource
+            // 
+            this.productBindingSource.DataMember = StringDecoder.ci(1157252218);
+            this.productBindingSource.DataSource = this.productsDataSet;
+            // 
+            // customerBindingSource
+            // 
+            this.customerBindingSource.DataMember = StringDecoder.ci(1157249395);
+            this.customerBindingSource.DataSource = this.customersDataSet;
+            // 
+            // detailGroup
+            // 
+            this.detailGroup.CustomizationFormText = StringDecoder.ci(1157250800);
+            this.detailGroup.Location = new System.Drawing.Point(0, 0);
+            this.detailGroup.Name = StringDecoder.ci(1157250800);
+            this.detailGroup.OptionsItemText.TextToControlDistance = 5;
+            this.detailGroup.Size = new System.Drawing.Size(721, 68);
+            this.detailGroup.Text = StringDecoder.ci(1157250800);
+            // 
+            // invoiceDetailTableAdapter
+            // 
+            this.invoiceDetailTableAdapter.ClearBeforeFill = true;
+            // 
+            // gridContextMenu
+            // 
+            this.gridContextMenu.Name = StringDecoder.ci(1157250710);
+            // 
+            // barManager
+            // 
+            this.barManager.AllowCustomization = false;
+            this.barManager.AllowMoveBarOnToolbar = false;
+            this.barManager.AllowQuickCustomization = false;
+            this.barManager.DockControls.Add(this.topDock);
+            this.barManager.DockControls.Add(this.bottomDock);
+            this.barManager.DockControls.Add(this.leftDock);
+            this.barManager.DockControls.Add(this.rightDock);
+            this.barManager.Form = this;
+            this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] {
+            this.newItem,
+            this.deleteItem,
+            this.exportItem,
+            this.refreshItem,
+            this.copyItem,
+            this.pasteItem,
+            this.insertItem,
+            this.removeItem,
+            this.moveUpItem,
+            this.moveDownItem,
+            this.saveItem,
+            this.printItem,
+            this.undoItem,
+            this.helpItem,
+            this.clearItem});
+            this.barManager.MaxItemId = 16;
+            this.barManager.ShowFullMenus = true;
+            // 
+            // newItem
+            // 
+            this.newItem.ActAsDropDown = true;
+            this.newItem.ButtonStyle = DevExpress.XtraBars.BarButtonStyle.DropDown;
+            this.newItem.Caption = StringDecoder.ci(1157251558);
+            this.newItem.Id = 0;
+            this.newItem.ImageIndex = 44;
+            this.newItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.D), (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Enter));
+            this.newItem.Name = StringDecoder.ci(1157250703);
+            // 
+            // deleteItem
+            // 
+            this.deleteItem.Caption = StringDecoder.ci(1157250689);
+            this.deleteItem.Id = 1;
+            this.deleteItem.ImageIndex = 48;
+            this.deleteItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.N));
+            this.deleteItem.Name = StringDecoder.ci(1157250730);
+            // 
+            // exportItem
+            // 
+            this.exportItem.Caption = StringDecoder.ci(1157251110);
+            this.exportItem.Id = 2;
+            this.exportItem.ImageIndex = 10;
+            this.exportItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.S), (System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.W));
+            this.exportItem.Name = StringDecoder.ci(1157247327);
+            // 
+            // refreshItem
+            // 
+            this.refreshItem.Caption = StringDecoder.ci(1157251131);
+            this.refreshItem.Id = 3;
+            this.refreshItem.ImageIndex = 13;
+            this.refreshItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Shift | System.Windows.Forms.Keys.Escape));
+            this.refreshItem.Name = StringDecoder.ci(1157247313);
+            // 
+            // copyItem
+            // 
+            this.copyItem.Caption = StringDecoder.ci(1157247297);
+            this.copyItem.Id = 4;
+            this.copyItem.ImageIndex = 43;
+            this.copyItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut(((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Shift) | System.Windows.Forms.Keys.P)));
+            this.copyItem.Name = StringDecoder.ci(1157247334);
+            // 
+            // pasteItem
+            // 
+            this.pasteItem.Caption = StringDecoder.ci(1157251196);
+            this.pasteItem.Id = 5;
+            this.pasteItem.ImageIndex = 9;
+            this.pasteItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.P));
+            this.pasteItem.Name = StringDecoder.ci(1157247255);
+            // 
+            // insertItem
+            // 
+            this.insertItem.Caption = StringDecoder.ci(1157247238);
+            this.insertItem.Id = 6;
+            this.insertItem.ImageIndex = 12;
+            this.insertItem.ItemShortcut = new DevExpress.XtraBars.BarShortcut((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q));
+            this.insertItem.Name = StringDecoder.ci(1157247289);
+            // 
+            // removeItem
+            // 
+            this.removeItem.Caption = StringDecoder.ci(1157247269);
+            this.removeItem.Id = 7;
+            this.removeItem.ImageIndex = 8;
+            this.removeItem.Name = StringDecoder.ci(1157247428);
+            // 
+            // moveUpItem
+            // 
+            this.moveUpItem.Caption = StringDecoder.ci(1157247470);
+            this.moveUpItem.Id = 8;
+            this.moveUpItem.ImageIndex = 25;
+            this.moveUpItem.Name = StringDecoder.ci(1157247385);
+            // 
+            // moveDownItem
+            // 
+            this.moveDownItem.Caption = StringDecoder.ci(1157247371);
+            this.moveDownItem.Id = 9;
+            this.moveDownItem.ImageIndex = 22;
+            this.moveDownItem.Name = StringDecoder.ci(1157247410);
+            // 
+            // saveItem
+            // 
+            this.saveItem.Caption = StringDecoder.ci(1157247397);
+            this.saveItem.Id = 10;
+            this.saveItem.ImageIndex = 34;
+            this.saveItem.Name = StringDecoder.ci(1157247044);
+            this.saveItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            // 
+            // printItem
+            // 
+            this.printItem.Caption = StringDecoder.ci(1157247095);
+            this.printItem.Id = 11;
+            this.printItem.ImageIndex = 47;
+            this.printItem.Name = StringDecoder.ci(1157246998);
+            this.printItem.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            // 
+            // undoItem
+            // 
+            this.undoItem.Caption = StringDecoder.ci(1157246981);
+            this.undoItem.Id = 12;
+            this.undoItem.ImageIndex = 13;
+            this.undoItem.Name = StringDecoder.ci(1157247192);
+            // 
+            // helpItem
+            // 
+            this.helpItem.Caption = StringDecoder.ci(1157247171);
+            this.helpItem.Id = 13;
+            this.helpItem.ImageIndex = 42;
+            this.helpItem.Name = StringDecoder.ci(1157247225);
+            // 
+            // clearItem
+            // 
+            this.clearItem.Caption = StringDecoder.ci(1157247209);
+            this.clearItem.Id = 14;
+            this.clearItem.ImageIndex = 9;
+            this.clearItem.Name = StringDecoder.ci(1157247104);
+            // 
+            // customerTableAdapter
+            // 
+            this.customerTableAdapter.ClearBeforeFill = true;
+            // 
+            // productListBindingSource
+            // 
+            this.productListBindingSource.DataSource = this.productsDataSet;
+            this.productListBindingSource.Position = 0;
+            // 
+            // productTableAdapter
+            // 
+            this.productTableAdapter.ClearBeforeFill = true;
+            // 
+            // currencyTableAdapter
+            // 
+            this.currencyTableAdapter.ClearBeforeFill = true;
+            // 
+            // historyDetailBindingSource
+            // 
+            this.historyDetailBindingSource.DataSource = this.invoiceHistoryDataSet;
+            this.historyDetailBindingSource.Position = 0;
+            // 
+            // invoiceHistoryTableAdapter
+            // 
+            this.invoiceHistoryTableAdapter.ClearBeforeFill = true;
+            // 
+            // xucInvoiceInfo
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.layoutControl);
+            this.Controls.Add(this.leftDock);
+            this.Controls.Add(this.rightDock);
+            this.Controls.Add(this.bottomDock);
+            this.Controls.Add(this.topDock);
+            this.Name = StringDecoder.ci(1157247152);
+            this.Size = new System.Drawing.Size(1000, 700);
+            ((System.ComponentModel.ISupportInitialize)(this.layoutControl)).EndInit();
+            this.layoutControl.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceHistoryDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statusItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.remarkItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchTextItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.searchButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGridItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.summaryGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lineItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.subTotalItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxEditItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountEditItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.unitItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.quantityItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.priceItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.amountItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netEditItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.codeItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.titleItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.statusEditItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.footerGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.noteItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.mainItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.phoneItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.faxItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxIdItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDateItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.netItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.grandTotalItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.addressItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.taxControlItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.buttonGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyGridItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.reportButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.saveButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.cancelButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.refreshButtonLayoutItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.exportButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.closeButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.refreshButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.selectButtonItem)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyListBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.detailGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridContextMenu)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productListBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.historyDetailBindingSource)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+}
