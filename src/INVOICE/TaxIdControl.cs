@@ -143,7 +143,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         //1
         private void txtTaxID1_KeyDown(object sender, KeyEventArgs e)
         {
-            // Backspace and Delete clear only this box. Left moves to box 13, which wraps around.
+            // Backspace and Delete clear only this box. Left wraps around to box 14.
             // Right and any other key, digits included, move to box 2.
             switch (e.KeyCode)
             {
@@ -162,7 +162,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     this.txtTaxID1.Focus();
                     break;
                 case Keys.Left:
-                    this.txtTaxID13.Focus();
+                    this.txtTaxID14.Focus();
                     break;
                 case Keys.Right:
                     this.txtTaxID2.Focus();
@@ -184,6 +184,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (!char.IsDigit(e.KeyChar))
             {
                 txtTaxID.Text = string.Empty;
+                e.Handled = true;
             }
             else
             {

@@ -3,6 +3,7 @@ using System.Data.SqlClient;
 using DevExpress.XtraReports.UI;
 
 using Perfect.Dictionary;
+using Perfect.Common;
 
 namespace Perfect.Sale.Invoice.InvoicePrint
 {
@@ -220,6 +221,23 @@ namespace Perfect.Sale.Invoice.InvoicePrint
 				else break;
 			}
 			return count;
+		}
+		/// <summary>
+		/// Crosses out the unused lines of the printed invoice, as the designer places its dividers:
+		/// for iRow counted rows (1 to 8) a line through the name cell of line iRow+1 and a line down
+		/// the amount columns from there; for 9 rows, line ten is crossed through its full width.
+		/// With no rows, or ten and more, nothing is crossed out.
+		/// </summary>
+		private void ApplyRowLayout(int iRow)
+		{
+			XRLine[] across = { RowDivider12, RowDivider11, RowDivider10, RowDivider09, RowDivider17, RowDivider16, RowDivider15, RowDivider14, RowDivider13 };
+			XRLine[] down = { RowDivider02, RowDivider01, RowDivider04, RowDivider03, RowDivider08, RowDivider07, RowDivider06, RowDivider05, null };
+			for (int i = 0; i < across.Length; i++)
+			{
+				across[i].Visible = i == iRow - 1;
+				if (down[i] != null)
+					down[i].Visible = i == iRow - 1;
+			}
 		}
 		#endregion   
 	}

@@ -344,15 +344,16 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
 		/// <summary>
-		/// Only one value is built for two column names; it packs both search terms with the OR
-		/// resource between them, so the result depends on how GetTableWithColumn pairs the arrays.
+		/// Customers whose code holds CustomerID or whose name holds Company; GetTableWithColumn pairs
+		/// each column with the value at the same index.
 		/// </summary>
 		public DataTable Search(string CustomerID, string Company)
 		{
 			string[] columnName = { Resources.ma_khach, Resources.ten_khach};
-			string[] columnValue = new string[1];
+			string[] columnValue = new string[2];
 
-			columnValue[0] = Resources.ITEM + CustomerID + Resources.ITEM + Resources.OR + Resources.ITEM + Company + Resources.ITEM;
+			columnValue[0] = CustomerID;
+			columnValue[1] = Company;
 
 			ConnectionManager MyData = new ConnectionManager();
 

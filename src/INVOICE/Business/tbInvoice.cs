@@ -314,16 +314,17 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			{	
 				while(myReader.Read())
 				{	
-					// The columns und and mau load Number and Symbol; the Convert calls throw if a
-					// numeric, date or bit column holds a value that cannot convert.
-					so_hoa_don          = Convert.ToString(myReader["und"]);
-					ky_hieu             = Convert.ToString(myReader["mau"]);
+					// The Convert calls throw if a numeric, date or bit column holds a value that
+					// cannot convert.
+					ma_hoa_don          = Convert.ToString(myReader["ma_hoa_don"]);
+					so_hoa_don          = Convert.ToString(myReader["Number"]);
+					ky_hieu             = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
 					ma_khach            = Convert.ToString(myReader["customerid"]);
 					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
 					cty                 = Convert.ToString(myReader["company"]);
 					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["ma_so_thue"]);
+					ma_so_thue          = Convert.ToString(myReader["customertax"]);
 					pttt                = Convert.ToString(myReader["pttt"]);
 					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
 					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
@@ -334,9 +335,9 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 					thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
 					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
 					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-					// UserID is read from the user_id column here, but Update writes it to ly_do.
+					// UserID is read from the user_id column, where Insert and Update write it.
 					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["ten_khach"]);
+					ten_khach           = Convert.ToString(myReader["customername"]);
 					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
 					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
@@ -371,14 +372,15 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			{	
 				while(myReader.Read())
 				{	
-					so_hoa_don          = Convert.ToString(myReader["und"]);
-					ky_hieu             = Convert.ToString(myReader["mau"]);
+					ma_hoa_don          = Convert.ToString(myReader["ma_hoa_don"]);
+					so_hoa_don          = Convert.ToString(myReader["Number"]);
+					ky_hieu             = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
 					ma_khach            = Convert.ToString(myReader["customerid"]);
 					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
 					cty                 = Convert.ToString(myReader["company"]);
 					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["ma_so_thue"]);
+					ma_so_thue          = Convert.ToString(myReader["customertax"]);
 					pttt                = Convert.ToString(myReader["pttt"]);
 					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
 					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
@@ -390,7 +392,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
 					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
 					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["ten_khach"]);
+					ten_khach           = Convert.ToString(myReader["customername"]);
 					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
 					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
@@ -422,14 +424,15 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			{	
 				while(myReader.Read())
 				{	
-					so_hoa_don = Convert.ToString(myReader["und"]);
-					ky_hieu = Convert.ToString(myReader["mau"]);
+					ma_hoa_don = Convert.ToString(myReader["ma_hoa_don"]);
+					so_hoa_don = Convert.ToString(myReader["Number"]);
+					ky_hieu = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);
 					ma_khach = Convert.ToString(myReader["customerid"]);
 					nguoi_ngao_hang = Convert.ToString(myReader["nguoi_ngao_hang"]);
 					cty = Convert.ToString(myReader["company"]);
 					dia_chi = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue = Convert.ToString(myReader["ma_so_thue"]);
+					ma_so_thue = Convert.ToString(myReader["customertax"]);
 					pttt = Convert.ToString(myReader["pttt"]);
 					ngan_hang = Convert.ToString(myReader["ngan_hang"]);
 					ten_tiep_nhan = Convert.ToString(myReader["ten_tiep_nhan"]);
@@ -441,7 +444,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 					tong_tien = Convert.ToDouble(myReader["tong_tien"]);
 					da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
 					ly_do = Convert.ToString(myReader["user_id"]);
-					ten_khach = Convert.ToString(myReader["ten_khach"]);
+					ten_khach = Convert.ToString(myReader["customername"]);
 					ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
 					hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
 					
@@ -489,9 +492,9 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     Resources.mat_hang,
                                     Resources.hieu_luc
                                   };
-            // Values must line up one to one with the column list. ProductName is placed under
-            // ngan_hang and Payment under pttt, which is the reverse of Update; tk, ly_do,
-            // user_id, ck_no_sk and mat_hang are written as empty strings.
+            // Values must line up one to one with the column list. UserID goes under user_id,
+            // where Get reads it; tk, ly_do, ck_no_sk and mat_hang are written as empty
+            // strings.
             object[] ColumnValue ={
                                     ma_hoa_don,
                                     so_hoa_don,
@@ -503,8 +506,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     dia_chi,
                                     ma_so_thue,
                                     string.Empty,
-                                    ngan_hang,
                                     pttt,
+                                    ngan_hang,
                                     ten_tiep_nhan,
                                     ty_gia.ToString(),
                                     chiet_khau.ToString(),
@@ -514,7 +517,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     tong_tien.ToString(),	
                                     da_tra_bang_chu,
                                     string.Empty,
-                                    string.Empty,
+                                    ly_do,
                                     ten_khach,
                                     ten_ton_kho,
                                     string.Empty,
@@ -526,8 +529,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
         }
 
 		/// <summary>
-		/// The key pair must come last for SELECT_Update, as in Insert's column-to-value pairing by
-		/// position.
+		/// The key ma_hoa_don comes last, as SELECT_Update takes the last pair for the WHERE; names
+		/// and values pair by position.
 		/// </summary>
 		public string Update(SqlTransaction myTransaction)
         {
@@ -550,10 +553,11 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     Resources.thanh_tien,	
                                     Resources.tong_tien,	
                                     Resources.da_tra_bang_chu,	
-                                    Resources.ly_do,	
+                                    Resources.user_id,	
                                     Resources.ten_khach,	
                                     Resources.ten_ton_kho,
-                                    Resources.hieu_luc	
+                                    Resources.hieu_luc,
+                                    Resources.ma_hoa_don
                                   };
             string[] ColumnValue = {	
                                     so_hoa_don,	
@@ -577,7 +581,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     ly_do,	
                                     ten_khach,	
                                     ten_ton_kho,
-                                    Resources.True	
+                                    Resources.True,
+                                    ma_hoa_don
                                    };
 
             // The Abort flag is always written as Resources.True on update.
@@ -643,7 +648,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 
             ConnectionManager MyData = new ConnectionManager();
 
-            return MyData.GetTable(Resources.SELECT_CMD_SQL + Resources.HOA_DON + Resources.FORMED + dates[0] + Resources.FORMED + Resources.AND + Resources.FORMED + dates[1] + Resources.FORMED + Resources.ORDER);
+            return MyData.GetTable(Resources.SELECT_CMD_SQL + Resources.HOA_DON + Resources.FROM_DATE + dates[0] + Resources.FORMED + Resources.AND + Resources.FORMED + dates[1] + Resources.FORMED + Resources.ORDER);
         }
 
 		/// <summary>
@@ -651,7 +656,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		/// </summary>
 		public void AddCombo(ComboBox combo)
 		{
-			MyLib.TableToComboBox(combo, GetList(), Resources.ma_hoa_don, Resources.so_hoa_don);
+			MyLib.TableToComboBox(combo, GetList(), Resources.so_hoa_don, Resources.ma_hoa_don);
 		}
 		/// <summary>
 		/// Adds an "all" row at index 0 before binding, so the first item selects every invoice;
@@ -667,7 +672,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			myRow[Resources.so_hoa_don] = Resources.All;
 			myRow[Resources.ma_hoa_don] = Resources.Code_All;
 			myTable.Rows.InsertAt(myRow, 0);
-			MyLib.TableToComboBox(combo, myTable, Resources.ma_hoa_don, Resources.so_hoa_don);
+			MyLib.TableToComboBox(combo, myTable, Resources.so_hoa_don, Resources.ma_hoa_don);
 		}
 		#endregion		
 	}

@@ -263,7 +263,6 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
             // Keys and values are passed as parallel arrays. Each key takes the value at the same
             // index, so both arrays must keep the same length and the same order.
             string[] mKey = new string[] {
-                "@Symbol",
                 "@ID",
                 "@invoiceID",
                 "@ProductID",
@@ -272,6 +271,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                 "@Quantity",
                 "@Price",
                 "@UnitPrice",
+                "@Symbol",
                 "@DiscPercent",
                 "@DiscMoney",
                 "@Total",

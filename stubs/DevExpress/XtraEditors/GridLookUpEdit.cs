@@ -1,0 +1,67 @@
+// Stand-in for DevExpress: GridLookUpEdit over a TextBox; its value is a row's ValueMember, it shows
+// that row's DisplayMember, and its drop-down button lists the rows in a DataGridView.
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+
+namespace DevExpress.XtraEditors
+{
+    public class GridLookUpEdit : PopupBaseEdit
+    {
+        public GridLookUpEdit() : this(new RepositoryItemGridLookUpEdit())
+        {
+        }
+
+        internal GridLookUpEdit(RepositoryItemGridLookUpEdit properties) : base(properties, new TextBox())
+        {
+        }
+
+        public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
+
+        /// <summary>Lists the rows under the editor (the view's shown columns, or the display member); a double
+        /// click or Enter takes the row's value.</summary>
+        public override void ShowPopup()
+        {
+            IList rows = Properties.Rows;
+            if (rows == null) return;
+            List<string> fields = Properties.View.Columns.Where(c => c.Visible)
+                .OrderBy(c => c.VisibleIndex).Select(c => c.FieldName).ToList();
+            List<string> captions = Properties.View.Columns.Where(c => c.Visible)
+                .OrderBy(c => c.VisibleIndex).Select(c => c.Caption.Length > 0 ? c.Caption : c.FieldName).ToList();
+            if (fields.Count == 0)
+            {
+                fields.Add(Properties.DisplayMember);
+                captions.Add(Properties.DisplayMember);
+            }
+            DataGridView grid = new DataGridView
+            {
+                ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
+                Width = Width, Height = 200
+            };
+            for (int i = 0; i < fields.Count; i++) grid.Columns.Add(fields[i], captions[i]);
+            foreach (object row in rows)
+            {
+                int n = grid.Rows.Add(fields.Select(f => RepositoryItemLookUpEditBase.Field(row, f)).ToArray());
+                grid.Rows[n].Tag = row;
+            }
+            ToolStripDropDown popup = new ToolStripDropDown();
+            popup.Items.Add(new ToolStripControlHost(grid));
+            bool taken = false;
+            System.Action take = () =>
+            {
+                if (taken || grid.CurrentRow == null) return;
+                taken = true;
+                popup.Close();
+                ClosePopup(RepositoryItemLookUpEditBase.Field(grid.CurrentRow.Tag, Properties.ValueMember), true);
+            };
+            grid.CellDoubleClick += (s, e) => take();
+            grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; take(); } };
+            popup.Closed += (s, e) => { if (!taken) ClosePopup(EditValue, false); };
+            popup.Show(this, 0, Height);
+        }
+    }
+}

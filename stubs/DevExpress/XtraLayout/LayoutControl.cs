@@ -1,0 +1,65 @@
+// Stand-in for DevExpress: LayoutControl, a Panel whose controls stay where the designer put them, each
+// given its layout item's caption as a Label (to its left, or above it for TextLocation Top).
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraLayout
+{
+    public class LayoutControl : Panel, ISupportInitialize
+    {
+        private readonly List<Label> captions = new List<Label>();
+
+        public LayoutControlGroup Root { get; set; }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
+            ShowCaptions();
+        }
+
+        /// <summary>Puts a Label with each visible item caption beside the item's control.</summary>
+        public void ShowCaptions()
+        {
+            foreach (Label label in captions)
+            {
+                Controls.Remove(label);
+                label.Dispose();
+            }
+            captions.Clear();
+            if (Root != null) ShowCaptions(Root);
+        }
+
+        private void ShowCaptions(LayoutControlGroup group)
+        {
+            foreach (BaseLayoutItem item in group.Items)
+            {
+                LayoutControlGroup inner = item as LayoutControlGroup;
+                if (inner != null)
+                {
+                    ShowCaptions(inner);
+                    continue;
+                }
+                LayoutControlItem controlItem = item as LayoutControlItem;
+                if (controlItem == null || controlItem.Control == null || !controlItem.TextVisible
+                    || string.IsNullOrEmpty(item.Text) || item.TextSize.Width <= 0) continue;
+                Control control = controlItem.Control;
+                Label label = new Label { Text = item.Text, AutoSize = false, Size = item.TextSize };
+                if (item.AppearanceItemCaption.Options.UseTextOptions)
+                    label.TextAlign = item.AppearanceItemCaption.TextOptions.HAlignment == HorzAlignment.Center
+                        ? ContentAlignment.MiddleCenter : ContentAlignment.MiddleLeft;
+                label.Location = item.TextLocation == Locations.Top
+                    ? new Point(control.Left, control.Top - item.TextSize.Height - 2)
+                    : new Point(control.Left - item.TextToControlDistance - item.TextSize.Width,
+                        control.Top + (control.Height - item.TextSize.Height) / 2);
+                captions.Add(label);
+                Controls.Add(label);
+            }
+        }
+    }
+}

@@ -1,0 +1,19 @@
+// Stand-in for DevExpress: the padding and spacing of a layout item or group.
+namespace DevExpress.XtraLayout.Utils
+{
+    public struct Padding
+    {
+        public Padding(int left, int right, int top, int bottom)
+        {
+            Left = left;
+            Right = right;
+            Top = top;
+            Bottom = bottom;
+        }
+
+        public int Left { get; set; }
+        public int Right { get; set; }
+        public int Top { get; set; }
+        public int Bottom { get; set; }
+    }
+}
