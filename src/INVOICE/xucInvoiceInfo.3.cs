@@ -318,7 +318,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             tbCustomer customer = new tbCustomer();
             companyLookUp.Properties.DataSource = customer.LoadCombo();
             companyLookUp.Properties.DisplayMember = Resources.caption1;
-            companyLookUp.Properties.ValueMember = Resources.fields;
+            companyLookUp.Properties.ValueMember = Resources.ma_khach;
         }
 
         /// <summary>

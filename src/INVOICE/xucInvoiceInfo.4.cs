@@ -9,7 +9,6 @@ namespace Perfect.Sale.Invoice.INVOICE
 	using DevExpress.XtraGrid.Views.BandedGrid;
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraPrinting;
-	using DevExpress.XtraPrinting.Drawing;
 	using DevExpress.XtraReports.UI;
 	using Perfect.Common;
 	using Perfect.Sale.Invoice.INVOICE.Business;

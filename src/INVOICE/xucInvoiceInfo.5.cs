@@ -7,7 +7,6 @@ using DevExpress.XtraReports;
 using DevExpress.XtraGrid.Views.Base;
 using Microsoft.VisualBasic;
 using Perfect.Dictionary.Business;
-using DevExpress.LookAndFeel;
 using DevExpress.XtraGrid.Columns;
 using Perfect.Service.Invoice;
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Perfect.Utils.Lib;
 using Perfect.Sale.Invoice.INVOICE.Business;
 using DevExpress.XtraEditors;
-using Perfect.Dictionary.CR2;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
@@ -290,10 +289,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                 if (table2.Rows[i].RowState != DataRowState.Deleted)
                 {
                     
-                    table.Rows.Add(table2.Rows[i]["code"], table2.Rows[i]["name"], table2.Rows[i]["aka"], table2.Rows[i]["qty"],
-                         table2.Rows[i]["price"], table2.Rows[i]["amt"], table2.Rows[i]["vatpc"], table2.Rows[i]["vatval"],
-                         table2.Rows[i]["unitprice"], table2.Rows[i]["unitcode"], table2.Rows[i]["pricevat"],
-                         table2.Rows[i]["no"], table2.Rows[i]["Total"]);
+                    table.Rows.Add(table2.Rows[i]["ProductID"], table2.Rows[i]["ProductName"], table2.Rows[i]["aka"], table2.Rows[i]["Quantity"],
+                         table2.Rows[i]["UnitPrice"], table2.Rows[i]["Total"], table2.Rows[i]["Vat"], table2.Rows[i]["vatval"],
+                         table2.Rows[i]["UnitPrice"], table2.Rows[i]["UnitName"], table2.Rows[i]["UnitPriceVAT"],
+                         table2.Rows[i]["ID"], table2.Rows[i]["Total"]);
                 }
             }
             

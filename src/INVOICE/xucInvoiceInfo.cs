@@ -6,7 +6,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using Perfect.Sale.Invoice.DS;
 using Perfect.Sale.Invoice;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -100,6 +99,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem exportButtonItem;
         private LayoutControlItem closeButtonItem;
         private LayoutControlItem refreshButtonItem;
+        private LayoutControlItem refreshButtonLayoutItem;
         private TaxIdControl taxIdControl2;
         private LayoutControlItem taxControlItem;
         private BindingSource invoiceBindingSource;

@@ -63,12 +63,16 @@ namespace DevExpress.XtraReports.UI
     public class XRBinding
     {
         public XRBinding(string propertyName, object dataSource, string dataMember)
+            : this(propertyName, dataSource, dataMember, null) { }
+
+        public XRBinding(string propertyName, object dataSource, string dataMember, string formatString)
         {
-            PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember;
+            PropertyName = propertyName; DataSource = dataSource; DataMember = dataMember; FormatString = formatString;
         }
         public string PropertyName { get; private set; }
         public object DataSource { get; private set; }
         public string DataMember { get; private set; }
+        public string FormatString { get; private set; }
     }
 
     public class XRBindingCollection : Collection<XRBinding>

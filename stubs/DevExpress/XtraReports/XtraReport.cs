@@ -123,7 +123,10 @@ namespace DevExpress.XtraReports.UI
                 if (table == null || !table.Columns.Contains(column))
                     continue;
                 int index = table == main ? row : 0;
-                return index < table.Rows.Count ? Convert.ToString(table.Rows[index][column]) : string.Empty;
+                if (index >= table.Rows.Count)
+                    return string.Empty;
+                object value = table.Rows[index][column];
+                return string.IsNullOrEmpty(binding.FormatString) ? Convert.ToString(value) : string.Format(binding.FormatString, value);
             }
             return control.Text;
         }
