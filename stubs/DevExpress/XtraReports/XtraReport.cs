@@ -107,6 +107,8 @@ namespace DevExpress.XtraReports.UI
             label.Padding = new Padding(control.Padding.Left, control.Padding.Top, control.Padding.Right, control.Padding.Bottom);
             if (control.Font != null)
                 label.Font = control.Font;
+            // A line of text taller than its box would not be drawn at all.
+            label.Height = Math.Max(box.Height, label.Font.Height + 1);
             return label;
         }
 
