@@ -32,8 +32,8 @@ namespace Perfect.Sale.Invoice.InvoicePrint
             AddLabel(header, 40F, 145F, 80F, "Ngày");
             AddLabel(header, 120F, 145F, 80F, "Số HĐ");
             AddLabel(header, 200F, 145F, 250F, "Khách hàng");
-            AddLabel(header, 450F, 145F, 120F, "Số tiền").TextAlignment = TextAlignment.TopRight;
-            AddLabel(header, 570F, 145F, 80F, "Tiền tệ");
+            AddLabel(header, 450F, 145F, 115F, "Số tiền").TextAlignment = TextAlignment.TopRight;
+            AddLabel(header, 580F, 145F, 70F, "Tiền tệ");
 
             DetailBand detail = new DetailBand();
             detail.HeightF = 40F;
@@ -41,8 +41,8 @@ namespace Perfect.Sale.Invoice.InvoicePrint
             AddField(detail, 40F, 0F, 80F, invoiceList, "Created", "{0:dd/MM/yyyy}");
             AddField(detail, 120F, 0F, 80F, invoiceList, "Number", null);
             AddField(detail, 200F, 0F, 250F, invoiceList, "Company", null);
-            AddField(detail, 450F, 0F, 120F, invoiceList, "Total", Perfect.Common.Options.Number.FormatString).TextAlignment = TextAlignment.TopRight;
-            AddField(detail, 570F, 0F, 80F, invoiceList, "Currency", null);
+            AddField(detail, 450F, 0F, 115F, invoiceList, "Total", Perfect.Common.Options.Number.FormatString).TextAlignment = TextAlignment.TopRight;
+            AddField(detail, 580F, 0F, 70F, invoiceList, "Currency", null);
             AddField(detail, 200F, 18F, 250F, invoiceList, "Address", null);
             AddField(detail, 450F, 18F, 200F, invoiceList, "TotalText", null);
 
