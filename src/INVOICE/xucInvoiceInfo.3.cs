@@ -286,7 +286,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 bandedGridView.SetRowCellValue(
                     i
                     , bandedGridView.Columns[Resources.reasonID]
-                    , sale_detail.Rows[i][Resources.fields7].ToString());
+                    , sale_detail.Rows[i][Resources.reasonID].ToString());
                 bandedGridView.SetRowCellValue(
                     i
                     , bandedGridView.Columns[Resources.fields21]
@@ -405,6 +405,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (e.Button.Index == 1)
             {
                 xfmCustomerAdd f = new xfmCustomerAdd(Actions.Add);
+                f.CustomerAdded += new CustomerAddedEventHandler(OnCustomerAdded);
                 f.ShowDialog();
                 // The list is reloaded after the dialog closes so any newly added customer can be
                 // chosen.
