@@ -10,28 +10,13 @@ using Xunit;
 namespace Perfect.Sale.Invoice.Tests {
     /// <summary>The typed DataSets as the screen and the reports fill and read them.</summary>
     public class DataSetTests {
-        private static dsInvoice Header(string company) {
+        internal static dsInvoice Header(string company) {
             // The values in the order PrintInvoice (xucInvoiceInfo.6.cs) hands them to AddInvoiceRow.
             dsInvoice ds = new dsInvoice();
             ds.Invoice.AddInvoiceRow("1", "0000123", "AA/24", "TM", 1, "1000", "100", "1100", "words", new DateTime(2024, 5, 6),
                 string.Empty, "Buyer", "Manager", company, "Street 1", "123", "0101", "Title", "Remark", "0", "0", "0", "0",
                 string.Empty, string.Empty, "USD", "24000");
             return ds;
-        }
-
-        [Fact]
-        public void J1_LastInvoiceWrittenByPrintIsReadBackByTheScreen() {
-            string file = Path.Combine(Path.GetTempPath(), "lastinvoice-" + Guid.NewGuid().ToString("N") + ".xml");
-            try {
-                Header("ACME").Invoice.WriteXml(file);
-                dsInvoice dsi = new dsInvoice();
-                dsi.ReadXml(file);
-                Assert.Equal(1, dsi.Invoice.Rows.Count);
-                Assert.Equal("ACME", dsi.Invoice.Rows[0]["Company"].ToString());
-                Assert.Equal(1100.0, dsi.Invoice.Rows[0]["Total"]);
-            } finally {
-                File.Delete(file);
-            }
         }
 
         [Fact]

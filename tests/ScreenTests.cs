@@ -131,6 +131,17 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Matches("^[0-9]+$", Get<TextEdit>("titleTextEdit").Text);
             Assert.Equal(10, Lines.Rows.Count);
             Assert.Equal(Resources.sale_invoiceNo + "000001", Get<TextEdit>("invoiceNumberEdit").Text);
+            // The customer of the last invoice comes back from lastinvoice.xml beside the program.
+            string file = Path.Combine(Application.StartupPath, "lastinvoice.xml");
+            DataSetTests.Header("Công ty An Phát").Invoice.WriteXml(file);
+            try {
+                using (xucInvoiceInfo reopened = new xucInvoiceInfo()) {
+                    GridLookUpEdit lookUp = (GridLookUpEdit)typeof(xucInvoiceInfo).GetField("companyLookUp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reopened);
+                    Assert.Equal("Công ty An Phát", lookUp.Text);
+                }
+            } finally {
+                File.Delete(file);
+            }
         }
 
         [Fact]

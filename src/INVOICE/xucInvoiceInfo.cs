@@ -247,10 +247,10 @@ namespace Perfect.Sale.Invoice.INVOICE {
                     // Only the first row is used, so a file holding several invoices restores just
                     // the first one, and an empty table leaves the fields at their startup values.
                     if (dsi.Invoice.Rows.Count > 0) {
-                        // The value stored in the "ifcurrency" column is copied into companyLookUp
+                        // The value stored in the "Company" column is copied into companyLookUp
                         // as text, not as an edit value, so it is applied as typed text and not
                         // validated against the lookup's data source here.
-                        companyLookUp.Text = dsi.Invoice.Rows[0]["ifcurrency"].ToString();
+                        companyLookUp.Text = dsi.Invoice.Rows[0]["Company"].ToString();
                         // The column names for customer name, code and type come from
                         // StringDecoder at run time, so renaming those columns in dsInvoice must
                         // stay in step with what the decoder returns.

@@ -150,7 +150,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             IList list = List;
             if (list == null || string.IsNullOrEmpty(name)) return null;
             if (fields == null) fields = ListBindingHelper.GetListItemProperties(list);
-            return fields.Find(name, true);
+            return fields.Find(name, false) ?? fields.Find(name, true);
         }
 
         private bool Store(int rowHandle, string fieldName, object value)
