@@ -77,12 +77,10 @@ namespace Perfect.Sale.Invoice.Tests {
             DS.dsProductsTableAdapters.tbPRODUCTTableAdapter adapter = new DS.dsProductsTableAdapters.tbPRODUCTTableAdapter();
             SqlConnection conn = adapter.GetConnection();
             string id = "T" + DateTime.Now.Ticks.ToString().Substring(8);
-            string table = StringDecoder.ci(1157252218);
+            string table = "tbPRODUCT";
             try {
                 conn.Open();
-                using (SqlCommand cmd = new SqlCommand("INSERT INTO " + table + " (" + StringDecoder.ci(1157263690)
-                    + ", ProductID, ProductName) VALUES (@code, @id, @name)", conn)) {
-                    cmd.Parameters.AddWithValue("@code", id);
+                using (SqlCommand cmd = new SqlCommand("INSERT INTO " + table + " (ProductID, ProductName) VALUES (@id, @name)", conn)) {
                     cmd.Parameters.AddWithValue("@id", id);
                     cmd.Parameters.AddWithValue("@name", "Test product");
                     cmd.ExecuteNonQuery();
@@ -94,7 +92,6 @@ namespace Perfect.Sale.Invoice.Tests {
                 adapter.Fill(products.tbPRODUCT);
                 DataRow row = products.tbPRODUCT.Select("ProductID = '" + id + "'").Single();
                 Assert.Equal("Test product", row[Resources.employeeId]);
-                Assert.Equal(id, row[StringDecoder.ci(1157263690)]);
                 Assert.Empty(products.tbPRODUCT.Select("ProductID = 'X'"));
             } finally {
                 using (SqlCommand cmd = new SqlCommand("DELETE FROM " + table + " WHERE ProductID = @id", conn)) {

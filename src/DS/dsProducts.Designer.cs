@@ -113,7 +113,7 @@ namespace Perfect.Sale.Invoice.DS.dsProductsTableAdapters {
         public virtual int Fill(dsProducts.tbPRODUCTDataTable dataTable) {
             global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand();
             command.Connection = this.Connection;
-            command.CommandText = "SELECT " + StringDecoder.ci(1157263690) + ", ProductID, ProductName FROM " + StringDecoder.ci(1157252218);
+            command.CommandText = "SELECT ProductID, ProductName FROM tbPRODUCT";
             command.CommandType = global::System.Data.CommandType.Text;
             global::System.Data.SqlClient.SqlDataAdapter adapter = new global::System.Data.SqlClient.SqlDataAdapter(command);
             if ((this.ClearBeforeFill == true)) {
