@@ -58,8 +58,8 @@ namespace DevExpress.XtraEditors
                 popup.Close();
                 ClosePopup(RepositoryItemLookUpEditBase.Field(grid.CurrentRow.Tag, Properties.ValueMember), true);
             };
-            grid.CellDoubleClick += (s, e) => take();
-            grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) { e.Handled = true; take(); } };
+            grid.CellClick += (s, e) => { if (e.RowIndex >= 0) take(); };
+            grid.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) take(); };
             popup.Closed += (s, e) => { if (!taken) ClosePopup(EditValue, false); };
             popup.Show(this, 0, Height);
         }
