@@ -351,7 +351,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 string _value = invoiceListTable.Rows[historyGridView.FocusedRowHandle][StringDecoder.ci(1157266575)].ToString();
 
-                string[] _field = { "Invoice_Number" };
+                string[] _field = { "Number" };
                 string[] _value1 = { _value };
 
                 string _table = "INVOICE";
