@@ -49,6 +49,15 @@ namespace Perfect.Sale.Invoice.Tests {
             form.Dispose();
         }
 
+        /// <summary>An invoice header as PrintInvoice (xucInvoiceInfo.6.cs) hands its values to AddInvoiceRow.</summary>
+        private static dsInvoice Header(string company) {
+            dsInvoice ds = new dsInvoice();
+            ds.Invoice.AddInvoiceRow("1", "0000123", "AA/24", "TM", 1, "1000", "100", "1100", "words", new DateTime(2024, 5, 6),
+                string.Empty, "Buyer", "Manager", company, "Street 1", "123", "0101", "Title", "Remark", "0", "0", "0", "0",
+                string.Empty, string.Empty, "USD", "24000");
+            return ds;
+        }
+
         private static void Sql(string sql) {
             using (SqlConnection connection = new SqlConnection(ConnectionManager.GetConnectionString())) {
                 connection.Open();
@@ -133,7 +142,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal(Resources.sale_invoiceNo + "000001", Get<TextEdit>("invoiceNumberEdit").Text);
             // The customer of the last invoice comes back from lastinvoice.xml beside the program.
             string file = Path.Combine(Application.StartupPath, "lastinvoice.xml");
-            DataSetTests.Header("Công ty An Phát").Invoice.WriteXml(file);
+            Header("Công ty An Phát").Invoice.WriteXml(file);
             try {
                 using (xucInvoiceInfo reopened = new xucInvoiceInfo()) {
                     GridLookUpEdit lookUp = (GridLookUpEdit)typeof(xucInvoiceInfo).GetField("companyLookUp", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(reopened);
@@ -151,7 +160,9 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Contains(customers.Rows.Cast<DataRow>(), r => r[Resources.ma_khach].ToString() == "T9KH1");
             Assert.Contains(Get<dsCurrency>("currencyDataSet").tbCURRENCY.Rows.Cast<DataRow>(), r => r[Resources.columnName_currencyID].ToString() == "T9U");
             // The product lookup lists the three fixed lines (E, I and a blank one) before the products.
-            Assert.Equal("E", Get<dsProducts>("productsDataSet").tbPRODUCT.Rows[2][Resources.violationID]);
+            DataTable products = Get<dsProducts>("productsDataSet").tbPRODUCT;
+            Assert.Equal("E", products.Rows[2][Resources.violationID]);
+            Assert.Contains(products.Rows.Cast<DataRow>(), r => r[Resources.violationID].ToString() == "T9P1");
         }
 
         [Fact]
@@ -310,21 +321,27 @@ namespace Perfect.Sale.Invoice.Tests {
 
         [Fact]
         public void J13_PageSetupSetsTheReportMargins() {
-            string file = AppPaths.PageSetupFile;
-            string kept = File.Exists(file) ? File.ReadAllText(file) : null;
+            File.Delete(AppPaths.PageSetupFile);
             try {
+                Assert.Equal(new[] { 20, 20, 0 }, Margins());
                 using (Dialogs dialogs = new Dialogs()) {
                     dialogs.Handle = f => {
                         ((NumericUpDown)f.GetType().GetField("leftMarginEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 55;
+                        ((NumericUpDown)f.GetType().GetField("topMarginEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 33;
                         ((Button)f.GetType().GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
                     };
                     Click("selectButton");
                     Assert.Equal(new[] { "xfmPageSetup" }, dialogs.Seen);
                 }
-                Assert.Equal(55, AppPaths.GetLeftMargin());
+                Assert.Equal(new[] { 55, 20, 33 }, Margins());
             } finally {
-                if (kept == null) File.Delete(file); else File.WriteAllText(file, kept);
+                File.Delete(AppPaths.PageSetupFile);
             }
+        }
+
+        private static int[] Margins() {
+            InvoicePrint.rptInvoice rpt = ReportTests.Print("P1");
+            return new[] { rpt.Margins.Left, rpt.Margins.Right, rpt.Margins.Top };
         }
     }
 }

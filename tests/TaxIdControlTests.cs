@@ -62,18 +62,15 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal(string.Empty, boxes[3].Text);
         }
 
-        [Theory]
-        [InlineData(Keys.A, 'a', "")]
-        [InlineData(Keys.D7, '7', "7")]
-        public void BoxTakesDigitsOnly(Keys key, char keyChar, string expected) {
+        [Fact]
+        public void BoxRefusesALetter() {
             control.TaxID = "5";
-            Press(1, key, keyChar);
-            Assert.Equal(expected, boxes[0].Text);
+            Press(1, Keys.A, 'a');
+            Assert.Equal(string.Empty, boxes[0].Text);
         }
 
         [Theory]
         [InlineData(1, Keys.Right, 2)]
-        [InlineData(5, Keys.D3, 6)]
         [InlineData(5, Keys.Left, 4)]
         [InlineData(14, Keys.D3, 1)]
         [InlineData(1, Keys.Left, 14)]

@@ -543,12 +543,9 @@ namespace Perfect.Sale.Invoice.DS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row4Row : global::System.Data.DataRow {
             
-            private Row4DataTable row4Table;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row4Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.row4Table = ((Row4DataTable)(this.Table));
             }
         }
         
@@ -557,30 +554,6 @@ namespace Perfect.Sale.Invoice.DS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row4RowChangeEvent : global::System.EventArgs {
-            
-            private Row4Row eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row4RowChangeEvent(Row4Row row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row4Row Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
         
         /// <summary>
@@ -589,12 +562,9 @@ namespace Perfect.Sale.Invoice.DS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row12Row : global::System.Data.DataRow {
             
-            private Row12DataTable row12Table;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row12Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.row12Table = ((Row12DataTable)(this.Table));
             }
         }
         

@@ -108,12 +108,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row2Row : global::System.Data.DataRow {
             
-            private Row2DataTable tableRow2;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row2Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow2 = ((Row2DataTable)(this.Table));
             }
         }
         
@@ -122,30 +119,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row2RowChangeEvent : global::System.EventArgs {
-            
-            private Row2Row eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row2RowChangeEvent(Row2Row row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row2Row Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
         
         /// <summary>
@@ -154,28 +127,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row3DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row3DataTable() {
@@ -223,43 +174,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void BindColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -279,12 +208,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row3Row : global::System.Data.DataRow {
             
-            private Row3DataTable tableRow3;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row3Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow3 = ((Row3DataTable)(this.Table));
             }
         }
         
@@ -294,28 +220,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row4DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row4DataTable() {
@@ -363,43 +267,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void BindColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -419,12 +301,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row4Row : global::System.Data.DataRow {
             
-            private Row4DataTable tableRow4;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row4Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow4 = ((Row4DataTable)(this.Table));
             }
         }
         
@@ -434,28 +313,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row5DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row5DataTable() {
@@ -503,43 +360,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void BindColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -559,12 +394,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row5Row : global::System.Data.DataRow {
             
-            private Row5DataTable tableRow5;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row5Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow5 = ((Row5DataTable)(this.Table));
             }
         }
         
@@ -574,28 +406,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row6DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row6DataTable() {
@@ -643,43 +453,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void BindColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -699,12 +487,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row6Row : global::System.Data.DataRow {
             
-            private Row6DataTable tableRow6;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row6Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow6 = ((Row6DataTable)(this.Table));
             }
         }
         
@@ -714,28 +499,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row7DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row7DataTable() {
@@ -783,43 +546,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -839,12 +580,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row7Row : global::System.Data.DataRow {
             
-            private Row7DataTable tableRow7;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row7Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow7 = ((Row7DataTable)(this.Table));
             }
         }
         
@@ -854,28 +592,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row8DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row8DataTable() {
@@ -923,43 +639,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -979,12 +673,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row8Row : global::System.Data.DataRow {
             
-            private Row8DataTable tableRow8;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row8Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow8 = ((Row8DataTable)(this.Table));
             }
         }
         
@@ -994,28 +685,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row9DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row9DataTable() {
@@ -1063,43 +732,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1119,12 +766,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row9Row : global::System.Data.DataRow {
             
-            private Row9DataTable tableRow9;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row9Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow9 = ((Row9DataTable)(this.Table));
             }
         }
         
@@ -1134,28 +778,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row12DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
-            
-            private global::System.Data.DataColumn productIdColumn;
-            
-            private global::System.Data.DataColumn productNameColumn;
-            
-            private global::System.Data.DataColumn unitNameColumn;
-            
-            private global::System.Data.DataColumn quantityColumn;
-            
-            private global::System.Data.DataColumn priceColumn;
-            
-            private global::System.Data.DataColumn unitPriceColumn;
-            
-            private global::System.Data.DataColumn amountColumn;
-            
-            private global::System.Data.DataColumn vatColumn;
-            
-            private global::System.Data.DataColumn vatValColumn;
-            
-            private global::System.Data.DataColumn totalColumn;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public Row12DataTable() {
@@ -1203,43 +825,21 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
-                this.productIdColumn = base.Columns["ProductID"];
-                this.productNameColumn = base.Columns["ProductName"];
-                this.unitNameColumn = base.Columns["UnitName"];
-                this.quantityColumn = base.Columns["Quantity"];
-                this.priceColumn = base.Columns["Price"];
-                this.unitPriceColumn = base.Columns["UnitPrice"];
-                this.amountColumn = base.Columns["Amount"];
-                this.vatColumn = base.Columns["Vat"];
-                this.vatValColumn = base.Columns["VatVal"];
-                this.totalColumn = base.Columns["Total"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
-                this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productIdColumn);
-                this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.productNameColumn);
-                this.unitNameColumn = new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitNameColumn);
-                this.quantityColumn = new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.quantityColumn);
-                this.priceColumn = new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.priceColumn);
-                this.unitPriceColumn = new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.unitPriceColumn);
-                this.amountColumn = new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.amountColumn);
-                this.vatColumn = new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatColumn);
-                this.vatValColumn = new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.vatValColumn);
-                this.totalColumn = new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.totalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitName", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Quantity", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Price", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("UnitPrice", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Amount", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Vat", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("VatVal", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("Total", typeof(string), null, global::System.Data.MappingType.Element));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1259,12 +859,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row12Row : global::System.Data.DataRow {
             
-            private Row12DataTable tableRow12;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row12Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow12 = ((Row12DataTable)(this.Table));
             }
         }
         
@@ -1353,12 +950,9 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row11Row : global::System.Data.DataRow {
             
-            private Row11DataTable tableRow11;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row11Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableRow11 = ((Row11DataTable)(this.Table));
             }
         }
         
@@ -1367,30 +961,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row11RowChangeEvent : global::System.EventArgs {
-            
-            private Row11Row eventRow;
-            
-            private global::System.Data.DataRowAction eventAction;
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row11RowChangeEvent(Row11Row row, global::System.Data.DataRowAction action) {
-                this.eventRow = row;
-                this.eventAction = action;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public Row11Row Row {
-                get {
-                    return this.eventRow;
-                }
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataRowAction Action {
-                get {
-                    return this.eventAction;
-                }
-            }
         }
         
         /// <summary>
@@ -1399,8 +969,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
         [global::System.Serializable()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public class Row13DataTable : global::System.Data.DataTable {
-            
-            private global::System.Data.DataColumn ordinalColumn;
             
             private global::System.Data.DataColumn productIdColumn;
             
@@ -1444,13 +1012,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
                 }
                 this.Prefix = table.Prefix;
                 this.MinimumCapacity = table.MinimumCapacity;
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            public global::System.Data.DataColumn OrdinalColumn {
-                get {
-                    return this.ordinalColumn;
-                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1545,7 +1106,6 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void BindColumns() {
-                this.ordinalColumn = base.Columns["Ordinal"];
                 this.productIdColumn = base.Columns["ProductID"];
                 this.productNameColumn = base.Columns["ProductName"];
                 this.unitNameColumn = base.Columns["UnitName"];
@@ -1560,8 +1120,7 @@ namespace Perfect.Sale.Invoice.InvoiceDS {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void BuildColumns() {
-                this.ordinalColumn = new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.ordinalColumn);
+                base.Columns.Add(new global::System.Data.DataColumn("Ordinal", typeof(string), null, global::System.Data.MappingType.Element));
                 this.productIdColumn = new global::System.Data.DataColumn("ProductID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.productIdColumn);
                 this.productNameColumn = new global::System.Data.DataColumn("ProductName", typeof(string), null, global::System.Data.MappingType.Element);

@@ -3,22 +3,11 @@ using System;
 namespace Perfect.Common
 {
     /// <summary>
-    /// The signed-in session as the host program sets it up: who works and the running number
-    /// handed to each new invoice screen.
+    /// The session: who works and the running number handed to each new invoice screen.
     /// </summary>
     public static class SessionState
     {
         private static int runningNumber;
-
-        /// <summary>
-        /// The signed-in user's code, set by the host at sign-in.
-        /// </summary>
-        public static string UserId = Environment.UserName;
-
-        /// <summary>
-        /// The signed-in user's full name, set by the host at sign-in.
-        /// </summary>
-        public static string UserName = Environment.UserName;
 
         /// <summary>
         /// The next running number of this session: 0001, 0002, ...
@@ -29,9 +18,12 @@ namespace Perfect.Common
             return runningNumber.ToString("0000");
         }
 
+        /// <summary>
+        /// The signed-in user's code: the name the session runs under.
+        /// </summary>
         public static string GetUserId()
         {
-            return UserId;
+            return Environment.UserName;
         }
 
         /// <summary>
@@ -39,7 +31,7 @@ namespace Perfect.Common
         /// </summary>
         public static string bn()
         {
-            return UserName;
+            return Environment.UserName;
         }
     }
 }

@@ -316,7 +316,6 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 				{	
 					// The Convert calls throw if a numeric, date or bit column holds a value that
 					// cannot convert.
-					ma_hoa_don          = Convert.ToString(myReader["ma_hoa_don"]);
 					so_hoa_don          = Convert.ToString(myReader["Number"]);
 					ky_hieu             = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
@@ -372,7 +371,6 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			{	
 				while(myReader.Read())
 				{	
-					ma_hoa_don          = Convert.ToString(myReader["ma_hoa_don"]);
 					so_hoa_don          = Convert.ToString(myReader["Number"]);
 					ky_hieu             = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
@@ -424,7 +422,6 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			{	
 				while(myReader.Read())
 				{	
-					ma_hoa_don = Convert.ToString(myReader["ma_hoa_don"]);
 					so_hoa_don = Convert.ToString(myReader["Number"]);
 					ky_hieu = Convert.ToString(myReader["Symbol"]);
 					ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);

@@ -1,5 +1,5 @@
 // Stand-in for DevExpress: the DevExpress.Data enums that the designers set.
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { Sum }
 }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress: an appearance (font, text options) that a control copies onto itself.
 using System.Drawing;
-using System.Windows.Forms;
 
 namespace DevExpress.Utils
 {
@@ -16,13 +15,6 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public HKeyPrefix HotkeyPrefix { get; set; }
         public Trimming Trimming { get; set; }
-
-        /// <summary>The horizontal alignment as Windows Forms knows it.</summary>
-        public HorizontalAlignment ToHorizontalAlignment()
-        {
-            return HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
-                : HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
-        }
     }
 
     public class AppearanceObject

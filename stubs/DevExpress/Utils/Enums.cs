@@ -1,19 +1,19 @@
 // Stand-in for DevExpress: the DevExpress.Utils enums that the designers set.
 namespace DevExpress.Utils
 {
-    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum HorzAlignment { Default, Center }
 
-    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum VertAlignment { Center }
 
-    public enum HKeyPrefix { Default, None, Show, Hide }
+    public enum HKeyPrefix { Show }
 
-    public enum Trimming { Default, None, Character, Word, EllipsisCharacter, EllipsisWord, EllipsisPath }
+    public enum Trimming { Word }
 
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { True, False }
 
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum FormatType { None, DateTime, Custom }
 
-    public enum Locations { Default, Top, Bottom, Left, Right }
+    public enum Locations { Default, Top }
 
-    public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum GroupElementLocation { BeforeText }
 }

@@ -15,10 +15,9 @@ namespace DevExpress.Utils
             IFormattable f = value as IFormattable;
             if (f != null && !string.IsNullOrEmpty(FormatString))
             {
-                string fs = FormatString;
                 try
                 {
-                    return fs.IndexOf('{') >= 0 ? string.Format(fs, value) : f.ToString(fs, null);
+                    return FormatString.IndexOf('{') >= 0 ? string.Format(FormatString, value) : f.ToString(FormatString, null);
                 }
                 catch (FormatException)
                 {

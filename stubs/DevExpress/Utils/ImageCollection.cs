@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: ImageCollection, a list of images with names, filled from a resource stream.
+// Stand-in for DevExpress: ImageCollection, a list of images filled from a resource stream.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -48,12 +48,9 @@ namespace DevExpress.Utils
 
     public class Images : List<Image>
     {
-        private readonly Dictionary<int, string> keys = new Dictionary<int, string>();
-
-        /// <summary>Names the image at the index (the name is kept even where the stream held no image).</summary>
+        /// <summary>Names the image at the index; images are taken by index only, so the name is not kept.</summary>
         public void SetKeyName(int index, string name)
         {
-            keys[index] = name;
         }
     }
 }

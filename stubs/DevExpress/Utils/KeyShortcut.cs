@@ -1,4 +1,4 @@
-// Stand-in for DevExpress: a key combination given to a button or bar item.
+// Stand-in for DevExpress: a key combination given to an editor button; the stand-in does not act on it.
 using System.Windows.Forms;
 
 namespace DevExpress.Utils
@@ -7,9 +7,6 @@ namespace DevExpress.Utils
     {
         public KeyShortcut(Keys key)
         {
-            Key = key;
         }
-
-        public Keys Key { get; private set; }
     }
 }

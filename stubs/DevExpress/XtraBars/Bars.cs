@@ -6,24 +6,19 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars
 {
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public enum BarButtonStyle { DropDown }
 
-    public enum BarItemVisibility { Always, Never, OnlyInCustomizing, OnlyInRuntime }
+    public enum BarItemVisibility { Never }
 
     public class BarShortcut
     {
-        public BarShortcut(Keys key) : this(key, Keys.None)
+        public BarShortcut(Keys key)
         {
         }
 
         public BarShortcut(Keys key, Keys secondKey)
         {
-            Key = key;
-            SecondKey = secondKey;
         }
-
-        public Keys Key { get; private set; }
-        public Keys SecondKey { get; private set; }
     }
 
     public class BarItem : Component

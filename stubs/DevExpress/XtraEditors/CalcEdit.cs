@@ -7,15 +7,9 @@ namespace DevExpress.XtraEditors
 {
     public class CalcEdit : PopupBaseEdit
     {
-        public CalcEdit() : this(new RepositoryItemCalcEdit())
+        public CalcEdit() : base(new RepositoryItemCalcEdit(), new TextBox())
         {
         }
-
-        internal CalcEdit(RepositoryItemCalcEdit properties) : base(properties, new TextBox())
-        {
-        }
-
-        public new RepositoryItemCalcEdit Properties { get { return (RepositoryItemCalcEdit)base.Properties; } }
 
         /// <summary>The value as a number; no value reads as 0.</summary>
         public decimal Value

@@ -11,11 +11,7 @@ namespace DevExpress.XtraEditors
     {
         private int selectedIndex = -1;
 
-        public ComboBoxEdit() : this(new RepositoryItemComboBox())
-        {
-        }
-
-        internal ComboBoxEdit(RepositoryItemComboBox properties) : base(properties, new ComboBox())
+        public ComboBoxEdit() : base(new RepositoryItemComboBox(), new ComboBox())
         {
             ComboBox box = (ComboBox)Inner;
             box.DropDown += (s, e) => FillItems();
@@ -56,8 +52,6 @@ namespace DevExpress.XtraEditors
         private void FillItems()
         {
             ComboBox box = (ComboBox)Inner;
-            box.DropDownStyle = Properties.TextEditStyle == TextEditStyles.Standard
-                ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
             ChangeInner(() =>
             {
                 box.Items.Clear();

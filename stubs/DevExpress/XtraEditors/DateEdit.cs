@@ -7,11 +7,7 @@ namespace DevExpress.XtraEditors
 {
     public class DateEdit : PopupBaseEdit
     {
-        public DateEdit() : this(new RepositoryItemDateEdit())
-        {
-        }
-
-        internal DateEdit(RepositoryItemDateEdit properties) : base(properties, new TextBox())
+        public DateEdit() : base(new RepositoryItemDateEdit(), new TextBox())
         {
         }
 
@@ -24,7 +20,7 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public override void ShowPopup()
+        protected override void ShowPopup()
         {
             MonthCalendar calendar = new MonthCalendar { MaxSelectionCount = 1 };
             if (EditValue is DateTime) calendar.SetDate(DateTime);

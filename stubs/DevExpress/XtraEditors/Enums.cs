@@ -1,7 +1,7 @@
 // Stand-in for DevExpress: the DevExpress.XtraEditors enums that the designers set.
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, MiddleCenter, MiddleLeft, MiddleRight }
+    public enum ImageLocation { MiddleCenter }
 
-    public enum PopupFilterMode { Default, StartsWith, Contains }
+    public enum PopupFilterMode { StartsWith }
 }

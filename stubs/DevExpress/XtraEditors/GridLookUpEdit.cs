@@ -11,41 +11,30 @@ namespace DevExpress.XtraEditors
 {
     public class GridLookUpEdit : PopupBaseEdit
     {
-        public GridLookUpEdit() : this(new RepositoryItemGridLookUpEdit())
-        {
-        }
-
-        internal GridLookUpEdit(RepositoryItemGridLookUpEdit properties) : base(properties, new TextBox())
+        public GridLookUpEdit() : base(new RepositoryItemGridLookUpEdit(), new TextBox())
         {
         }
 
         public new RepositoryItemGridLookUpEdit Properties { get { return (RepositoryItemGridLookUpEdit)base.Properties; } }
 
-        /// <summary>Lists the rows under the editor (the view's shown columns, or the display member); a double
-        /// click or Enter takes the row's value.</summary>
-        public override void ShowPopup()
+        /// <summary>Lists the rows under the editor (the view's shown columns, or the display member); a click
+        /// or Enter takes the row's value.</summary>
+        protected override void ShowPopup()
         {
             IList rows = Properties.Rows;
             if (rows == null) return;
-            List<string> fields = Properties.View.Columns.Where(c => c.Visible)
-                .OrderBy(c => c.VisibleIndex).Select(c => c.FieldName).ToList();
-            List<string> captions = Properties.View.Columns.Where(c => c.Visible)
-                .OrderBy(c => c.VisibleIndex).Select(c => c.Caption.Length > 0 ? c.Caption : c.FieldName).ToList();
-            if (fields.Count == 0)
-            {
-                fields.Add(Properties.DisplayMember);
-                captions.Add(Properties.DisplayMember);
-            }
+            List<GridColumn> columns = Properties.View.Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+            if (columns.Count == 0) columns.Add(new GridColumn { FieldName = Properties.DisplayMember });
             DataGridView grid = new DataGridView
             {
                 ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false,
                 Width = Width, Height = 200
             };
-            for (int i = 0; i < fields.Count; i++) grid.Columns.Add(fields[i], captions[i]);
+            foreach (GridColumn c in columns) grid.Columns.Add(c.FieldName, c.HeaderText);
             foreach (object row in rows)
             {
-                int n = grid.Rows.Add(fields.Select(f => RepositoryItemLookUpEditBase.Field(row, f)).ToArray());
+                int n = grid.Rows.Add(columns.Select(c => RepositoryItemGridLookUpEdit.Field(row, c.FieldName)).ToArray());
                 grid.Rows[n].Tag = row;
             }
             ToolStripDropDown popup = new ToolStripDropDown();
@@ -56,7 +45,7 @@ namespace DevExpress.XtraEditors
                 if (taken || grid.CurrentRow == null) return;
                 taken = true;
                 popup.Close();
-                ClosePopup(RepositoryItemLookUpEditBase.Field(grid.CurrentRow.Tag, Properties.ValueMember), true);
+                ClosePopup(RepositoryItemGridLookUpEdit.Field(grid.CurrentRow.Tag, Properties.ValueMember), true);
             };
             grid.CellClick += (s, e) => { if (e.RowIndex >= 0) take(); };
             grid.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) take(); };

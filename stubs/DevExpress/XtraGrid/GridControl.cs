@@ -7,11 +7,11 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid
 {
-    public enum ColumnFilterMode { Value, DisplayText }
+    public enum ColumnFilterMode { DisplayText }
 
     public class GridColumnSummaryItem
     {
-        public DevExpress.Data.SummaryItemType SummaryType { get; set; } = DevExpress.Data.SummaryItemType.None;
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
     }
 
     public class GridControl : UserControl, ISupportInitialize
@@ -61,11 +61,7 @@ namespace DevExpress.XtraGrid
         /// <summary>The rows of the data source, in the order that row handles number them.</summary>
         internal IList List
         {
-            get
-            {
-                IListSource source = dataSource as IListSource;
-                return source != null ? source.GetList() : dataSource as IList;
-            }
+            get { return ListBindingHelper.GetList(dataSource) as IList; }
         }
 
         public BaseView MainView

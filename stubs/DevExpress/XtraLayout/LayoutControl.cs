@@ -24,7 +24,7 @@ namespace DevExpress.XtraLayout
         }
 
         /// <summary>Puts a Label with each visible item caption beside the item's control.</summary>
-        public void ShowCaptions()
+        private void ShowCaptions()
         {
             foreach (Label label in captions)
             {

@@ -7,11 +7,10 @@ namespace DevExpress.XtraPrinting
     public struct PaddingInfo
     {
         public int Left, Right, Top, Bottom;
-        public float Dpi;
 
         public PaddingInfo(int left, int right, int top, int bottom, float dpi)
         {
-            Left = left; Right = right; Top = top; Bottom = bottom; Dpi = dpi;
+            Left = left; Right = right; Top = top; Bottom = bottom;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace DevExpress.XtraReports.UI
         public XRControl() { Visible = true; }
 
         public string Name { get; set; }
-        public virtual string Text { get; set; }
+        public string Text { get; set; }
         public bool Visible { get; set; }
         public PointFloat LocationFloat { get; set; }
         public SizeF SizeF { get; set; }

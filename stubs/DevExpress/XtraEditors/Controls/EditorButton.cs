@@ -8,11 +8,11 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum ButtonPredefines { Glyph, Combo }
 
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+    public enum TextEditStyles { Standard }
 
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+    public enum BestFitMode { BestFitResizePopup }
 
-    public enum EditValueChangedFiringMode { Default, Buffered }
+    public enum EditValueChangedFiringMode { Buffered }
 
     public class EditorButton
     {
@@ -36,10 +36,7 @@ namespace DevExpress.XtraEditors.Controls
             Width = width;
             Enabled = enabled;
             Visible = visible;
-            IsLeft = isLeft;
             Image = image;
-            Shortcut = shortcut;
-            Tag = tag;
         }
 
         public ButtonPredefines Kind { get; set; }
@@ -47,10 +44,7 @@ namespace DevExpress.XtraEditors.Controls
         public int Width { get; set; }
         public bool Enabled { get; set; }
         public bool Visible { get; set; }
-        public bool IsLeft { get; set; }
         public Image Image { get; set; }
-        public KeyShortcut Shortcut { get; set; }
-        public object Tag { get; set; }
 
         /// <summary>The button's place in its editor's Buttons.</summary>
         public int Index { get { return Collection == null ? -1 : Collection.IndexOf(this); } }
@@ -71,13 +65,6 @@ namespace DevExpress.XtraEditors.Controls
         {
             base.InsertItem(index, item);
             item.Collection = this;
-            Changed?.Invoke(this, EventArgs.Empty);
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].Collection = null;
-            base.RemoveItem(index);
             Changed?.Invoke(this, EventArgs.Empty);
         }
     }

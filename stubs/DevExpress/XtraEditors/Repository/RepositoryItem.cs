@@ -66,6 +66,8 @@ namespace DevExpress.XtraEditors.Repository
 
         public EditorButtonCollection Buttons { get { return buttons; } }
         public TextEditStyles TextEditStyle { get; set; }
+        public bool PopupSizeable { get; set; } = true;
+        public bool ShowCloseButton { get; set; }
 
         public event ButtonPressedEventHandler ButtonClick;
 
@@ -75,20 +77,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemPopupBase : RepositoryItemButtonEdit
-    {
-        public bool PopupSizeable { get; set; } = true;
-        public bool ShowCloseButton { get; set; }
-
-        public event CloseUpEventHandler CloseUp;
-
-        internal void RaiseCloseUp(object editor, CloseUpEventArgs e)
-        {
-            CloseUp?.Invoke(editor, e);
-        }
-    }
-
-    public class RepositoryItemCalcEdit : RepositoryItemPopupBase
+    public class RepositoryItemCalcEdit : RepositoryItemButtonEdit
     {
         /// <summary>A number typed in; an empty text stands for no value.</summary>
         public override object ParseEditText(string text)
@@ -100,7 +89,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemDateEdit : RepositoryItemPopupBase
+    public class RepositoryItemDateEdit : RepositoryItemButtonEdit
     {
         private readonly RepositoryItemButtonEdit vistaTimeProperties = new RepositoryItemButtonEdit();
 
@@ -129,7 +118,7 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemComboBox : RepositoryItemPopupBase
+    public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         private readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
 

@@ -9,8 +9,9 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public class RepositoryItemLookUpEditBase : RepositoryItemPopupBase
+    public class RepositoryItemGridLookUpEdit : RepositoryItemButtonEdit
     {
+        public GridView View { get; set; } = new GridView();
         public object DataSource { get; set; }
         public string DisplayMember { get; set; } = string.Empty;
         public string ValueMember { get; set; } = string.Empty;
@@ -23,7 +24,7 @@ namespace DevExpress.XtraEditors.Repository
         /// <summary>The rows of the data source.</summary>
         internal IList Rows
         {
-            get { return DataSource == null ? null : ListBindingHelper.GetList(DataSource) as IList; }
+            get { return ListBindingHelper.GetList(DataSource) as IList; }
         }
 
         /// <summary>A row's value of a member; an empty member names the row itself.</summary>
@@ -61,10 +62,5 @@ namespace DevExpress.XtraEditors.Repository
             object row = FindRow(DisplayMember, text);
             return row == null ? text : Field(row, ValueMember);
         }
-    }
-
-    public class RepositoryItemGridLookUpEdit : RepositoryItemLookUpEditBase
-    {
-        public GridView View { get; set; } = new GridView();
     }
 }

@@ -7,7 +7,7 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum AutoFilterCondition { Default, Like, Equals, Contains, BeginsWith }
+    public enum AutoFilterCondition { Contains }
 
     public class OptionsColumn
     {
@@ -16,9 +16,9 @@ namespace DevExpress.XtraGrid.Columns
         public bool AllowMove { get; set; } = true;
         public bool FixedWidth { get; set; }
         public bool ShowInCustomizationForm { get; set; } = true;
-        public DefaultBoolean AllowGroup { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
-        public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
+        public DefaultBoolean AllowGroup { get; set; }
+        public DefaultBoolean AllowMerge { get; set; }
+        public DefaultBoolean AllowSort { get; set; }
     }
 
     public class OptionsColumnFilter
@@ -122,13 +122,6 @@ namespace DevExpress.XtraGrid.Columns
         {
             base.InsertItem(index, item);
             item.View = view;
-            view.LayoutChanged();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            this[index].View = null;
-            base.RemoveItem(index);
             view.LayoutChanged();
         }
     }

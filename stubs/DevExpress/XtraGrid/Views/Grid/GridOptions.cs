@@ -6,9 +6,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public enum NewItemRowPosition { None, Bottom }
 
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { RowFocus }
 
-    public enum GroupFooterShowMode { Hidden, VisibleIfExpanded, VisibleAlways }
+    public enum GroupFooterShowMode { VisibleAlways }
 
     public class GridOptionsView
     {

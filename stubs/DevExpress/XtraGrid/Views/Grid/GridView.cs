@@ -77,12 +77,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             set { focusedColumn = value; ShowFocus(); }
         }
 
-        /// <summary>The value of the column's field in the row; null for a missing row, column or field.</summary>
-        public object GetRowCellValue(int rowHandle, GridColumn column)
-        {
-            return column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
-        }
-
+        /// <summary>The value of the field in the row; null for a missing row or field.</summary>
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             IList list = List;
@@ -140,7 +135,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
         }
 
-        protected virtual void OnCellValueChanged(int rowHandle, GridColumn column, object value)
+        private void OnCellValueChanged(int rowHandle, GridColumn column, object value)
         {
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
         }
@@ -196,17 +191,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                     SortMode = DataGridViewColumnSortMode.NotSortable,
                     Resizable = c.OptionsColumn.FixedWidth ? DataGridViewTriState.False : DataGridViewTriState.True,
                 };
-                column.HeaderCell.Style.Alignment = Align(c.AppearanceHeader.TextOptions.HAlignment);
+                column.HeaderCell.Style.Alignment = c.AppearanceHeader.TextOptions.HAlignment == HorzAlignment.Center
+                    ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
                 grid.Columns.Add(column);
             }
             syncing = false;
             SyncRows();
-        }
-
-        private static DataGridViewContentAlignment Align(HorzAlignment a)
-        {
-            return a == HorzAlignment.Center ? DataGridViewContentAlignment.MiddleCenter
-                : a == HorzAlignment.Far ? DataGridViewContentAlignment.MiddleRight : DataGridViewContentAlignment.MiddleLeft;
         }
 
         internal void ColumnChanged(GridColumn column, bool layout)
@@ -283,7 +273,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         internal void OnCellValueNeeded(DataGridViewCellValueEventArgs e)
         {
-            e.Value = GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex));
+            e.Value = GetRowCellValue(e.RowIndex, ColumnAt(e.ColumnIndex).FieldName);
         }
 
         /// <summary>A user's edit: the value lands in the row through SetRowCellValue.</summary>
