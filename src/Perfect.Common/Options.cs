@@ -1,8 +1,10 @@
+using System.Configuration;
+
 namespace Perfect.Common
 {
-    public static partial class Options
+    public static class Options
     {
-        public static partial class Number
+        public static class Number
         {
             /// <summary>
             /// The format of quantities and amounts on screen and on the printed invoice: thousands
@@ -11,6 +13,15 @@ namespace Perfect.Common
             public static string FormatString
             {
                 get { return "{0:#,##0.##}"; }
+            }
+
+            /// <summary>
+            /// When on, the rounding digits of an amount are optional ("#") instead of fixed
+            /// ("0"); the host's setting AutoRound, on when unset.
+            /// </summary>
+            public static bool AutoRound
+            {
+                get { return ConfigurationManager.AppSettings["AutoRound"] != "false"; }
             }
         }
     }

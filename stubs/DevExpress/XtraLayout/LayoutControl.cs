@@ -1,6 +1,5 @@
 // Stand-in for DevExpress: LayoutControl, a Panel whose controls stay where the designer put them, each
 // given its layout item's caption as a Label (to its left, or above it for TextLocation Top).
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -10,8 +9,6 @@ namespace DevExpress.XtraLayout
 {
     public class LayoutControl : Panel, ISupportInitialize
     {
-        private readonly List<Label> captions = new List<Label>();
-
         public LayoutControlGroup Root { get; set; }
 
         public void BeginInit()
@@ -20,21 +17,10 @@ namespace DevExpress.XtraLayout
 
         public void EndInit()
         {
-            ShowCaptions();
-        }
-
-        /// <summary>Puts a Label with each visible item caption beside the item's control.</summary>
-        private void ShowCaptions()
-        {
-            foreach (Label label in captions)
-            {
-                Controls.Remove(label);
-                label.Dispose();
-            }
-            captions.Clear();
             if (Root != null) ShowCaptions(Root);
         }
 
+        /// <summary>Puts a Label with each visible item caption beside the item's control.</summary>
         private void ShowCaptions(LayoutControlGroup group)
         {
             foreach (BaseLayoutItem item in group.Items)
@@ -57,7 +43,6 @@ namespace DevExpress.XtraLayout
                     ? new Point(control.Left, control.Top - item.TextSize.Height - 2)
                     : new Point(control.Left - item.TextToControlDistance - item.TextSize.Width,
                         control.Top + (control.Height - item.TextSize.Height) / 2);
-                captions.Add(label);
                 Controls.Add(label);
             }
         }

@@ -112,7 +112,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (list == null) return;
             list.AddNew();
             focusedRow = list.Count - 1;
-            InitNewRow?.Invoke(this, new InitNewRowEventArgs(focusedRow));
+            InitNewRow?.Invoke(this, new InitNewRowEventArgs());
             ShowFocus();
         }
 
@@ -323,7 +323,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal void OnRowClick(DataGridViewCellMouseEventArgs e)
         {
             if (e.RowIndex >= 0 && e.RowIndex < RowCount)
-                RowClick?.Invoke(this, new RowClickEventArgs(e, e.RowIndex));
+                RowClick?.Invoke(this, new RowClickEventArgs());
         }
     }
 }

@@ -1,6 +1,5 @@
 // Stand-in for DevExpress: the events that a grid view raises, with their arguments.
 using System;
-using System.Windows.Forms;
 using DevExpress.XtraGrid.Drawing;
 
 namespace DevExpress.XtraGrid.Drawing
@@ -16,15 +15,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 {
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
 
-    public class RowClickEventArgs : MouseEventArgs
+    public class RowClickEventArgs : EventArgs
     {
-        public RowClickEventArgs(MouseEventArgs e, int rowHandle)
-            : base(e.Button, e.Clicks, e.X, e.Y, e.Delta)
-        {
-            RowHandle = rowHandle;
-        }
-
-        public int RowHandle { get; }
     }
 
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
@@ -44,11 +36,5 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class InitNewRowEventArgs : EventArgs
     {
-        public InitNewRowEventArgs(int rowHandle)
-        {
-            RowHandle = rowHandle;
-        }
-
-        public int RowHandle { get; }
     }
 }
