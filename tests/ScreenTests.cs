@@ -202,6 +202,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.True(Get<CalcEdit>("exchangeRateEdit").Enabled);
             Assert.Equal("T9U", Get<BandedGridColumn>("calcColumn").Caption);
             Assert.Equal(100.5m, Get<CalcEdit>("grandTotalEdit").Value);
+            Assert.Equal("100.5", Get<CalcEdit>("grandTotalEdit").Text);   // RoundDigits 2 (tests/App.config)
             Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("noteTextEdit").Text);
         }
 
@@ -224,6 +225,12 @@ namespace Perfect.Sale.Invoice.Tests {
         public void J7_DiscountTaxRateAndWithholdingGiveTheTotals() {
             Line(0, "T9P1", 80000);
             Get<CalcEdit>("discountPercentEdit").EditValue = 5m;
+            // The Delete key clears the discount row's amount; the recalculation writes it anew and takes it off.
+            BandedGridView view = Get<BandedGridView>("bandedGridView");
+            view.FocusedRowHandle = 1;
+            view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
+            Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
+            Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
             Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;   // the 10% rate
             Get<CalcEdit>("priceCalcEdit").EditValue = 2m;
             Assert.Equal(StringDecoder.ci(1157248341), Lines.Rows[1][StringDecoder.ci(1157263690)]);
@@ -269,14 +276,23 @@ namespace Perfect.Sale.Invoice.Tests {
         [Fact]
         public void J9_ViewsAListedInvoiceAndDeletingOneFailsOnAHiddenName() {
             using (Dialogs dialogs = new Dialogs()) {
+                SaveInvoice(dialogs);
+                Click("cancelButton");
+                dialogs.Answer = DialogResult.No;   // keeps the typed number: no switch to a new invoice at a cell edit
                 string number = SaveInvoice(dialogs);
+                // The list shown sorted by number puts the newer invoice after the older one, unlike its table.
                 DataTable list = (DataTable)Get<DevExpress.XtraGrid.GridControl>("historyGrid").DataSource;
-                int row = list.Rows.IndexOf(list.Rows.Cast<DataRow>().Single(r => r[Resources.so_hoa_don].ToString() == number));
+                list.DefaultView.Sort = Resources.so_hoa_don;
+                int row = list.DefaultView.Find(number);
                 Get<GridView>("historyGridView").FocusedRowHandle = row;
                 Get<GridLookUpEdit>("companyLookUp").EditValue = null;
                 Click("historyButton");
                 Assert.Equal(number, Get<TextEdit>("customerCodeTextEdit").Text);
                 Assert.Equal("T9KH1", Get<TextEdit>("customerIdEdit").Text);
+                // Saved again, the viewed invoice replaces its old header.
+                Click("saveButton");
+                Assert.Equal(Resources.sale_saved, dialogs.Seen.Last());
+                Assert.Equal(1L, Scalar("select count(*) from INVOICE where Number = @v", number));
 
                 // The list is read through a hidden column name that the list's table does not hold.
                 dialogs.Answer = DialogResult.Yes;

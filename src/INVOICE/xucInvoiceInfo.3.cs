@@ -71,14 +71,14 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             get
             {
-                // Builds a format with the rounding digits; e.g. 2 digits with AutoRound off gives
-                // "{0:#,#00}", and with AutoRound on gives "{0:#,###}", which drops trailing
-                // zeros.
+                // Builds a format with the rounding digits as decimals; e.g. 2 digits with AutoRound
+                // off gives "{0:#,#.00}", and with AutoRound on gives "{0:#,#.##}", which drops
+                // trailing zeros.
                 string amount = "#,#";
                 // GetRoundDigits is read on every access, so a changed rounding option is picked
                 // up the next time ResetFormat runs.
                 for (int i = 0; i < AppPaths.GetRoundDigits(); i++)
-                    amount += Perfect.Common.Options.Number.AutoRound ? "#" : "0";
+                    amount += (i == 0 ? "." : string.Empty) + (Perfect.Common.Options.Number.AutoRound ? "#" : "0");
                 // A value of 0 formats as an empty string under "#,#", because that pattern has no
                 // mandatory digit.
                 return "{0:" + amount + "}";
@@ -165,10 +165,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                     , MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            // The grid row handle is used directly as an index into the table, which only lines up
-            // while the grid is neither sorted nor filtered.
-            string customerID = invoiceListTable.Rows[focusedRowHandle][Resources.columnName_customerID].ToString();
-            string invoiceID = invoiceListTable.Rows[focusedRowHandle][Resources.columnName_invoiceID].ToString();
+            // The row is the one the grid shows at the handle, however the grid is sorted or
+            // filtered.
+            string customerID = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_customerID].ToString();
+            string invoiceID = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceID].ToString();
 
             tbCustomer customer = new tbCustomer();
             // Get signals success by returning the same resource string used for success
@@ -178,8 +178,11 @@ namespace Perfect.Sale.Invoice.INVOICE
                 return;
 
             customerCodeTextEdit.Text = invoiceID;
+            // The keys that DeleteInvoice removes when this invoice is saved again.
+            currentCurrencyCode = invoiceID;
+            currentCustomerCode = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
 
-            invoiceDateEdit.DateTime = Convert.ToDateTime(invoiceListTable.Rows[focusedRowHandle][Resources.fields6]);
+            invoiceDateEdit.DateTime = Convert.ToDateTime(historyGridView.GetDataRow(focusedRowHandle)[Resources.fields6]);
 
             companyLookUp.EditValue = customer.CustomerID;
             customerIdEdit.Text = customer.CustomerID;
@@ -263,6 +266,8 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             DataTable sale_detail = dt.GetDataTable(strSQL, paramFields, paramValues);
 
+            // Blank lines first, so no line of the previous customer stays below the filled ones.
+            MakeDefault();
             FillInvoice(sale_detail);
         }
 
@@ -407,6 +412,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 xfmCustomerAdd f = new xfmCustomerAdd(Actions.Add);
                 f.CustomerAdded += new CustomerAddedEventHandler(OnCustomerAdded);
                 f.ShowDialog();
+                f.Dispose();
                 // The list is reloaded after the dialog closes so any newly added customer can be
                 // chosen.
                 Customer_Init();
@@ -560,9 +566,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             // Everything from here on shares one transaction, and each failure path rolls back
             // before it returns.
             conn.BeginTransaction();
-            // Actions.Delete is never assigned in this class, so in practice an update inserts a
-            // new header and new lines without deleting the old ones.
-            if (actions == Actions.Delete)
+            // An invoice viewed from the list (update mode) replaces its old header and lines.
+            if (actions == Actions.Update)
             {
                 result = DeleteInvoice(conn);
                 if (result != Resources.fields)
@@ -694,6 +699,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             xfmPageSetup f = new xfmPageSetup();
             f.ShowDialog(this.ParentForm);
+            f.Dispose();
         }
         /// <summary>
         /// Left empty on purpose so the event has a handler that does nothing.
@@ -731,12 +737,11 @@ namespace Perfect.Sale.Invoice.INVOICE
                         if (Convert.ToInt32(dt.Rows[i][Resources.columnName_descriptionViolation]) > 0)
                         {
                             quan = Convert.ToDouble(dt.Rows[i][Resources.fields22] == DBNull.Value ? 0 : dt.Rows[i][Resources.fields22]);
-                            // The tax-like amount is quantity times rate, e.g. 5 × 0.1 = 0.5.
-                            amount = quan * rate;
+                            // The price with tax is the unit price times one plus the rate, e.g.
+                            // 5 × 1.1 = 5.5.
+                            amount = quan * (1 + rate);
                             dt.Rows[i][Resources.fields18] = amount;
-                            // The price cell is read without a DBNull check, unlike the quantity
-                            // above, so a null price throws.
-                            price = Convert.ToDouble(dt.Rows[i][Resources.fields21]);
+                            price = Convert.ToDouble(dt.Rows[i][Resources.fields21] == DBNull.Value ? 0 : dt.Rows[i][Resources.fields21]);
                             if (price > 0)
                             {
                                 // The base currency (fields24) is converted by the exchange rate,

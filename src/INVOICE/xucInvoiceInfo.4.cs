@@ -64,7 +64,8 @@ namespace Perfect.Sale.Invoice.INVOICE
 			}
 
 			// This runs before the rounding and exchange-rate steps below, so the discount row is
-			// computed from the unrounded sum of base rows as first collected.
+			// computed from the unrounded sum of base rows as first collected; the amount it writes
+			// replaces the discount summed above.
 			AddDiscountRow();
 
 			// The rounding depends on the column caption and the local-currency text: the first
@@ -93,6 +94,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 				this.UpdateRowElevenRemark(true);
 				baseTotal *= Convert.ToDouble(exchangeRateEdit.Value);
 				baseTotal = Math.Round(baseTotal, 0, MidpointRounding.AwayFromZero);
+				discountTotal = Math.Round(discountTotal * Convert.ToDouble(exchangeRateEdit.Value), 0, MidpointRounding.AwayFromZero);
 			}
 			else
 			{
@@ -101,8 +103,8 @@ namespace Perfect.Sale.Invoice.INVOICE
 				this.UpdateRowElevenRemark(true);
 			}
 
-			// The subtraction happens after any conversion, but discountTotal itself is never
-			// converted, so both have to be in the same unit for the subtotal to make sense.
+			// The subtraction happens after any conversion, which converts discountTotal with the
+			// base total, so both are in the same unit.
 			subtotalEdit.Value = Convert.ToDecimal(baseTotal - discountTotal);
 
 			double m_TaxRate = GetTaxRate(currencyComboBox.Text);
@@ -245,6 +247,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					if (dr[StringDecoder.ci(1157263690)].ToString() == StringDecoder.ci(1157248341))
 					{
 						dr[StringDecoder.ci(1157267267)] = m_TaxRate;
+						discountTotal = m_TaxRate;
 						bSet = true;
 						amountCalcEdit.Value = Convert.ToDecimal(m_TaxRate);
 						break;
@@ -253,6 +256,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					{
 						dr[StringDecoder.ci(1157263690)] = StringDecoder.ci(1157248341);
 						dr[StringDecoder.ci(1157267267)] = m_TaxRate;
+						discountTotal = m_TaxRate;
 						dr[StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248651);
 						dr[StringDecoder.ci(1157263678)] = 0;
 						dr[StringDecoder.ci(1157263626)] = 0;

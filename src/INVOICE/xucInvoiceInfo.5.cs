@@ -100,12 +100,15 @@ namespace Perfect.Sale.Invoice.INVOICE
                             // The codes "E" and "I" and an empty code are swapped for the default
                             // product so the row gets a price and a line number. Any other code
                             // keeps its current price. If the default product cannot be loaded,
-                            // the method returns with columnInfo still at Column.Lock.
+                            // the method releases the guard and returns.
                             switch (sProductID1)
                             {
                                 case "E":
                                     if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
+                                    {
+                                        this.columnInfo = Column.None;
                                         return;
+                                    }
                                     this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], oProduct.UnitPrice);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPriceVAT"], ApplyVat(oProduct.UnitPrice));
@@ -116,7 +119,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     break;
                                 case "I":
                                     if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
+                                    {
+                                        this.columnInfo = Column.None;
                                         return;
+                                    }
                                     this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], oProduct.UnitPrice);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPriceVAT"], ApplyVat(oProduct.UnitPrice));
@@ -125,7 +131,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     break;
                                 case "":
                                     if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
+                                    {
+                                        this.columnInfo = Column.None;
                                         return;
+                                    }
                                     // This writes the default product ID through quantityColumn,
                                     // not the ProductID column, so which field receives it depends
                                     // on how that column is bound.
@@ -148,9 +157,9 @@ namespace Perfect.Sale.Invoice.INVOICE
                         }
 
                         // An ID of zero marks a row that is not a product line, so its amounts are
-                        // cleared and no total is computed. A DBNull ID makes Convert.ToDecimal
-                        // throw here, because there is no DBNull check as in the price branches.
-                        if(Convert.ToDecimal(this.bandedGridView.GetRowCellValue(e.RowHandle, "ID")) == 0)
+                        // cleared and no total is computed. A row whose ID was never set (DBNull)
+                        // gets its total.
+                        if(this.bandedGridView.GetRowCellValue(e.RowHandle, "ID") != DBNull.Value && Convert.ToDecimal(this.bandedGridView.GetRowCellValue(e.RowHandle, "ID")) == 0)
                         {
                             this.columnInfo = Column.Lock;
                             this.bandedGridView.SetRowCellValue(e.RowHandle, "Quantity", 0);
@@ -194,7 +203,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     // An empty price counts as 0, which skips product defaulting but still
                     // recalculates the total below.
                     nPrice = Convert.ToDouble(e.Value ?? 0) ;
-                    nQty = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") == null ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
+                    nQty = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") is DBNull ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
@@ -217,7 +226,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                             case "":
                                 Perfect.Sale.Invoice.INVOICE.Business.tbProduct oProduct = new Business.tbProduct();
                                 if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
+                                {
+                                    this.columnInfo = Column.None;
                                     return;
+                                }
                                 this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
@@ -264,10 +276,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                     else
                         _dblTotal = Math.Round(nPrice * Convert.ToDouble(nQty), AppPaths.GetRoundDigits());
                     this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", _dblTotal  );
-                    // The price with tax here is nPrice multiplied by the rate from GetTaxRate,
-                    // unlike the Price branch, which divides by (1 + rate). Both formulas are tied
-                    // to what GetTaxRate returns for the selected currency text.
-                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * GetTaxRate(currencyComboBox.Text));
+                    // The price with tax is nPrice times (1 + rate), the inverse of the Price
+                    // branch, which divides by (1 + rate); the rate is what GetTaxRate returns for
+                    // the selected currency text.
+                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * (1 + GetTaxRate(currencyComboBox.Text)));
                     this.bandedGridView.UpdateCurrentRow();
                     this.columnInfo = Column.None;
                     RenumberLines();
@@ -276,7 +288,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 // The edited value includes tax, so the unit price is derived by removing the tax.
                 case Column.Price:
                     nPrice = Convert.ToDouble(e.Value)  ;
-                    nQty = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") == null ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
+                    nQty = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") is DBNull ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
@@ -296,7 +308,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                             case "":
                                 Perfect.Sale.Invoice.INVOICE.Business.tbProduct oProduct = new Business.tbProduct();
                                 if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
+                                {
+                                    this.columnInfo = Column.None;
                                     return;
+                                }
                                 this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
@@ -334,7 +349,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         this.columnInfo = Column.Lock;
                         double dblUnitPrice = 0;
                         // For example, 110 / (1 + 0.1) gives 100. The tax-inclusive price edited
-                        // by the user is kept as typed, and only the total is rewritten.
+                        // by the user is kept as typed; the unit price and the total are rewritten.
                         dblUnitPrice = nPrice / (1 + GetTaxRate(currencyComboBox.Text));
                         double dblLineTotal = 0;
                         if (this.calcColumn.Caption == "Chi phí nhập khẩu")
@@ -345,6 +360,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                             dblLineTotal = Math.Round(dblUnitPrice * Convert.ToDouble(nQty) , AppPaths.GetRoundDigits());
                     
                  
+                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPrice", dblUnitPrice);
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", dblLineTotal  );
                         this.bandedGridView.UpdateCurrentRow();
                         this.columnInfo = Column.None;
@@ -391,7 +407,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                             break;
                     }
                     this.bandedGridView.UpdateCurrentRow();
-                    double dblQuantity = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") == null ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
+                    double dblQuantity = this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity") is DBNull ? 0 : Convert.ToDouble(this.bandedGridView.GetRowCellValue(e.RowHandle, "Quantity"));
                     double dblUnitPrice = 0;
                     // Division happens only for a non-zero quantity, which avoids an infinite unit
                     // price.
@@ -406,7 +422,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         else
                             dblUnitPrice = Convert.ToDouble(e.Value) / dblQuantity;
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPrice", dblUnitPrice);
-                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * GetTaxRate(currencyComboBox.Text));
+                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * (1 + GetTaxRate(currencyComboBox.Text)));
                         this.bandedGridView.UpdateCurrentRow();                    
                     }
                     RenumberLines();
@@ -419,7 +435,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 case Column.ID:
                     this.columnInfo = Column.Lock;
                     this.bandedGridView.SetRowCellValue(this.bandedGridView.FocusedRowHandle, "ID", 0);
-                    // A null value returns with columnInfo still at Column.Lock.
+                    // A null value only resets the line number.
                     if (e.Value != null)
                     {
                         string str = e.Value == DBNull.Value ? string.Empty : e.Value.ToString();
@@ -480,6 +496,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         RenumberLines();
                         RecalculateTotals();
                     }
+                    this.columnInfo = Column.None;
                     return;
                 // Typing a name on a row without a code marks it as a free-text "E" line with ID
                 // zero. Edits to row 0 also copy the name into addressTextEdit.

@@ -48,7 +48,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         private double ApplyVat(double price)
         {
             double vat = GetTaxRate(this.currencyComboBox.Text);
-            return price * vat;
+            return price * (1 + vat);
         }
 
         private double RemoveVat(double price)
@@ -349,7 +349,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (System.Windows.Forms.MessageBox.Show(StringDecoder.ci(1157245842), StringDecoder.ci(1157245515),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                string _value = invoiceListTable.Rows[historyGridView.FocusedRowHandle][StringDecoder.ci(1157266575)].ToString();
+                string _value = historyGridView.GetDataRow(historyGridView.FocusedRowHandle)[StringDecoder.ci(1157266575)].ToString();
 
                 string[] _field = { "Number" };
                 string[] _value1 = { _value };

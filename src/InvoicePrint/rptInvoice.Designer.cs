@@ -1804,22 +1804,22 @@ namespace Perfect.Sale.Invoice.InvoicePrint
             // 
             // reportHeaderBand
             // 
-            this.reportHeaderBand.HeightF = 100F;
+            this.reportHeaderBand.HeightF = 0F;
             this.reportHeaderBand.Name = "ReportHeader";
             // 
             // pageHeaderBand
             // 
-            this.pageHeaderBand.HeightF = 100F;
+            this.pageHeaderBand.HeightF = 0F;
             this.pageHeaderBand.Name = "PageHeader";
             // 
             // reportFooterBand
             // 
-            this.reportFooterBand.HeightF = 100F;
+            this.reportFooterBand.HeightF = 0F;
             this.reportFooterBand.Name = "ReportFooter";
             // 
             // pageFooterBand
             // 
-            this.pageFooterBand.HeightF = 100F;
+            this.pageFooterBand.HeightF = 0F;
             this.pageFooterBand.Name = "PageFooter";
             // 
             // invoiceData

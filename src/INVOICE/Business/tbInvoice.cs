@@ -605,13 +605,14 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
 		/// <summary>
-		/// Deletes the invoice's detail rows in HOA_DON_CHI_TIET, not the header; quotes are
-		/// doubled because Number and Symbol are spliced into the SQL text.
+		/// Deletes the invoice's header in HOA_DON inside the caller's transaction (its lines go
+		/// through tbInvoiceDetails); quotes are doubled because Number and Symbol are spliced into
+		/// the SQL text.
 		/// </summary>
 		public string Delete(SqlTransaction myTransaction, string Number, string Symbol)
         {
 			ConnectionManager deTailHoaDon = new ConnectionManager();
-			return deTailHoaDon.Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON_CHI_TIET + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.ITEM + (Number ?? string.Empty).Replace("'", "''") + Resources.ITEM + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.ITEM + (Symbol ?? string.Empty).Replace("'", "''") + Resources.ITEM);
+			return deTailHoaDon.Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.ITEM + (Number ?? string.Empty).Replace("'", "''") + Resources.ITEM + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.ITEM + (Symbol ?? string.Empty).Replace("'", "''") + Resources.ITEM);
 		}
 
 		/// <summary>

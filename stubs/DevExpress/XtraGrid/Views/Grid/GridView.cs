@@ -85,6 +85,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             return field == null || rowHandle < 0 || rowHandle >= list.Count ? null : field.GetValue(list[rowHandle]);
         }
 
+        /// <summary>The data row shown at the row handle; null for a missing row or a source of other items.</summary>
+        public DataRow GetDataRow(int rowHandle)
+        {
+            IList list = List;
+            return list == null || rowHandle < 0 || rowHandle >= list.Count ? null : (list[rowHandle] as DataRowView)?.Row;
+        }
+
         /// <summary>Writes the value into the bound row and raises CellValueChanged; a missing row, column or field is left alone.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
