@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Perfect.Dictionary;
 using Perfect.Dictionary.Business;
 using Perfect.Sale.Invoice.INVOICE.Business;
@@ -76,6 +78,35 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.False(invoice.Exist("N" + key, "AA") || customer.Exist(customer.CustomerID) || product.Exist("P" + key));
             db.t("tbCURRENCY", new[] { "CurrencyID" }, new[] { "U" + key });
             db.t("tbCOMPANY", new[] { "CompanyID" }, new[] { "C" + key });
+        }
+
+        [Fact]
+        public void J15_UnderADayMonthCommaDecimalCultureValuesKeepTheirMeaning() {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("vi-VN");
+            tbProduct product = new tbProduct("P" + key, "Pen", "pcs", 10.5, 0, 0, string.Empty, "1");
+            string id = Guid.NewGuid().ToString();
+            try {
+                Assert.Equal(ItemResult.Success, product.Insert());
+                tbProduct pen = new tbProduct();
+                pen.Get("P" + key);
+                Assert.Equal(10.5, pen.UnitPrice);
+
+                tbInvoice invoice = Invoice(id, "N" + key, "KH-N" + key);
+                invoice.Total = 22.5;
+                Assert.Equal(Resources.Done, invoice.Insert(null));
+                Assert.Equal(ItemResult.Success, new tbInvoiceDetails().Insert(null, Guid.NewGuid().ToString(), id, "P1", "Pen", "pcs", 2.5, 10, 25, 11));
+                Assert.Equal(2.5, new tbInvoiceDetails().GetList("AA", "N" + key).Rows[0]["Quantity"]);
+                tbInvoice found = new tbInvoice();
+                found.Get("N" + key, "AA");
+                Assert.Equal(22.5, found.Total);
+            } finally {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = ui;
+                new tbInvoiceDetails().Delete(null, "AA", "N" + key);
+                new tbInvoice().Delete("N" + key, "AA");
+                product.Delete();
+            }
         }
 
         [Fact]

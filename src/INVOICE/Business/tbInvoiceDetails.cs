@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using Perfect.Dictionary;
 using Perfect.Utils.Lib;
 
@@ -277,8 +278,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                 "@Total",
                 "@Note"};
 
-            // Numbers are sent as strings through double.ToString(), which uses the current
-            // culture. The database must accept that culture's decimal separator. The three empty
+            // Numbers are sent as strings through double.ToString(CultureInfo.InvariantCulture),
+            // so the decimal point is the same under every culture. The three empty
             // strings and the trailing "1" fill their slots as literal values rather than coming
             // from this object.
             object[] mValue = new object[] {
@@ -287,13 +288,13 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                 ProductID,
                 ProductName,
                 UnitName,
-                Quantity.ToString(),
-                Price.ToString(),
-                UnitPrice.ToString(),
+                Quantity.ToString(CultureInfo.InvariantCulture),
+                Price.ToString(CultureInfo.InvariantCulture),
+                UnitPrice.ToString(CultureInfo.InvariantCulture),
                 string.Empty,
                 string.Empty,
                 string.Empty,
-                Total.ToString(),
+                Total.ToString(CultureInfo.InvariantCulture),
                 "1"};
 
             ConnectionManager db = new ConnectionManager();

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
+using System.Globalization;
 using Perfect.Dictionary;
 using Perfect.Utils.Lib;
 
@@ -217,15 +218,15 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                 "@Description",
                 "@Visible"};
 
-            // Values follow the key order one for one. Numbers are formatted with the current
-            // culture's decimal separator.
+            // Values follow the key order one for one. Numbers are formatted with the invariant
+            // culture's decimal point, whatever the current culture.
             string[] mValue = new string[] {
                 mProductID,
                 mProductName,
                 mUnitName,
-                mUnitPrice.ToString(),
-                mQuantity.ToString(),
-                mAmount.ToString(),
+                mUnitPrice.ToString(CultureInfo.InvariantCulture),
+                mQuantity.ToString(CultureInfo.InvariantCulture),
+                mAmount.ToString(CultureInfo.InvariantCulture),
                 mDescription,
                 Visible};
 
@@ -250,9 +251,9 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
             string[] mValue = new string[] {
                 mProductName,
                 mUnitName,
-                mUnitPrice.ToString(),
-                mQuantity.ToString(),
-                mAmount.ToString(),
+                mUnitPrice.ToString(CultureInfo.InvariantCulture),
+                mQuantity.ToString(CultureInfo.InvariantCulture),
+                mAmount.ToString(CultureInfo.InvariantCulture),
                 mDescription,
                 mVisible,
                 mProductID };
