@@ -48,6 +48,7 @@ namespace Perfect.Sale.Invoice.Tests {
             tbProduct pen = new tbProduct();
             Assert.Equal(Messages.MSG0001, pen.Get("P" + key));
             Assert.Equal(10.5, pen.UnitPrice);
+            Assert.Contains("P" + key, pen.Search("en").Rows.Cast<DataRow>().Select(r => r["ProductID"].ToString()));
 
             ConnectionManager db = new ConnectionManager();
             db.Execute(Resources.INSERT_CMD_SQL + "tbCURRENCY", new[] { "CurrencyID", "Exchange", "Unit", "UnitSecond" },

@@ -304,7 +304,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
             return db.GetDataTable("Sale_sel_tbProduct");
         }
 
-        public string Search(string ProductName)
+        public DataTable Search(string ProductName)
         {
             // The N prefix keeps Unicode names such as Vietnamese text intact. The % signs on both
             // sides make this a contains-match. An empty name matches every product. Wildcard
@@ -314,7 +314,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                         "Where ProductName Like N'%" + SqlText(ProductName) + "%'";
 
             ConnectionManager db = new ConnectionManager();
-            return db.ExecuteQuery(sSQL);
+            return db.GetTable(sSQL);
         }
 
         public void AddCombo(ComboBox combo)
