@@ -141,6 +141,19 @@ namespace Perfect.Sale.Invoice.Tests {
         }
 
         [Fact]
+        public void J15_RunAbortRollsBackWithTheCallersTransaction() {
+            Save(Guid.NewGuid().ToString(), "N" + key);
+            ConnectionManager conn = new ConnectionManager();
+            conn.BeginTransaction();
+            Assert.Equal(Resources.Done, new tbInvoice().RunAbort(conn.GetTransaction(), "N" + key, "AA"));
+            conn.Rollback();
+            tbInvoice invoice = new tbInvoice();
+            invoice.Get("N" + key, "AA");
+            invoice.Delete();
+            Assert.True(invoice.Abort);
+        }
+
+        [Fact]
         public void AQuoteInsideAValueIsStoredAndFound() {
             tbCustomer customer = new tbCustomer("T" + key, "O'Brien " + key, "O'Neil & Co", string.Empty, string.Empty, string.Empty);
             Assert.Equal(Resources.Done, customer.Insert());

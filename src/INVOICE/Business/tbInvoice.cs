@@ -615,8 +615,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
 		/// <summary>
-		/// The transaction argument is not passed to Execute, so this update runs on its own
-		/// connection outside the caller's transaction.
+		/// Runs on the caller's transaction, so this update commits or rolls back with the
+		/// caller's other statements.
 		/// </summary>
 		public string RunAbort(SqlTransaction myTransaction, string Number, string Symbol)
         {
@@ -624,7 +624,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 
 			string[] ColumnValue = {Number, Symbol};
 
-            return new ConnectionManager().Execute(Resources.UPDATE_CMD_SQL + Resources.HOA_DON + Resources.HUY, ColumnName, ColumnValue);
+            return new ConnectionManager().Execute(myTransaction, Resources.UPDATE_CMD_SQL + Resources.HOA_DON + Resources.HUY, ColumnName, ColumnValue);
 		}
 
 		public DataTable GetList()
