@@ -94,13 +94,16 @@ namespace Perfect.Sale.Invoice.Tests {
                 Assert.Equal(10.5, pen.UnitPrice);
 
                 tbInvoice invoice = Invoice(id, "N" + key, "KH-N" + key);
+                invoice.Created = new DateTime(2024, 4, 3);
                 invoice.Total = 22.5;
                 Assert.Equal(Resources.Done, invoice.Insert(null));
                 Assert.Equal(ItemResult.Success, new tbInvoiceDetails().Insert(null, Guid.NewGuid().ToString(), id, "P1", "Pen", "pcs", 2.5, 10, 25, 11));
                 Assert.Equal(2.5, new tbInvoiceDetails().GetList("AA", "N" + key).Rows[0]["Quantity"]);
+                invoice.Total = 10.5;
+                Assert.Equal(Resources.Done, invoice.Update(null));
                 tbInvoice found = new tbInvoice();
                 found.Get("N" + key, "AA");
-                Assert.Equal(22.5, found.Total);
+                Assert.Equal(new object[] { invoice.Created, 10.5 }, new object[] { found.Created, found.Total });
             } finally {
                 Thread.CurrentThread.CurrentCulture = culture;
                 Thread.CurrentThread.CurrentUICulture = ui;

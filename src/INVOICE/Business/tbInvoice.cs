@@ -556,10 +556,10 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     Resources.hieu_luc,
                                     Resources.ma_hoa_don
                                   };
-            string[] ColumnValue = {	
+            object[] ColumnValue = {	
                                     so_hoa_don,	
                                     ky_hieu,
-                                    ngay_nhap.ToShortDateString(),	
+                                    ngay_nhap.Date,	
                                     ma_khach,	
                                     nguoi_ngao_hang,
                                     cty,		
@@ -568,12 +568,12 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     pttt,	
                                     ngan_hang,	
                                     ten_tiep_nhan,	
-                                    ty_gia.ToString(),	
-                                    tien_hang.ToString(),	
-                                    chiet_khau.ToString(),	
-                                    thue_suat.ToString(),	
-                                    thanh_tien.ToString(),	
-                                    tong_tien.ToString(),	
+                                    ty_gia.ToString(CultureInfo.InvariantCulture),	
+                                    tien_hang.ToString(CultureInfo.InvariantCulture),	
+                                    chiet_khau.ToString(CultureInfo.InvariantCulture),	
+                                    thue_suat.ToString(CultureInfo.InvariantCulture),	
+                                    thanh_tien.ToString(CultureInfo.InvariantCulture),	
+                                    tong_tien.ToString(CultureInfo.InvariantCulture),	
                                     da_tra_bang_chu,	
                                     ly_do,	
                                     ten_khach,	
