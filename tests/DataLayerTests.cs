@@ -94,7 +94,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Assert.Equal(10.5, pen.UnitPrice);
 
                 tbInvoice invoice = Invoice(id, "N" + key, "KH-N" + key);
-                invoice.Created = new DateTime(2024, 4, 3);
+                invoice.Created = new DateTime(2024, 4, 10);
                 invoice.Total = 22.5;
                 Assert.Equal(Resources.Done, invoice.Insert(null));
                 Assert.Equal(ItemResult.Success, new tbInvoiceDetails().Insert(null, Guid.NewGuid().ToString(), id, "P1", "Pen", "pcs", 2.5, 10, 25, 11));
@@ -104,6 +104,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 tbInvoice found = new tbInvoice();
                 found.Get("N" + key, "AA");
                 Assert.Equal(new object[] { invoice.Created, 10.5 }, new object[] { found.Created, found.Total });
+                Assert.Contains("N" + key, found.GetList(new DateTime(2024, 4, 9), new DateTime(2024, 4, 11)).Rows.Cast<DataRow>().Select(r => r[Resources.so_hoa_don].ToString()));
             } finally {
                 Thread.CurrentThread.CurrentCulture = culture;
                 Thread.CurrentThread.CurrentUICulture = ui;

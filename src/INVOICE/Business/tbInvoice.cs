@@ -635,13 +635,13 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
         /// <summary>
-        /// Both dates are formatted with the UI culture's short pattern, so the server must read
-        /// that pattern; for example, in a day-month-year culture, 3 April becomes "03/04/2024".
+        /// Both dates are formatted as yyyyMMdd in the invariant culture, which the server reads
+        /// under any language or date order; for example, 3 April 2024 becomes "20240403".
         /// The end date has no time part, so the range covers days rather than times.
         /// </summary>
         public DataTable GetList(DateTime from, DateTime to)
         {            
-            string[] dates = { from.ToString(CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern), to.ToString(CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern) };
+            string[] dates = { from.ToString("yyyyMMdd", CultureInfo.InvariantCulture), to.ToString("yyyyMMdd", CultureInfo.InvariantCulture) };
 
             ConnectionManager MyData = new ConnectionManager();
 
