@@ -312,39 +312,44 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					// The Convert calls throw if a numeric, date or bit column holds a value that
-					// cannot convert.
-					so_hoa_don          = Convert.ToString(myReader["Number"]);
-					ky_hieu             = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach            = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty                 = Convert.ToString(myReader["company"]);
-					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["customertax"]);
-					pttt                = Convert.ToString(myReader["pttt"]);
-					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-					// UserID is read from the user_id column, where Insert and Update write it.
-					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["customername"]);
-					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						// The Convert calls throw if a numeric, date or bit column holds a value that
+						// cannot convert.
+						so_hoa_don          = Convert.ToString(myReader["Number"]);
+						ky_hieu             = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach            = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty                 = Convert.ToString(myReader["company"]);
+						dia_chi             = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue          = Convert.ToString(myReader["customertax"]);
+						pttt                = Convert.ToString(myReader["pttt"]);
+						ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
+						// UserID is read from the user_id column, where Insert and Update write it.
+						ly_do               = Convert.ToString(myReader["user_id"]);
+						ten_khach           = Convert.ToString(myReader["customername"]);
+						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 
@@ -369,35 +374,41 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					so_hoa_don          = Convert.ToString(myReader["Number"]);
-					ky_hieu             = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach            = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty                 = Convert.ToString(myReader["company"]);
-					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["customertax"]);
-					pttt                = Convert.ToString(myReader["pttt"]);
-					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["customername"]);
-					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						so_hoa_don          = Convert.ToString(myReader["Number"]);
+						ky_hieu             = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach            = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty                 = Convert.ToString(myReader["company"]);
+						dia_chi             = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue          = Convert.ToString(myReader["customertax"]);
+						pttt                = Convert.ToString(myReader["pttt"]);
+						ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
+						ly_do               = Convert.ToString(myReader["user_id"]);
+						ten_khach           = Convert.ToString(myReader["customername"]);
+						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 			return returnValue;
@@ -420,36 +431,41 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					so_hoa_don = Convert.ToString(myReader["Number"]);
-					ky_hieu = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty = Convert.ToString(myReader["company"]);
-					dia_chi = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue = Convert.ToString(myReader["customertax"]);
-					pttt = Convert.ToString(myReader["pttt"]);
-					ngan_hang = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
-					ly_do = Convert.ToString(myReader["user_id"]);
-					ten_khach = Convert.ToString(myReader["customername"]);
-					ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						so_hoa_don = Convert.ToString(myReader["Number"]);
+						ky_hieu = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty = Convert.ToString(myReader["company"]);
+						dia_chi = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue = Convert.ToString(myReader["customertax"]);
+						pttt = Convert.ToString(myReader["pttt"]);
+						ngan_hang = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
+						ly_do = Convert.ToString(myReader["user_id"]);
+						ten_khach = Convert.ToString(myReader["customername"]);
+						ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 			return returnValue;
