@@ -1,6 +1,8 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using Perfect.Dictionary;
 using Perfect.Dictionary.Business;
 using Perfect.Sale.Invoice.INVOICE.Business;
@@ -46,6 +48,7 @@ namespace Perfect.Sale.Invoice.Tests {
             tbProduct pen = new tbProduct();
             Assert.Equal(Messages.MSG0001, pen.Get("P" + key));
             Assert.Equal(10.5, pen.UnitPrice);
+            Assert.Contains("P" + key, pen.Search("en").Rows.Cast<DataRow>().Select(r => r["ProductID"].ToString()));
 
             ConnectionManager db = new ConnectionManager();
             db.Execute(Resources.INSERT_CMD_SQL + "tbCURRENCY", new[] { "CurrencyID", "Exchange", "Unit", "UnitSecond" },
@@ -79,6 +82,39 @@ namespace Perfect.Sale.Invoice.Tests {
         }
 
         [Fact]
+        public void J15_UnderADayMonthCommaDecimalCultureValuesKeepTheirMeaning() {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture, ui = Thread.CurrentThread.CurrentUICulture;
+            Thread.CurrentThread.CurrentCulture = Thread.CurrentThread.CurrentUICulture = new CultureInfo("vi-VN");
+            tbProduct product = new tbProduct("P" + key, "Pen", "pcs", 10.5, 0, 0, string.Empty, "1");
+            string id = Guid.NewGuid().ToString();
+            try {
+                Assert.Equal(ItemResult.Success, product.Insert());
+                tbProduct pen = new tbProduct();
+                pen.Get("P" + key);
+                Assert.Equal(10.5, pen.UnitPrice);
+
+                tbInvoice invoice = Invoice(id, "N" + key, "KH-N" + key);
+                invoice.Created = new DateTime(2024, 4, 10);
+                invoice.Total = 22.5;
+                Assert.Equal(Resources.Done, invoice.Insert(null));
+                Assert.Equal(ItemResult.Success, new tbInvoiceDetails().Insert(null, Guid.NewGuid().ToString(), id, "P1", "Pen", "pcs", 2.5, 10, 25, 11));
+                Assert.Equal(2.5, new tbInvoiceDetails().GetList("AA", "N" + key).Rows[0]["Quantity"]);
+                invoice.Total = 10.5;
+                Assert.Equal(Resources.Done, invoice.Update(null));
+                tbInvoice found = new tbInvoice();
+                found.Get("N" + key, "AA");
+                Assert.Equal(new object[] { invoice.Created, 10.5 }, new object[] { found.Created, found.Total });
+                Assert.Contains("N" + key, found.GetList(new DateTime(2024, 4, 9), new DateTime(2024, 4, 11)).Rows.Cast<DataRow>().Select(r => r[Resources.so_hoa_don].ToString()));
+            } finally {
+                Thread.CurrentThread.CurrentCulture = culture;
+                Thread.CurrentThread.CurrentUICulture = ui;
+                new tbInvoiceDetails().Delete(null, "AA", "N" + key);
+                new tbInvoice().Delete("N" + key, "AA");
+                product.Delete();
+            }
+        }
+
+        [Fact]
         public void UpdateSetsOnlyTheRowOfItsKeyAndWhereTakesEveryName() {
             string id = Guid.NewGuid().ToString();
             Save(id, "N1" + key);
@@ -106,6 +142,19 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.NotEqual(string.Empty, result);
             Assert.False(new tbInvoice().Exist("N" + key, "AA"));
             Assert.Equal(0, new tbInvoiceDetails().GetList("AA", "N" + key).Rows.Count);
+        }
+
+        [Fact]
+        public void J15_RunAbortRollsBackWithTheCallersTransaction() {
+            Save(Guid.NewGuid().ToString(), "N" + key);
+            ConnectionManager conn = new ConnectionManager();
+            conn.BeginTransaction();
+            Assert.Equal(Resources.Done, new tbInvoice().RunAbort(conn.GetTransaction(), "N" + key, "AA"));
+            conn.Rollback();
+            tbInvoice invoice = new tbInvoice();
+            invoice.Get("N" + key, "AA");
+            invoice.Delete();
+            Assert.True(invoice.Abort);
         }
 
         [Fact]

@@ -312,39 +312,44 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					// The Convert calls throw if a numeric, date or bit column holds a value that
-					// cannot convert.
-					so_hoa_don          = Convert.ToString(myReader["Number"]);
-					ky_hieu             = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach            = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty                 = Convert.ToString(myReader["company"]);
-					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["customertax"]);
-					pttt                = Convert.ToString(myReader["pttt"]);
-					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-					// UserID is read from the user_id column, where Insert and Update write it.
-					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["customername"]);
-					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						// The Convert calls throw if a numeric, date or bit column holds a value that
+						// cannot convert.
+						so_hoa_don          = Convert.ToString(myReader["Number"]);
+						ky_hieu             = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach            = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty                 = Convert.ToString(myReader["company"]);
+						dia_chi             = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue          = Convert.ToString(myReader["customertax"]);
+						pttt                = Convert.ToString(myReader["pttt"]);
+						ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
+						// UserID is read from the user_id column, where Insert and Update write it.
+						ly_do               = Convert.ToString(myReader["user_id"]);
+						ten_khach           = Convert.ToString(myReader["customername"]);
+						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 
@@ -369,35 +374,41 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					so_hoa_don          = Convert.ToString(myReader["Number"]);
-					ky_hieu             = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach            = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty                 = Convert.ToString(myReader["company"]);
-					dia_chi             = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue          = Convert.ToString(myReader["customertax"]);
-					pttt                = Convert.ToString(myReader["pttt"]);
-					ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-					ly_do               = Convert.ToString(myReader["user_id"]);
-					ten_khach           = Convert.ToString(myReader["customername"]);
-					ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						so_hoa_don          = Convert.ToString(myReader["Number"]);
+						ky_hieu             = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap           = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach            = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang     = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty                 = Convert.ToString(myReader["company"]);
+						dia_chi             = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue          = Convert.ToString(myReader["customertax"]);
+						pttt                = Convert.ToString(myReader["pttt"]);
+						ngan_hang           = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan       = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia              = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang           = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau          = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat           = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
+						ly_do               = Convert.ToString(myReader["user_id"]);
+						ten_khach           = Convert.ToString(myReader["customername"]);
+						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 			return returnValue;
@@ -420,36 +431,41 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						
 			if (myReader != null)
 			{	
-				while(myReader.Read())
-				{	
-					so_hoa_don = Convert.ToString(myReader["Number"]);
-					ky_hieu = Convert.ToString(myReader["Symbol"]);
-					ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);
-					ma_khach = Convert.ToString(myReader["customerid"]);
-					nguoi_ngao_hang = Convert.ToString(myReader["nguoi_ngao_hang"]);
-					cty = Convert.ToString(myReader["company"]);
-					dia_chi = Convert.ToString(myReader["customeraddress"]);
-					ma_so_thue = Convert.ToString(myReader["customertax"]);
-					pttt = Convert.ToString(myReader["pttt"]);
-					ngan_hang = Convert.ToString(myReader["ngan_hang"]);
-					ten_tiep_nhan = Convert.ToString(myReader["ten_tiep_nhan"]);
-					ty_gia = Convert.ToDouble(myReader["ty_gia"]);
-					tien_hang = Convert.ToDouble(myReader["tien_hang"]);
-					chiet_khau = Convert.ToDouble(myReader["chiet_khau"]);
-					thue_suat = Convert.ToInt32(myReader["thue_suat"]);
-					thanh_tien = Convert.ToDouble(myReader["thanh_tien"]);
-					tong_tien = Convert.ToDouble(myReader["tong_tien"]);
-					da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
-					ly_do = Convert.ToString(myReader["user_id"]);
-					ten_khach = Convert.ToString(myReader["customername"]);
-					ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
-					hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
+				try
+				{
+					while(myReader.Read())
+					{	
+						so_hoa_don = Convert.ToString(myReader["Number"]);
+						ky_hieu = Convert.ToString(myReader["Symbol"]);
+						ngay_nhap = Convert.ToDateTime(myReader["ngay_nhap"]);
+						ma_khach = Convert.ToString(myReader["customerid"]);
+						nguoi_ngao_hang = Convert.ToString(myReader["nguoi_ngao_hang"]);
+						cty = Convert.ToString(myReader["company"]);
+						dia_chi = Convert.ToString(myReader["customeraddress"]);
+						ma_so_thue = Convert.ToString(myReader["customertax"]);
+						pttt = Convert.ToString(myReader["pttt"]);
+						ngan_hang = Convert.ToString(myReader["ngan_hang"]);
+						ten_tiep_nhan = Convert.ToString(myReader["ten_tiep_nhan"]);
+						ty_gia = Convert.ToDouble(myReader["ty_gia"]);
+						tien_hang = Convert.ToDouble(myReader["tien_hang"]);
+						chiet_khau = Convert.ToDouble(myReader["chiet_khau"]);
+						thue_suat = Convert.ToInt32(myReader["thue_suat"]);
+						thanh_tien = Convert.ToDouble(myReader["thanh_tien"]);
+						tong_tien = Convert.ToDouble(myReader["tong_tien"]);
+						da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
+						ly_do = Convert.ToString(myReader["user_id"]);
+						ten_khach = Convert.ToString(myReader["customername"]);
+						ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
+						hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
 					
-					returnValue = Resources.Done;
+						returnValue = Resources.Done;
+					}
 				}
-
-				myReader.Close();
-				MyData.Close();
+				finally
+				{
+					myReader.Close();
+					MyData.Close();
+				}
 				myReader = null;
 			}
 			return returnValue;
@@ -506,12 +522,12 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     pttt,
                                     ngan_hang,
                                     ten_tiep_nhan,
-                                    ty_gia.ToString(),
-                                    chiet_khau.ToString(),
-                                    tien_hang.ToString(),	
-                                    thue_suat.ToString(),	
-                                    thanh_tien.ToString(),
-                                    tong_tien.ToString(),	
+                                    ty_gia.ToString(CultureInfo.InvariantCulture),
+                                    chiet_khau.ToString(CultureInfo.InvariantCulture),
+                                    tien_hang.ToString(CultureInfo.InvariantCulture),	
+                                    thue_suat.ToString(CultureInfo.InvariantCulture),	
+                                    thanh_tien.ToString(CultureInfo.InvariantCulture),
+                                    tong_tien.ToString(CultureInfo.InvariantCulture),	
                                     da_tra_bang_chu,
                                     string.Empty,
                                     ly_do,
@@ -556,10 +572,10 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     Resources.hieu_luc,
                                     Resources.ma_hoa_don
                                   };
-            string[] ColumnValue = {	
+            object[] ColumnValue = {	
                                     so_hoa_don,	
                                     ky_hieu,
-                                    ngay_nhap.ToShortDateString(),	
+                                    ngay_nhap.Date,	
                                     ma_khach,	
                                     nguoi_ngao_hang,
                                     cty,		
@@ -568,12 +584,12 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     pttt,	
                                     ngan_hang,	
                                     ten_tiep_nhan,	
-                                    ty_gia.ToString(),	
-                                    tien_hang.ToString(),	
-                                    chiet_khau.ToString(),	
-                                    thue_suat.ToString(),	
-                                    thanh_tien.ToString(),	
-                                    tong_tien.ToString(),	
+                                    ty_gia.ToString(CultureInfo.InvariantCulture),	
+                                    tien_hang.ToString(CultureInfo.InvariantCulture),	
+                                    chiet_khau.ToString(CultureInfo.InvariantCulture),	
+                                    thue_suat.ToString(CultureInfo.InvariantCulture),	
+                                    thanh_tien.ToString(CultureInfo.InvariantCulture),	
+                                    tong_tien.ToString(CultureInfo.InvariantCulture),	
                                     da_tra_bang_chu,	
                                     ly_do,	
                                     ten_khach,	
@@ -616,8 +632,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
 		/// <summary>
-		/// The transaction argument is not passed to Execute, so this update runs on its own
-		/// connection outside the caller's transaction.
+		/// Runs on the caller's transaction, so this update commits or rolls back with the
+		/// caller's other statements.
 		/// </summary>
 		public string RunAbort(SqlTransaction myTransaction, string Number, string Symbol)
         {
@@ -625,7 +641,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 
 			string[] ColumnValue = {Number, Symbol};
 
-            return new ConnectionManager().Execute(Resources.UPDATE_CMD_SQL + Resources.HOA_DON + Resources.HUY, ColumnName, ColumnValue);
+            return new ConnectionManager().Execute(myTransaction, Resources.UPDATE_CMD_SQL + Resources.HOA_DON + Resources.HUY, ColumnName, ColumnValue);
 		}
 
 		public DataTable GetList()
@@ -636,13 +652,13 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		}
 
         /// <summary>
-        /// Both dates are formatted with the UI culture's short pattern, so the server must read
-        /// that pattern; for example, in a day-month-year culture, 3 April becomes "03/04/2024".
+        /// Both dates are formatted as yyyyMMdd in the invariant culture, which the server reads
+        /// under any language or date order; for example, 3 April 2024 becomes "20240403".
         /// The end date has no time part, so the range covers days rather than times.
         /// </summary>
         public DataTable GetList(DateTime from, DateTime to)
         {            
-            string[] dates = { from.ToString(CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern), to.ToString(CultureInfo.CurrentUICulture.DateTimeFormat.ShortDatePattern) };
+            string[] dates = { from.ToString("yyyyMMdd", CultureInfo.InvariantCulture), to.ToString("yyyyMMdd", CultureInfo.InvariantCulture) };
 
             ConnectionManager MyData = new ConnectionManager();
 
