@@ -274,7 +274,7 @@ namespace Perfect.Sale.Invoice.Tests {
         }
 
         [Fact]
-        public void J9_ViewsAListedInvoiceAndDeletingOneFailsOnAHiddenName() {
+        public void J9_ViewsAListedInvoiceSavesItInPlaceAndDeletingOneFailsOnAHiddenName() {
             using (Dialogs dialogs = new Dialogs()) {
                 SaveInvoice(dialogs);
                 Click("cancelButton");
