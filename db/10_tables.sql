@@ -43,8 +43,7 @@ create table INVOICE (
     hieu_luc        boolean
 );
 
--- Invoice lines: tbInvoiceDetails and its procedures, and tbInvoice's detail delete
--- (Resources.HOA_DON_CHI_TIET). invoiceID is the header's ma_hoa_don.
+-- Invoice lines: tbInvoiceDetails and its procedures. invoiceID is the header's ma_hoa_don.
 create table tbInvoiceDetails (
     seq         bigserial,
     ID          varchar(50) primary key,

@@ -41,7 +41,6 @@ namespace Perfect.Dictionary
         // Tables.
         public const string KHACH_HANG = "tbCUSTOMER";
         public const string HOA_DON = "INVOICE";
-        public const string HOA_DON_CHI_TIET = "tbInvoiceDetails";
         public const string PREFIX_KHACH_HANG = "KH";
 
         // Columns of tbCUSTOMER (tk and ma_so_thue also of INVOICE).
