@@ -34,7 +34,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		private double  thanh_tien;
 		private double  tong_tien;
 		private string  da_tra_bang_chu;
-		private string  ly_do;
+		private string  user_id;
         private string ten_khach;
         private string ten_ton_kho;
 		private bool	hieu_luc;
@@ -64,7 +64,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			thanh_tien = 0;
 			tong_tien = 0;
 			da_tra_bang_chu = string.Empty;
-			ly_do = string.Empty;
+			user_id = string.Empty;
             ten_khach = string.Empty;
             ten_ton_kho = string.Empty;
 			hieu_luc = true;
@@ -117,7 +117,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 			thanh_tien      = VatVal;              
 			tong_tien       = Total;              
 			da_tra_bang_chu = TotalText;              
-			ly_do           = UserID;              
+			user_id         = UserID;              
             ten_khach       = CustomerName;
             ten_ton_kho     = LeaderName;
 			hieu_luc        = Abort;
@@ -236,8 +236,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		
 		public string UserID
 		{
-			get { return ly_do; }
-			set { ly_do = value;}
+			get { return user_id; }
+			set { user_id = value;}
 		}
         public string CustomerName
         {
@@ -337,7 +337,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
 						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
 						// UserID is read from the user_id column, where Insert and Update write it.
-						ly_do               = Convert.ToString(myReader["user_id"]);
+						user_id             = Convert.ToString(myReader["user_id"]);
 						ten_khach           = Convert.ToString(myReader["customername"]);
 						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
 						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
@@ -396,7 +396,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						thanh_tien          = Convert.ToDouble(myReader["thanh_tien"]);
 						tong_tien           = Convert.ToDouble(myReader["tong_tien"]);
 						da_tra_bang_chu     = Convert.ToString(myReader["da_tra_bang_chu"]);
-						ly_do               = Convert.ToString(myReader["user_id"]);
+						user_id             = Convert.ToString(myReader["user_id"]);
 						ten_khach           = Convert.ToString(myReader["customername"]);
 						ten_ton_kho         = Convert.ToString(myReader["ten_ton_kho"]);
 						hieu_luc            = Convert.ToBoolean(myReader["hieu_luc"]);
@@ -453,7 +453,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 						thanh_tien = Convert.ToDouble(myReader["thanh_tien"]);
 						tong_tien = Convert.ToDouble(myReader["tong_tien"]);
 						da_tra_bang_chu = Convert.ToString(myReader["da_tra_bang_chu"]);
-						ly_do = Convert.ToString(myReader["user_id"]);
+						user_id = Convert.ToString(myReader["user_id"]);
 						ten_khach = Convert.ToString(myReader["customername"]);
 						ten_ton_kho = Convert.ToString(myReader["ten_ton_kho"]);
 						hieu_luc = Convert.ToBoolean(myReader["hieu_luc"]);
@@ -530,7 +530,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     tong_tien.ToString(CultureInfo.InvariantCulture),	
                                     da_tra_bang_chu,
                                     string.Empty,
-                                    ly_do,
+                                    user_id,
                                     ten_khach,
                                     ten_ton_kho,
                                     string.Empty,
@@ -591,7 +591,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
                                     thanh_tien.ToString(CultureInfo.InvariantCulture),	
                                     tong_tien.ToString(CultureInfo.InvariantCulture),	
                                     da_tra_bang_chu,	
-                                    ly_do,	
+                                    user_id,	
                                     ten_khach,	
                                     ten_ton_kho,
                                     Resources.True,
