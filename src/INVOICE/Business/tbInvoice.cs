@@ -627,8 +627,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		/// </summary>
 		public string Delete(SqlTransaction myTransaction, string Number, string Symbol)
         {
-			ConnectionManager deTailHoaDon = new ConnectionManager();
-			return deTailHoaDon.Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.ITEM + (Number ?? string.Empty).Replace("'", "''") + Resources.ITEM + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.ITEM + (Symbol ?? string.Empty).Replace("'", "''") + Resources.ITEM);
+			return new ConnectionManager().Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.ITEM + (Number ?? string.Empty).Replace("'", "''") + Resources.ITEM + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.ITEM + (Symbol ?? string.Empty).Replace("'", "''") + Resources.ITEM);
 		}
 
 		/// <summary>
@@ -678,11 +677,8 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		/// </summary>
 		public void AddComboAll(ComboBox combo)
 		{
-			// The empty table is replaced at once by the result of GetList.
-			DataTable myTable = new DataTable();
-			myTable = this.GetList();
-			DataRow myRow;
-			myRow = myTable.NewRow();
+			DataTable myTable = this.GetList();
+			DataRow myRow = myTable.NewRow();
 			myRow[Resources.so_hoa_don] = Resources.All;
 			myRow[Resources.ma_hoa_don] = Resources.Code_All;
 			myTable.Rows.InsertAt(myRow, 0);

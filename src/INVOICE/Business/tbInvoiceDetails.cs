@@ -384,8 +384,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
         /// </summary>
         public void AddComboAll(ComboBox combo)
         {
-            DataTable dt = new DataTable();
-            dt = GetList();
+            DataTable dt = GetList();
 
             DataRow myRow = dt.NewRow();
             myRow["ID"] = "0";

@@ -329,8 +329,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
         /// </summary>
         public void AddComboAll(ComboBox combo)
         {
-            DataTable dt = new DataTable();
-            dt = GetList();
+            DataTable dt = GetList();
 
             DataRow myRow = dt.NewRow();
             myRow["ProductID"] = "0";
