@@ -42,28 +42,28 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
             // no is the line number printed in the first column. A DBNull value gives an empty string
             // through ToString. An empty no blanks pieces, weight, price, memo, total and the
             // second discount column of this line.
-            string p_Material_Code1 = detail.Rows[i]["no"].ToString();
-            // A null or empty qty blanks the same columns as an empty code. This text is only
+            string lineNo1 = detail.Rows[i]["no"].ToString();
+            // A null or empty qty blanks the same columns as an empty no. This text is only
             // used for that test. The printed pieces value is converted again from the raw column.
-            string p_FQty1 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            // code governs the code and the first discount column. When it is empty
+            string qtyText1 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            // code governs the line number and the first discount column. When it is empty
             // neither prints, and the value -10 blanks the first discount column only.
-            string p_Material_Serial1 = detail.Rows[i]["code"].ToString();
+            string productCode1 = detail.Rows[i]["code"].ToString();
 
     
         invoiceData.Row1.AddRow1Row
 
-                            (p_Material_Serial1 == string.Empty ? string.Empty : p_Material_Code1 == "" ? "" :p_Material_Code1,  
+                            (productCode1 == string.Empty ? string.Empty : lineNo1 == "" ? "" :lineNo1,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial1 == "-10" | p_Material_Serial1 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty1 == "" ? "" : p_Material_Code1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode1 == "-10" | productCode1 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
 
 
         }
@@ -72,255 +72,255 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
         // rules of the first in full, so a change to any rule must be made in all thirteen.
         i++;
         if (iRow > i) {
-            string p_Material_Code2 = detail.Rows[i]["no"].ToString();
-            string p_FQty2 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial2 = detail.Rows[i]["code"].ToString();
+            string lineNo2 = detail.Rows[i]["no"].ToString();
+            string qtyText2 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode2 = detail.Rows[i]["code"].ToString();
     
 
         // Each slot writes to its own table. The table number and the value of i must move
         // together, or a row lands in the wrong printed slot.
         invoiceData.Row2.AddRow2Row
-                            (p_Material_Serial2 == string.Empty ? string.Empty : p_Material_Code2 == "" ? "" :p_Material_Code2,  
+                            (productCode2 == string.Empty ? string.Empty : lineNo2 == "" ? "" :lineNo2,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial2 == "-10" | p_Material_Serial2 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty2 == "" ? "" : p_Material_Code2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode2 == "-10" | productCode2 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Third slot, from row 2, filled only when iRow is at least 3.
         i++;
         if (iRow > i) {
-            string p_Material_Code3 = detail.Rows[i]["no"].ToString();
-            string p_FQty3 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial3 = detail.Rows[i]["code"].ToString();
+            string lineNo3 = detail.Rows[i]["no"].ToString();
+            string qtyText3 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode3 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row3.AddRow3Row
-                            (p_Material_Serial3 == string.Empty ? string.Empty : p_Material_Code3 == "" ? "" :p_Material_Code3,  
+                            (productCode3 == string.Empty ? string.Empty : lineNo3 == "" ? "" :lineNo3,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial3 == "-10" | p_Material_Serial3 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty3 == "" ? "" : p_Material_Code3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode3 == "-10" | productCode3 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Fourth slot, from row 3, filled only when iRow is at least 4.
         i++;
         if (iRow > i) {
-            string p_Material_Code4 = detail.Rows[i]["no"].ToString();
-            string p_FQty4 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial4 = detail.Rows[i]["code"].ToString();
+            string lineNo4 = detail.Rows[i]["no"].ToString();
+            string qtyText4 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode4 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row4.AddRow4Row
-                            (p_Material_Serial4 == string.Empty ? string.Empty : p_Material_Code4 == "" ? "" :p_Material_Code4,  
+                            (productCode4 == string.Empty ? string.Empty : lineNo4 == "" ? "" :lineNo4,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial4 == "-10" | p_Material_Serial4 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty4 == "" ? "" : p_Material_Code4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode4 == "-10" | productCode4 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Fifth slot, from row 4, filled only when iRow is at least 5.
         i++;
         if (iRow > i) {
-            string p_Material_Code5 = detail.Rows[i]["no"].ToString();
-            string p_FQty5 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial5 = detail.Rows[i]["code"].ToString();
+            string lineNo5 = detail.Rows[i]["no"].ToString();
+            string qtyText5 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode5 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row5.AddRow5Row
-                            (p_Material_Serial5 == string.Empty ? string.Empty : p_Material_Code5 == "" ? "" :p_Material_Code5,  
+                            (productCode5 == string.Empty ? string.Empty : lineNo5 == "" ? "" :lineNo5,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial5 == "-10" | p_Material_Serial5 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty5 == "" ? "" : p_Material_Code5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode5 == "-10" | productCode5 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Sixth slot, from row 5, filled only when iRow is at least 6.
         i++;
         if (iRow > i) {
-            string p_Material_Code6 = detail.Rows[i]["no"].ToString();
-            string p_FQty6 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial6 = detail.Rows[i]["code"].ToString();
+            string lineNo6 = detail.Rows[i]["no"].ToString();
+            string qtyText6 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode6 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row6.AddRow6Row
-                            (p_Material_Serial6 == string.Empty ? string.Empty : p_Material_Code6 == "" ? "" :p_Material_Code6,  
+                            (productCode6 == string.Empty ? string.Empty : lineNo6 == "" ? "" :lineNo6,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial6 == "-10" | p_Material_Serial6 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty6 == "" ? "" : p_Material_Code6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode6 == "-10" | productCode6 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Seventh slot, from row 6, filled only when iRow is at least 7.
         i++;
         if (iRow > i) {
-            string p_Material_Code7 = detail.Rows[i]["no"].ToString();
-            string p_FQty7 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial7 = detail.Rows[i]["code"].ToString();
+            string lineNo7 = detail.Rows[i]["no"].ToString();
+            string qtyText7 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode7 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row7.AddRow7Row
-                            (p_Material_Serial7 == string.Empty ? string.Empty : p_Material_Code7 == "" ? "" :p_Material_Code7,  
+                            (productCode7 == string.Empty ? string.Empty : lineNo7 == "" ? "" :lineNo7,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial7 == "-10" | p_Material_Serial7 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty7 == "" ? "" : p_Material_Code7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode7 == "-10" | productCode7 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Eighth slot, from row 7, filled only when iRow is at least 8.
         i++;
         if (iRow > i) {
-            string p_Material_Code8 = detail.Rows[i]["no"].ToString();
-            string p_FQty8 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial8 = detail.Rows[i]["code"].ToString();
+            string lineNo8 = detail.Rows[i]["no"].ToString();
+            string qtyText8 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode8 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row8.AddRow8Row
-                            (p_Material_Serial8 == string.Empty ? string.Empty : p_Material_Code8 == "" ? "" :p_Material_Code8,  
+                            (productCode8 == string.Empty ? string.Empty : lineNo8 == "" ? "" :lineNo8,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial8 == "-10" | p_Material_Serial8 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty8 == "" ? "" : p_Material_Code8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode8 == "-10" | productCode8 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
         }
 
         // Ninth slot, from row 8, filled only when iRow is at least 9.
         i++;
         if (iRow > i) {
-            string p_Material_Code9 = detail.Rows[i]["no"].ToString();
-            string p_FQty9 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial9 = detail.Rows[i]["code"].ToString();
+            string lineNo9 = detail.Rows[i]["no"].ToString();
+            string qtyText9 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode9 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row9.AddRow9Row
-                            (p_Material_Serial9 == string.Empty ? string.Empty : p_Material_Code9 == "" ? "" :p_Material_Code9,  
+                            (productCode9 == string.Empty ? string.Empty : lineNo9 == "" ? "" :lineNo9,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial9 == "-10" | p_Material_Serial9 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty9 == "" ? "" : p_Material_Code9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode9 == "-10" | productCode9 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
         }
 
         // Tenth slot, from row 9, filled only when iRow is at least 10.
         i++;
         if (iRow > i) {
-            string p_Material_Code10 = detail.Rows[i]["no"].ToString();
-            string p_FQty10 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial10 = detail.Rows[i]["code"].ToString();
+            string lineNo10 = detail.Rows[i]["no"].ToString();
+            string qtyText10 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode10 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row10.AddRow10Row
-                            (p_Material_Serial10 == string.Empty ? string.Empty : p_Material_Code10 == "" ? "" :p_Material_Code10,  
+                            (productCode10 == string.Empty ? string.Empty : lineNo10 == "" ? "" :lineNo10,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial10 == "-10" | p_Material_Serial10 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty10 == "" ? "" : p_Material_Code10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode10 == "-10" | productCode10 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
         }
 
         // Eleventh slot, from row 10, filled only when iRow is at least 11.
         i++;
         if (iRow > i) {
-            string p_Material_Code11 = detail.Rows[i]["no"].ToString();
-            string p_FQty11 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial11 = detail.Rows[i]["code"].ToString();
+            string lineNo11 = detail.Rows[i]["no"].ToString();
+            string qtyText11 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode11 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row11.AddRow11Row
-                            (p_Material_Serial11 == string.Empty ? string.Empty : p_Material_Code11 == "" ? "" :p_Material_Code11,  
+                            (productCode11 == string.Empty ? string.Empty : lineNo11 == "" ? "" :lineNo11,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial11 == "-10" | p_Material_Serial11 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty11 == "" ? "" : p_Material_Code11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode11 == "-10" | productCode11 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
         }
 
         // Twelfth slot, from row 11, filled only when iRow is at least 12.
         i++;
         if (iRow > i) {
-            string p_Material_Code12 = detail.Rows[i]["no"].ToString();
-            string p_FQty12 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial12 = detail.Rows[i]["code"].ToString();
+            string lineNo12 = detail.Rows[i]["no"].ToString();
+            string qtyText12 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode12 = detail.Rows[i]["code"].ToString();
     
 
         invoiceData.Row12.AddRow12Row
-                            (p_Material_Serial12 == string.Empty ? string.Empty : p_Material_Code12 == "" ? "" :p_Material_Code12,  
+                            (productCode12 == string.Empty ? string.Empty : lineNo12 == "" ? "" :lineNo12,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial12 == "-10" | p_Material_Serial12 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty12 == "" ? "" : p_Material_Code12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode12 == "-10" | productCode12 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
         }
 
@@ -329,25 +329,25 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
         // and rows 13 and 14 are dropped.
         i++;
         if (iRow > i) {
-            string p_Material_Code13 = detail.Rows[i]["no"].ToString();
-            string p_FQty13 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
-            string p_Material_Serial13 = detail.Rows[i]["code"].ToString();
+            string lineNo13 = detail.Rows[i]["no"].ToString();
+            string qtyText13 = detail.Rows[i]["qty"] == DBNull.Value ? "" : detail.Rows[i]["qty"].ToString();
+            string productCode13 = detail.Rows[i]["code"].ToString();
     
 
         // Same argument order and blanking rules as the first slot. Printing a fourteenth line
         // would need another table and another block like this one.
         invoiceData.Row13.AddRow13Row
-                            (p_Material_Serial13 == string.Empty ? string.Empty : p_Material_Code13 == "" ? "" :p_Material_Code13,  
+                            (productCode13 == string.Empty ? string.Empty : lineNo13 == "" ? "" :lineNo13,  
                              detail.Rows[i]["code"].ToString(),
                              detail.Rows[i]["name"].ToString(),
                              detail.Rows[i]["unitcode"].ToString(),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
-                             p_Material_Serial13 == "-10" | p_Material_Serial13 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
-                             p_FQty13 == "" ? "" : p_Material_Code13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["qty"] == DBNull.Value ? 0 : detail.Rows[i]["qty"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
+                             productCode13 == "-10" | productCode13 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
         }
         }
