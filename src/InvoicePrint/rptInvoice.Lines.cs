@@ -61,7 +61,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode1 == "-10" | productCode1 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText1 == "" ? "" : lineNo1 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText1 == "" ? "" : lineNo1 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText1 == "" ? "" : lineNo1 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
 
@@ -88,7 +88,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode2 == "-10" | productCode2 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText2 == "" ? "" : lineNo2 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText2 == "" ? "" : lineNo2 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText2 == "" ? "" : lineNo2 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -111,7 +111,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode3 == "-10" | productCode3 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText3 == "" ? "" : lineNo3 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText3 == "" ? "" : lineNo3 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText3 == "" ? "" : lineNo3 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -134,7 +134,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode4 == "-10" | productCode4 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText4 == "" ? "" : lineNo4 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText4 == "" ? "" : lineNo4 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText4 == "" ? "" : lineNo4 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -157,7 +157,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode5 == "-10" | productCode5 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText5 == "" ? "" : lineNo5 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText5 == "" ? "" : lineNo5 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText5 == "" ? "" : lineNo5 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -180,7 +180,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode6 == "-10" | productCode6 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText6 == "" ? "" : lineNo6 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText6 == "" ? "" : lineNo6 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText6 == "" ? "" : lineNo6 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -203,7 +203,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode7 == "-10" | productCode7 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText7 == "" ? "" : lineNo7 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText7 == "" ? "" : lineNo7 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText7 == "" ? "" : lineNo7 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -226,7 +226,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode8 == "-10" | productCode8 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText8 == "" ? "" : lineNo8 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText8 == "" ? "" : lineNo8 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText8 == "" ? "" : lineNo8 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));
     
@@ -249,7 +249,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode9 == "-10" | productCode9 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText9 == "" ? "" : lineNo9 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText9 == "" ? "" : lineNo9 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"]== DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText9 == "" ? "" : lineNo9 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
@@ -272,7 +272,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode10 == "-10" | productCode10 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText10 == "" ? "" : lineNo10 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText10 == "" ? "" : lineNo10 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText10 == "" ? "" : lineNo10 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
@@ -295,7 +295,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode11 == "-10" | productCode11 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText11 == "" ? "" : lineNo11 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText11 == "" ? "" : lineNo11 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText11 == "" ? "" : lineNo11 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
@@ -318,7 +318,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode12 == "-10" | productCode12 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText12 == "" ? "" : lineNo12 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText12 == "" ? "" : lineNo12 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText12 == "" ? "" : lineNo12 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     
@@ -345,7 +345,7 @@ namespace Perfect.Sale.Invoice.InvoicePrint {
                              qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["price"] == DBNull.Value ? 0 : detail.Rows[i]["price"])),
                              qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Price"] == DBNull.Value ? 0 : detail.Rows[i]["Price"])),
                              productCode13 == "-10" | productCode13 == string.Empty ? string.Empty : string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])),
-                             qtyText13 == "" ? "" : lineNo13 == "" ? "" : MapCurrencyCode(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
+                             qtyText13 == "" ? "" : lineNo13 == "" ? "" : MapVatRate(Convert.ToString(detail.Rows[i]["vatpc"] == DBNull.Value ? string.Empty : detail.Rows[i]["vatpc"])),
                              qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["Total"] == DBNull.Value ? 0 : detail.Rows[i]["Total"])),
                              qtyText13 == "" ? "" : lineNo13 == "" ? "" :  string.Format(Options.Number.FormatString, Convert.ToDouble(detail.Rows[i]["amt"] == DBNull.Value ? 0 : detail.Rows[i]["amt"])));                           
     

@@ -131,19 +131,19 @@ namespace Perfect.Sale.Invoice.InvoicePrint
 		/// Header and detail tables are merged into the report's dataset at construction, so the
 		/// report has data before it is shown or printed.
 		/// </summary>
-		public rptInvoice(System.Data.DataTable dataTable,System.Data.DataTable detail)
+		public rptInvoice(System.Data.DataTable header,System.Data.DataTable detail)
 		{
 			InitializeComponent();
-			this.SetData(dataTable,detail);
+			this.SetData(header,detail);
 		}
 		/// <summary>
 		/// The exchange-rate text is applied after SetData, so the text box's visibility reflects
 		/// this argument and not the designer default.
 		/// </summary>
-		public rptInvoice(System.Data.DataTable dataTable,System.Data.DataTable detail,string strExchange)
+		public rptInvoice(System.Data.DataTable header,System.Data.DataTable detail,string strExchange)
 		{
 		    InitializeComponent();
-            SetData(dataTable, detail);
+            SetData(header, detail);
             // Only an exact empty string hides the exchange-rate text; a null value is treated as
             // given and passed on to the control.
             if (strExchange == string.Empty)
@@ -169,17 +169,17 @@ namespace Perfect.Sale.Invoice.InvoicePrint
 		/// Maps an incoming code to another code through a fixed set of pairs. Anything that
 		/// matches none of them falls back to the same result as the first pair.
 		/// </summary>
-		private static string MapCurrencyCode(string e)
+		private static string MapVatRate(string vatRate)
 		{
-			if (e == StringDecoder.Decode(1157247797))
+			if (vatRate == StringDecoder.Decode(1157247797))
 				return StringDecoder.Decode(1157244783);
-			if (e == StringDecoder.Decode(1157248575))
+			if (vatRate == StringDecoder.Decode(1157248575))
 				return StringDecoder.Decode(1157247797);
-			if (e == StringDecoder.Decode(1157248567))
+			if (vatRate == StringDecoder.Decode(1157248567))
 				return StringDecoder.Decode(1157244775);
-			if (e == StringDecoder.Decode(1157248559))
+			if (vatRate == StringDecoder.Decode(1157248559))
 				return StringDecoder.Decode(1157248522);
-			if (e == StringDecoder.Decode(1157248551))
+			if (vatRate == StringDecoder.Decode(1157248551))
 				return StringDecoder.Decode(1157244703);
 			return StringDecoder.Decode(1157244783);
 		}
@@ -193,27 +193,27 @@ namespace Perfect.Sale.Invoice.InvoicePrint
 			get{return this.invoiceData;}
 		}
 
-		public void SetData(System.Data.DataTable dataTable ,System.Data.DataTable detail)
+		public void SetData(System.Data.DataTable header ,System.Data.DataTable detail)
 		{
 			// Merge adds the rows to the typed Invoice table. Rows whose primary key already
 			// exists are updated rather than duplicated, so calling this twice on one report does
 			// not give repeated headers for the same key.
-			this.Data.Invoice.Merge(dataTable);
+			this.Data.Invoice.Merge(header);
             // The detail rows go through the single-table overload after the header, so header
             // data is already in the dataset when they are added.
             this.SetData(detail);
 		}
-		private int CountNonEmptyRows(System.Data.DataTable DT)
+		private int CountNonEmptyRows(System.Data.DataTable detail)
 		{
 			// Starts from the full row count and subtracts one for each trailing row whose key
 			// column is empty.
-			int count = DT.Rows.Count;
+			int count = detail.Rows.Count;
 			// Walks back from the last row but stops before index 0, so the first row is always
 			// counted even when its key is empty. An empty table returns 0; a table of three rows
 			// with empty keys in rows 1 and 2 returns 1.
-			for(int i = DT.Rows.Count - 1; i > 0; i--)
+			for(int i = detail.Rows.Count - 1; i > 0; i--)
 			{
-				System.Data.DataRow dr = DT.Rows[i];
+				System.Data.DataRow dr = detail.Rows[i];
 				// A DBNull key also counts as empty here, since DBNull.ToString() gives an empty
 				// string.
 				if (dr[StringDecoder.Decode(1157263690)].ToString()==string.Empty)
