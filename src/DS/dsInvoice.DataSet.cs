@@ -489,12 +489,12 @@ namespace Perfect.Sale.Invoice.DS {
         ///</summary>
         public partial class Row1Row : global::System.Data.DataRow {
             
-            private Row1DataTable summaryTable;
+            private Row1DataTable row1Table;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal Row1Row(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.summaryTable = ((Row1DataTable)(this.Table));
+                this.row1Table = ((Row1DataTable)(this.Table));
             }
         }
         

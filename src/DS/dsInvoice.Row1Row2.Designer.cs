@@ -21,14 +21,14 @@ namespace Perfect.Sale.Invoice.DS {
             public double VatVal {
                 get {
                     try {
-                        return ((double)(this[this.summaryTable.VatValColumn]));
+                        return ((double)(this[this.row1Table.VatValColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("位于表\"Row1\"中列\"VatVal\"的值是 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.summaryTable.VatValColumn] = value;
+                    this[this.row1Table.VatValColumn] = value;
                 }
             }
             
@@ -40,127 +40,127 @@ namespace Perfect.Sale.Invoice.DS {
             public double Total {
                 get {
                     try {
-                        return ((double)(this[this.summaryTable.TotalColumn]));
+                        return ((double)(this[this.row1Table.TotalColumn]));
                     }
                     catch (global::System.InvalidCastException e) {
                         throw new global::System.Data.StrongTypingException("位于表\"Row1\"中列\"Total\"的值是 DBNull。", e);
                     }
                 }
                 set {
-                    this[this.summaryTable.TotalColumn] = value;
+                    this[this.row1Table.TotalColumn] = value;
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsOrdinalNull() {
-                return this.IsNull(this.summaryTable.OrdinalColumn);
+                return this.IsNull(this.row1Table.OrdinalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetOrdinalNull() {
                 // Convert.DBNull is the value that IsNull reports as null; assigning C# null to a
                 // double column is not the same thing.
-                this[this.summaryTable.OrdinalColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.OrdinalColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductIDNull() {
-                return this.IsNull(this.summaryTable.ProductIDColumn);
+                return this.IsNull(this.row1Table.ProductIDColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductIDNull() {
-                this[this.summaryTable.ProductIDColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.ProductIDColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsProductNameNull() {
-                return this.IsNull(this.summaryTable.ProductNameColumn);
+                return this.IsNull(this.row1Table.ProductNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetProductNameNull() {
-                this[this.summaryTable.ProductNameColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.ProductNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitNameNull() {
-                return this.IsNull(this.summaryTable.UnitNameColumn);
+                return this.IsNull(this.row1Table.UnitNameColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitNameNull() {
-                this[this.summaryTable.UnitNameColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.UnitNameColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsQuantityNull() {
-                return this.IsNull(this.summaryTable.QuantityColumn);
+                return this.IsNull(this.row1Table.QuantityColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetQuantityNull() {
-                this[this.summaryTable.QuantityColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.QuantityColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsPriceNull() {
-                return this.IsNull(this.summaryTable.PriceColumn);
+                return this.IsNull(this.row1Table.PriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetPriceNull() {
-                this[this.summaryTable.PriceColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.PriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsUnitPriceNull() {
-                return this.IsNull(this.summaryTable.UnitPriceColumn);
+                return this.IsNull(this.row1Table.UnitPriceColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetUnitPriceNull() {
-                this[this.summaryTable.UnitPriceColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.UnitPriceColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsAmountNull() {
-                return this.IsNull(this.summaryTable.AmountColumn);
+                return this.IsNull(this.row1Table.AmountColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetAmountNull() {
-                this[this.summaryTable.AmountColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.AmountColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVATNull() {
-                return this.IsNull(this.summaryTable.VATColumn);
+                return this.IsNull(this.row1Table.VATColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVATNull() {
-                this[this.summaryTable.VATColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.VATColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsVatValNull() {
-                return this.IsNull(this.summaryTable.VatValColumn);
+                return this.IsNull(this.row1Table.VatValColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetVatValNull() {
-                this[this.summaryTable.VatValColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.VatValColumn] = global::System.Convert.DBNull;
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public bool IsTotalNull() {
-                return this.IsNull(this.summaryTable.TotalColumn);
+                return this.IsNull(this.row1Table.TotalColumn);
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetTotalNull() {
-                this[this.summaryTable.TotalColumn] = global::System.Convert.DBNull;
+                this[this.row1Table.TotalColumn] = global::System.Convert.DBNull;
             }
         }
         
