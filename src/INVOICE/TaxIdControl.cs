@@ -128,13 +128,12 @@ namespace Perfect.Sale.Invoice.INVOICE
                 // Empty boxes add nothing to the result, so it can be shorter than 14 and later
                 // digits shift left. For example, boxes 1 to 3 holding "1", "" and "3" read back
                 // as "13", not as a number with a gap.
-                string taxId =
+                return
                     this.txtTaxID1.Text + this.txtTaxID2.Text + this.txtTaxID3.Text
                     + this.txtTaxID4.Text + this.txtTaxID5.Text + this.txtTaxID6.Text
                     + this.txtTaxID7.Text + this.txtTaxID8.Text + this.txtTaxID9.Text
                     + this.txtTaxID10.Text + this.txtTaxID11.Text + this.txtTaxID12.Text
                     + this.txtTaxID13.Text + this.txtTaxID14.Text;
-                return taxId;
             }
         }
 
