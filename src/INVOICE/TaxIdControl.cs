@@ -177,7 +177,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// box. A digit replaces whatever the box held, which fits MaxLength 1. Any other character
         /// empties the box. Backspace therefore also clears the box here, as well as in KeyDown.
         /// </summary>
-        private void txtTaxID1_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtTaxID_KeyPress(object sender, KeyPressEventArgs e)
         {
             DevExpress.XtraEditors.TextEdit txtTaxID = (DevExpress.XtraEditors.TextEdit)sender;
             if (!char.IsDigit(e.KeyChar))
@@ -542,7 +542,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// Every box's EditValueChanged event is wired to this handler, so removing it means
         /// removing all fourteen subscriptions in InitializeComponent. It currently has no effect.
         /// </summary>
-        private void txtTaxID14_EditValueChanged(object sender, EventArgs e)
+        private void txtTaxID_EditValueChanged(object sender, EventArgs e)
         {
 
         }
@@ -564,7 +564,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// <summary>
         /// Designer setup. Each box is limited to one character, is 20 by 20, and has centered
         /// text. Its KeyDown is wired to the handler for its own position, while KeyPress always
-        /// goes to the shared txtTaxID1_KeyPress. BeginInit and EndInit bracket the property
+        /// goes to the shared txtTaxID_KeyPress. BeginInit and EndInit bracket the property
         /// changes so the editors apply them together.
         /// </summary>
         private void InitializeComponent()
@@ -612,8 +612,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID1.Properties.MaxLength = 1;
             this.txtTaxID1.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID1.TabIndex = 0;
-            this.txtTaxID1.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID1.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID1_KeyDown);
             // 
             // txtTaxID2
@@ -629,8 +629,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID2.Properties.MaxLength = 1;
             this.txtTaxID2.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID2.TabIndex = 0;
-            this.txtTaxID2.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID2.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID2_KeyDown);
             // 
             // txtTaxID3
@@ -646,8 +646,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID3.Properties.MaxLength = 1;
             this.txtTaxID3.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID3.TabIndex = 0;
-            this.txtTaxID3.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID3.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID3.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID3_KeyDown);
             // 
             // txtTaxID4
@@ -663,8 +663,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID4.Properties.MaxLength = 1;
             this.txtTaxID4.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID4.TabIndex = 0;
-            this.txtTaxID4.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID4.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID4.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID4_KeyDown);
             // 
             // txtTaxID5
@@ -680,8 +680,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID5.Properties.MaxLength = 1;
             this.txtTaxID5.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID5.TabIndex = 0;
-            this.txtTaxID5.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID5.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID5.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID5.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID5_KeyDown);
             // 
             // txtTaxID6
@@ -697,8 +697,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID6.Properties.MaxLength = 1;
             this.txtTaxID6.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID6.TabIndex = 0;
-            this.txtTaxID6.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID6.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID6_KeyDown);
             // 
             // txtTaxID7
@@ -714,8 +714,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID7.Properties.MaxLength = 1;
             this.txtTaxID7.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID7.TabIndex = 0;
-            this.txtTaxID7.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID7.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID7.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID7.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID7_KeyDown);
             // 
             // txtTaxID8
@@ -731,8 +731,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID8.Properties.MaxLength = 1;
             this.txtTaxID8.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID8.TabIndex = 0;
-            this.txtTaxID8.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID8.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID8_KeyDown);
             // 
             // txtTaxID9
@@ -748,8 +748,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID9.Properties.MaxLength = 1;
             this.txtTaxID9.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID9.TabIndex = 0;
-            this.txtTaxID9.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID9.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID9.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID9.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID9_KeyDown);
             // 
             // txtTaxID10
@@ -765,8 +765,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID10.Properties.MaxLength = 1;
             this.txtTaxID10.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID10.TabIndex = 0;
-            this.txtTaxID10.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID10.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID10.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID10.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID10.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID10_KeyDown);
             // 
             // txtTaxID11
@@ -782,8 +782,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID11.Properties.MaxLength = 1;
             this.txtTaxID11.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID11.TabIndex = 0;
-            this.txtTaxID11.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID11.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID11.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID11.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID11.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID11_KeyDown);
             // 
             // txtTaxID12
@@ -799,8 +799,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID12.Properties.MaxLength = 1;
             this.txtTaxID12.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID12.TabIndex = 0;
-            this.txtTaxID12.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID12.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID12.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID12.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID12.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID12_KeyDown);
             // 
             // txtTaxID13
@@ -816,8 +816,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID13.Properties.MaxLength = 1;
             this.txtTaxID13.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID13.TabIndex = 0;
-            this.txtTaxID13.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID13.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID13.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID13.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID13_KeyDown);
             // 
             // txtTaxID14
@@ -833,8 +833,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.txtTaxID14.Properties.MaxLength = 1;
             this.txtTaxID14.Size = new System.Drawing.Size(20, 20);
             this.txtTaxID14.TabIndex = 0;
-            this.txtTaxID14.EditValueChanged += new System.EventHandler(this.txtTaxID14_EditValueChanged);
-            this.txtTaxID14.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID1_KeyPress);
+            this.txtTaxID14.EditValueChanged += new System.EventHandler(this.txtTaxID_EditValueChanged);
+            this.txtTaxID14.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTaxID_KeyPress);
             this.txtTaxID14.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtTaxID14_KeyDown);
             // 
             // TaxIdControl
