@@ -181,7 +181,6 @@ namespace DevExpress.XtraEditors
             foreach (EditorButton b in Properties.Buttons)
             {
                 if (!b.Visible || !ShowsButton(b)) continue;
-                EditorButton editorButton = b;
                 Button button = new Button();
                 button.Text = b.Kind == ButtonPredefines.Combo ? "v" : (b.Caption ?? string.Empty);
                 button.Image = b.Image;
@@ -189,7 +188,7 @@ namespace DevExpress.XtraEditors
                 button.TabStop = false;
                 button.Width = b.Width > 0 ? b.Width : 18;
                 button.Dock = DockStyle.Right;
-                button.Click += (s, e) => PerformButtonClick(editorButton);
+                button.Click += (s, e) => PerformButtonClick(b);
                 buttonPanel.Controls.Add(button);
                 width += button.Width;
             }
