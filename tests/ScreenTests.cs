@@ -49,7 +49,7 @@ namespace Perfect.Sale.Invoice.Tests {
             form.Dispose();
         }
 
-        /// <summary>An invoice header as PrintInvoice (xucInvoiceInfo.6.cs) hands its values to AddInvoiceRow.</summary>
+        /// <summary>An invoice header as PrintInvoice (xucInvoiceInfo.EventsAndPrint.cs) hands its values to AddInvoiceRow.</summary>
         private static dsInvoice Header(string company) {
             dsInvoice ds = new dsInvoice();
             ds.Invoice.AddInvoiceRow("1", "0000123", "AA/24", "TM", 1, "1000", "100", "1100", "words", new DateTime(2024, 5, 6),
