@@ -244,8 +244,8 @@ namespace Perfect.Sale.Invoice.Tests {
         private string SaveInvoice(Dialogs dialogs) {
             string number = DateTime.Now.ToString("HHmmssfff");
             Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
-            Get<TextEdit>("customerNameTextEdit").Text = "T9/26";
-            Get<TextEdit>("customerCodeTextEdit").Text = number;
+            Get<TextEdit>("symbolEdit").Text = "T9/26";
+            Get<TextEdit>("numberEdit").Text = number;
             Get<TextEdit>("addressTextEdit").Text = "Bút bi";
             Line(0, "T9P1", 15000);
             Get<CalcEdit>("discountPercentEdit").EditValue = 0m;
@@ -267,7 +267,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Assert.False(Get<SimpleButton>("saveButton").Enabled);
 
                 Click("cancelButton");   // a new invoice, given the saved number again
-                Get<TextEdit>("customerCodeTextEdit").Text = number;
+                Get<TextEdit>("numberEdit").Text = number;
                 Click("saveButton");
                 Assert.Equal(Resources.stringExist, dialogs.Seen.Last());
             }
@@ -287,7 +287,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Get<GridView>("historyGridView").FocusedRowHandle = row;
                 Get<GridLookUpEdit>("companyLookUp").EditValue = null;
                 Click("historyButton");
-                Assert.Equal(number, Get<TextEdit>("customerCodeTextEdit").Text);
+                Assert.Equal(number, Get<TextEdit>("numberEdit").Text);
                 Assert.Equal("T9KH1", Get<TextEdit>("customerIdEdit").Text);
                 // Saved again, the viewed invoice replaces its old header.
                 Click("saveButton");
@@ -302,10 +302,10 @@ namespace Perfect.Sale.Invoice.Tests {
 
         [Fact]
         public void J10_NewInvoiceTakesTheNextNumberAndBlankLines() {
-            Get<TextEdit>("customerCodeTextEdit").Text = "0000123";
+            Get<TextEdit>("numberEdit").Text = "0000123";
             Line(0, "T9P1", 15000);
             Click("cancelButton");
-            Assert.Equal("0000124", Get<TextEdit>("customerCodeTextEdit").Text);
+            Assert.Equal("0000124", Get<TextEdit>("numberEdit").Text);
             Assert.Equal(10, Lines.Rows.Count);
             Assert.All(Lines.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r[StringDecoder.ci(1157263690)]));
             Assert.True(Get<SimpleButton>("saveButton").Enabled);

@@ -87,8 +87,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.exchangeRateEdit = new DevExpress.XtraEditors.CalcEdit();
             this.currencyComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.invoiceDateEdit = new DevExpress.XtraEditors.DateEdit();
-            this.customerCodeTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.customerNameTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.numberEdit = new DevExpress.XtraEditors.TextEdit();
+            this.symbolEdit = new DevExpress.XtraEditors.TextEdit();
             this.customerTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.addressTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.accountEdit = new DevExpress.XtraEditors.TextEdit();
@@ -225,8 +225,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).BeginInit();
@@ -329,8 +329,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.Controls.Add(this.exchangeRateEdit);
             this.layoutControl.Controls.Add(this.currencyComboBox);
             this.layoutControl.Controls.Add(this.invoiceDateEdit);
-            this.layoutControl.Controls.Add(this.customerCodeTextEdit);
-            this.layoutControl.Controls.Add(this.customerNameTextEdit);
+            this.layoutControl.Controls.Add(this.numberEdit);
+            this.layoutControl.Controls.Add(this.symbolEdit);
             this.layoutControl.Controls.Add(this.customerTypeBox);
             this.layoutControl.Controls.Add(this.addressTextEdit);
             this.layoutControl.Controls.Add(this.accountEdit);
@@ -1109,29 +1109,29 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnEmptyClick);
             this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusDiscountOnTab);
             // 
-            // customerCodeTextEdit
+            // numberEdit
             // 
-            this.customerCodeTextEdit.Location = new System.Drawing.Point(587, 77);
-            this.customerCodeTextEdit.Name = StringDecoder.ci(1157252630);
-            this.customerCodeTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
-            this.customerCodeTextEdit.Properties.Appearance.Options.UseFont = true;
-            this.customerCodeTextEdit.Size = new System.Drawing.Size(150, 21);
-            this.customerCodeTextEdit.StyleController = this.layoutControl;
-            this.customerCodeTextEdit.TabIndex = 13;
-            this.customerCodeTextEdit.EditValueChanged += new System.EventHandler(this.OnNoOpClick);
-            this.customerCodeTextEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
-            this.customerCodeTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
+            this.numberEdit.Location = new System.Drawing.Point(587, 77);
+            this.numberEdit.Name = StringDecoder.ci(1157252630);
+            this.numberEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.numberEdit.Properties.Appearance.Options.UseFont = true;
+            this.numberEdit.Size = new System.Drawing.Size(150, 21);
+            this.numberEdit.StyleController = this.layoutControl;
+            this.numberEdit.TabIndex = 13;
+            this.numberEdit.EditValueChanged += new System.EventHandler(this.OnNoOpClick);
+            this.numberEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
+            this.numberEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
             // 
-            // customerNameTextEdit
+            // symbolEdit
             // 
-            this.customerNameTextEdit.Location = new System.Drawing.Point(587, 52);
-            this.customerNameTextEdit.Name = StringDecoder.ci(1157252614);
-            this.customerNameTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
-            this.customerNameTextEdit.Properties.Appearance.Options.UseFont = true;
-            this.customerNameTextEdit.Size = new System.Drawing.Size(150, 21);
-            this.customerNameTextEdit.StyleController = this.layoutControl;
-            this.customerNameTextEdit.TabIndex = 12;
-            this.customerNameTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
+            this.symbolEdit.Location = new System.Drawing.Point(587, 52);
+            this.symbolEdit.Name = StringDecoder.ci(1157252614);
+            this.symbolEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.symbolEdit.Properties.Appearance.Options.UseFont = true;
+            this.symbolEdit.Size = new System.Drawing.Size(150, 21);
+            this.symbolEdit.StyleController = this.layoutControl;
+            this.symbolEdit.TabIndex = 12;
+            this.symbolEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
             // 
             // customerTypeBox
             // 
@@ -1671,7 +1671,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // invoiceDateItem
             // 
-            this.invoiceDateItem.Control = this.customerNameTextEdit;
+            this.invoiceDateItem.Control = this.symbolEdit;
             this.invoiceDateItem.CustomizationFormText = StringDecoder.ci(1157250264);
             this.invoiceDateItem.Location = new System.Drawing.Point(506, 0);
             this.invoiceDateItem.Name = StringDecoder.ci(1157265993);
@@ -1682,7 +1682,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // currencyItem
             // 
-            this.currencyItem.Control = this.customerCodeTextEdit;
+            this.currencyItem.Control = this.numberEdit;
             this.currencyItem.CustomizationFormText = StringDecoder.ci(1157251917);
             this.currencyItem.Location = new System.Drawing.Point(506, 25);
             this.currencyItem.Name = StringDecoder.ci(1157265949);
@@ -2151,8 +2151,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).EndInit();

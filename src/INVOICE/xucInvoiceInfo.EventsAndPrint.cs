@@ -256,7 +256,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         private void PrintInvoice(bool _preview)
         {
             tbInvoice _invoice = new tbInvoice();
-            string st = _invoice.Get(customerCodeTextEdit.Text, customerNameTextEdit.Text);
+            string st = _invoice.Get(numberEdit.Text, symbolEdit.Text);
 
             if (companyLookUp.Text.Trim() == string.Empty)
             {
@@ -274,7 +274,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             dsInvoice _ds = new dsInvoice();
             _ds.Invoice.Rows.Clear();
-            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), customerCodeTextEdit.Text, customerNameTextEdit.Text, customerTypeBox.Text,
+            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), numberEdit.Text, symbolEdit.Text, customerTypeBox.Text,
                 currencyComboBox.SelectedIndex, subtotalEdit.Text, discountCalcEdit.Text,
                 grandTotalEdit.Text, noteTextEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
                 codeTextEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,

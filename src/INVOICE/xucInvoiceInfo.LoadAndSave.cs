@@ -97,8 +97,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             for (int i = 0; i < 10; i++)
             {
                 DataRow r = invoiceDetailsDataSet.tbInvoiceDetail.NewRow();
-                r[Resources.columnName_invoiceID] = customerCodeTextEdit.Text;
-                r[Resources.columnName_invoiceNo] = customerNameTextEdit.Text;
+                r[Resources.columnName_invoiceID] = numberEdit.Text;
+                r[Resources.columnName_invoiceNo] = symbolEdit.Text;
                 r[Resources.violationID] = string.Empty;
                 r[Resources.employeeId] = string.Empty;
                 r[Resources.reasonID] = string.Empty;
@@ -177,10 +177,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (customer.Get(customerID) != Resources.fields)
                 return;
 
-            customerCodeTextEdit.Text = invoiceID;
+            numberEdit.Text = invoiceID;
             // The keys that DeleteInvoice removes when this invoice is saved again.
-            currentCurrencyCode = invoiceID;
-            currentCustomerCode = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
+            currentNumber = invoiceID;
+            currentSymbol = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
 
             invoiceDateEdit.DateTime = Convert.ToDateTime(historyGridView.GetDataRow(focusedRowHandle)[Resources.fields6]);
 
@@ -211,14 +211,14 @@ namespace Perfect.Sale.Invoice.INVOICE
             // entry mode.
             Lock(true);
             actions = Actions.Add;
-            // Clearing the current codes empties the keys that DeleteInvoice uses, so a later save
+            // Clearing the number and symbol keys that DeleteInvoice uses means a later save
             // in this state deletes nothing.
             columnInfo = Column.None;
-            customerCodeTextEdit.Enabled = true;
-            customerNameTextEdit.Enabled = true;
+            numberEdit.Enabled = true;
+            symbolEdit.Enabled = true;
 
-            currentCurrencyCode = string.Empty;
-            currentCustomerCode = string.Empty;
+            currentNumber = string.Empty;
+            currentSymbol = string.Empty;
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
@@ -446,14 +446,14 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             Lock(true);
             // The next number is derived from the number on screen, not from the database.
-            customerCodeTextEdit.Text = NextInvoiceNumber(customerCodeTextEdit.Text);
+            numberEdit.Text = NextInvoiceNumber(numberEdit.Text);
             actions = Actions.Add;
             columnInfo = Column.None;
-            customerCodeTextEdit.Enabled = true;
-            customerNameTextEdit.Enabled = true;
+            numberEdit.Enabled = true;
+            symbolEdit.Enabled = true;
 
-            currentCurrencyCode = string.Empty;
-            currentCustomerCode = string.Empty;
+            currentNumber = string.Empty;
+            currentSymbol = string.Empty;
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
@@ -507,18 +507,18 @@ namespace Perfect.Sale.Invoice.INVOICE
                 companyLookUp.Focus();
                 return;
             }
-            if (customerNameTextEdit.Text.Trim() == string.Empty)
+            if (symbolEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.lblInvoiceNo
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                customerNameTextEdit.Focus();
+                symbolEdit.Focus();
                 return;
             }
-            if (customerCodeTextEdit.Text.Trim() == string.Empty)
+            if (numberEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.lblCustomerID
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                customerCodeTextEdit.Focus();
+                numberEdit.Focus();
                 return;
             }
             // A walk-in customer, either the default ID or a blank entry, must have a name typed
@@ -554,7 +554,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 invoice = new tbInvoice();
                 // The duplicate check runs only when adding; updates go straight on to save.
-                if (invoice.Exist(customerCodeTextEdit.Text, customerNameTextEdit.Text))
+                if (invoice.Exist(numberEdit.Text, symbolEdit.Text))
                 {
                     XtraMessageBox.Show(Resources.stringExist
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -617,12 +617,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             string result = string.Empty;
             // Detail rows are deleted before the header so child rows never outlive their parent
             // within the transaction.
-            result = invoiceDetails.Delete(conn.GetTransaction(), currentCustomerCode, currentCurrencyCode);
+            result = invoiceDetails.Delete(conn.GetTransaction(), currentSymbol, currentNumber);
             if (result != Resources.fields)
                 return result;
             // The arguments are passed in a different order than in the detail delete above, so
             // the parameter order of each Delete governs which key is which.
-            result = invoice.Delete(conn.GetTransaction(), currentCurrencyCode, currentCustomerCode);
+            result = invoice.Delete(conn.GetTransaction(), currentNumber, currentSymbol);
             if (result != Resources.fields)
                 return result;
             return result;
@@ -637,13 +637,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 if (data.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    // Each detail line gets a new GUID key, and lastStatus links it to the header
+                    // Each detail line gets a new GUID key, and invoiceId links it to the header
                     // GUID that InsertInvoice created.
-                    lastInvoiceNumber = Guid.NewGuid().ToString();
+                    detailId = Guid.NewGuid().ToString();
                     result = invoiceDetails.Insert(
                         conn.GetTransaction()
-                        , lastInvoiceNumber
-                        , lastStatus
+                        , detailId
+                        , invoiceId
                         , data.Rows[i][Resources.violationID].ToString()
                         , data.Rows[i][Resources.employeeId].ToString()
                         , data.Rows[i][Resources.reasonID].ToString()
@@ -663,20 +663,20 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             // A new header key is made on every save, so saving the same screen again creates a
             // separate header.
-            lastStatus = Guid.NewGuid().ToString();
+            invoiceId = Guid.NewGuid().ToString();
             tbInvoice invoice;
             // The walk-in branch stores the typed customer name in place of the lookup's display
             // text.
             if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID1)
             {
-                invoice = new tbInvoice(lastStatus, customerCodeTextEdit.Text, customerNameTextEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
+                invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
                     , taxIdControl2.TaxID, addressTextEdit.Text, customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
                     , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
                     , SessionState.GetUserId(), printRemarkText.Text, codeTextEdit.Text, true);
             }
             else
             {
-                invoice = new tbInvoice(lastStatus, customerCodeTextEdit.Text, customerNameTextEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
+                invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
                     , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, taxIdControl2.TaxID, addressTextEdit.Text
                     , customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
                     , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value)

@@ -368,7 +368,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 		{
 			if (e.KeyCode == Keys.Tab)
 			{
-				customerCodeTextEdit.Focus();
+				numberEdit.Focus();
 			}
 		}
 
@@ -429,7 +429,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 				//Detail
 				dsInvoiceList1.Tables[StringDecoder.ci(1157245382)].Rows.Add(new object[] { invoiceDateEdit.DateTime,
 					companyLookUp.Text,addressEdit.Text,string.Empty,Convert.ToDouble(grandTotalEdit.Text),buyerLookUp.Text,
-					noteTextEdit.Text,customerCodeTextEdit.Text,0});
+					noteTextEdit.Text,numberEdit.Text,0});
 				rptInvoiceList rptInvoiceList1 = new rptInvoiceList(dsInvoiceList1.InvoiceList, dsInvoiceList1.Company, referenceEdit.Text, invoiceNumberEdit.Text);
 				rptInvoiceList1.ShowPreviewDialog();
 			}

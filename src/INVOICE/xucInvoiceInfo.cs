@@ -39,8 +39,8 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private CalcEdit exchangeRateEdit;
         private ComboBoxEdit currencyComboBox;
         private DateEdit invoiceDateEdit;
-        private TextEdit customerCodeTextEdit;
-        private TextEdit customerNameTextEdit;
+        private TextEdit numberEdit;
+        private TextEdit symbolEdit;
         private LayoutControlItem invoiceDateItem;
         private LayoutControlItem currencyItem;
         private LayoutControlItem discountItem;
@@ -197,15 +197,15 @@ namespace Perfect.Sale.Invoice.INVOICE {
         /// </summary>
         private bool suppressCalculation;
         private bool isEditing;
-        private string currentCustomerCode = string.Empty;
-        private string currentCurrencyCode = string.Empty;
+        private string currentSymbol = string.Empty;
+        private string currentNumber = string.Empty;
         /// <summary>
         /// Holds the invoice list for this control, created empty so it is never null before data
         /// is loaded.
         /// </summary>
         private DataTable invoiceListTable = new DataTable();
-        private string lastInvoiceNumber = string.Empty;
-        private string lastStatus = string.Empty;
+        private string detailId = string.Empty;
+        private string invoiceId = string.Empty;
 
         /// <summary>
         /// Builds the designer controls, sets up a new invoice with today's date and a fresh
@@ -251,11 +251,11 @@ namespace Perfect.Sale.Invoice.INVOICE {
                         // as text, not as an edit value, so it is applied as typed text and not
                         // validated against the lookup's data source here.
                         companyLookUp.Text = dsi.Invoice.Rows[0]["Company"].ToString();
-                        // The column names for customer name, code and type come from
+                        // The column names for the invoice symbol, number and payment type come from
                         // StringDecoder at run time, so renaming those columns in dsInvoice must
                         // stay in step with what the decoder returns.
-                        customerNameTextEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266560)].ToString();
-                        customerCodeTextEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266575)].ToString();
+                        symbolEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266560)].ToString();
+                        numberEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266575)].ToString();
                         customerTypeBox.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266613)].ToString();
                     }
                 }
