@@ -155,7 +155,7 @@ namespace Perfect.Sale.Invoice.Tests {
 
         [Fact]
         public void J2_ReloadFillsTheLookupsAndTheManager() {
-            Assert.Equal(Scalar("select Manager from tbCOMPANY where CompanyID = @v", "01"), Get<TextEdit>("codeTextEdit").Text);
+            Assert.Equal(Scalar("select Manager from tbCOMPANY where CompanyID = @v", "01"), Get<TextEdit>("managerEdit").Text);
             DataTable customers = (DataTable)Get<GridLookUpEdit>("companyLookUp").Properties.DataSource;
             Assert.Contains(customers.Rows.Cast<DataRow>(), r => r[Resources.ma_khach].ToString() == "T9KH1");
             Assert.Contains(Get<dsCurrency>("currencyDataSet").tbCURRENCY.Rows.Cast<DataRow>(), r => r[Resources.columnName_currencyID].ToString() == "T9U");
@@ -197,13 +197,13 @@ namespace Perfect.Sale.Invoice.Tests {
         [Fact]
         public void J5_PickingACurrencySetsTheRateAndWritesTheTotalInWords() {
             Line(0, "T9P1", 100.5);
-            Get<GridLookUpEdit>("buyerLookUp").EditValue = "T9U";
+            Get<GridLookUpEdit>("currencyLookUp").EditValue = "T9U";
             Assert.Equal(23000m, Get<CalcEdit>("exchangeRateEdit").Value);
             Assert.True(Get<CalcEdit>("exchangeRateEdit").Enabled);
             Assert.Equal("T9U", Get<BandedGridColumn>("calcColumn").Caption);
             Assert.Equal(100.5m, Get<CalcEdit>("grandTotalEdit").Value);
             Assert.Equal("100.5", Get<CalcEdit>("grandTotalEdit").Text);   // RoundDigits 2 (tests/App.config)
-            Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("noteTextEdit").Text);
+            Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("totalInWordsEdit").Text);
         }
 
         [Fact]
@@ -231,12 +231,12 @@ namespace Perfect.Sale.Invoice.Tests {
             view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
             Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
-            Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;   // the 10% rate
+            Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;   // the 10% rate
             Get<CalcEdit>("priceCalcEdit").EditValue = 2m;
             Assert.Equal(StringDecoder.ci(1157248341), Lines.Rows[1][StringDecoder.ci(1157263690)]);
             Assert.Equal(4000.0, Lines.Rows[1][StringDecoder.ci(1157267267)]);
             Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
-            Assert.Equal(8000m, Get<CalcEdit>("discountCalcEdit").Value);
+            Assert.Equal(8000m, Get<CalcEdit>("vatAmountEdit").Value);
             Assert.Equal(1680m, Get<CalcEdit>("discountedAmountEdit").Value);
             Assert.Equal(82320m, Get<CalcEdit>("grandTotalEdit").Value);
         }
@@ -246,7 +246,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
             Get<TextEdit>("symbolEdit").Text = "T9/26";
             Get<TextEdit>("numberEdit").Text = number;
-            Get<TextEdit>("addressTextEdit").Text = "Bút bi";
+            Get<TextEdit>("productNameEdit").Text = "Bút bi";
             Line(0, "T9P1", 15000);
             Get<CalcEdit>("discountPercentEdit").EditValue = 0m;
             Click("saveButton");
@@ -316,7 +316,7 @@ namespace Perfect.Sale.Invoice.Tests {
             using (Dialogs dialogs = new Dialogs()) {
                 Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
                 Line(0, "T9P1", 15000);
-                Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;
+                Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The invoice row takes the hidden string ci(1157247797) as its Discount, a number column.
                 Assert.Throws<ArgumentException>(() => Click("closeButton"));
                 Assert.Equal(new[] { StringDecoder.ci(1157245781) }, dialogs.Seen);
@@ -328,7 +328,7 @@ namespace Perfect.Sale.Invoice.Tests {
             using (Dialogs dialogs = new Dialogs()) {
                 Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
                 Line(0, "T9P1", 15000);
-                Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;
+                Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The counter file is named by the hidden string ci(1157245022), which no file bears.
                 Assert.Throws<FileNotFoundException>(() => Click("searchButton"));
                 Assert.Equal(new[] { "Form" }, dialogs.Seen);

@@ -278,8 +278,8 @@ namespace Perfect.Sale.Invoice.INVOICE
                     this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", _dblTotal  );
                     // The price with tax is nPrice times (1 + rate), the inverse of the Price
                     // branch, which divides by (1 + rate); the rate is what GetTaxRate returns for
-                    // the selected currency text.
-                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * (1 + GetTaxRate(currencyComboBox.Text)));
+                    // the selected VAT rate text.
+                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * (1 + GetTaxRate(vatRateBox.Text)));
                     this.bandedGridView.UpdateCurrentRow();
                     this.columnInfo = Column.None;
                     RenumberLines();
@@ -350,7 +350,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         double dblUnitPrice = 0;
                         // For example, 110 / (1 + 0.1) gives 100. The tax-inclusive price edited
                         // by the user is kept as typed; the unit price and the total are rewritten.
-                        dblUnitPrice = nPrice / (1 + GetTaxRate(currencyComboBox.Text));
+                        dblUnitPrice = nPrice / (1 + GetTaxRate(vatRateBox.Text));
                         double dblLineTotal = 0;
                         if (this.calcColumn.Caption == "Chi phí nhập khẩu")
                         {
@@ -422,7 +422,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         else
                             dblUnitPrice = Convert.ToDouble(e.Value) / dblQuantity;
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPrice", dblUnitPrice);
-                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * (1 + GetTaxRate(currencyComboBox.Text)));
+                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * (1 + GetTaxRate(vatRateBox.Text)));
                         this.bandedGridView.UpdateCurrentRow();                    
                     }
                     RenumberLines();
@@ -474,10 +474,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                 // that was reset above.
                                 if (product.Get(str) == Messages.MSG0001)
                                 {
-                                    // addressTextEdit is filled from the product name only while
+                                    // productNameEdit is filled from the product name only while
                                     // it is blank, so a value the user typed is not overwritten.
-                                    if (addressTextEdit.Text.Trim() == string.Empty)
-                                        addressTextEdit.Text = product.ProductName;
+                                    if (productNameEdit.Text.Trim() == string.Empty)
+                                        productNameEdit.Text = product.ProductName;
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductID"], product.ProductID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], product.ProductName);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], product.UnitName);
@@ -499,13 +499,13 @@ namespace Perfect.Sale.Invoice.INVOICE
                     this.columnInfo = Column.None;
                     return;
                 // Typing a name on a row without a code marks it as a free-text "E" line with ID
-                // zero. Edits to row 0 also copy the name into addressTextEdit.
+                // zero. Edits to row 0 also copy the name into productNameEdit.
                 case Column.Name:
                     this.columnInfo = Column.Lock;
                     if (e.Value != null)
                     {
                         if (e.RowHandle == 0)
-                        { addressTextEdit.Text = e.Value.ToString(); }
+                        { productNameEdit.Text = e.Value.ToString(); }
                         object oProductID2 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
                         string sProductID2 = oProductID2 == null ? string.Empty : oProductID2.ToString()  ;

@@ -45,17 +45,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyStatusColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryHistoryLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.historyLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.codeTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.managerEdit = new DevExpress.XtraEditors.TextEdit();
             this.titleTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.printRemarkText = new DevExpress.XtraEditors.TextEdit();
-            this.noteTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.totalInWordsEdit = new DevExpress.XtraEditors.TextEdit();
             this.grandTotalEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.discountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.vatAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.subtotalEdit = new DevExpress.XtraEditors.CalcEdit();
             this.localCurrencyBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.discountedAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.priceCalcEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.amountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.discountAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.discountPercentEdit = new DevExpress.XtraEditors.CalcEdit();
             this.detailGrid = new DevExpress.XtraGrid.GridControl();
             this.invoiceBindingSource = new System.Windows.Forms.BindingSource(this.components);
@@ -85,12 +85,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.invoiceNumberEdit = new DevExpress.XtraEditors.TextEdit();
             this.referenceEdit = new DevExpress.XtraEditors.TextEdit();
             this.exchangeRateEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.currencyComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.vatRateBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.invoiceDateEdit = new DevExpress.XtraEditors.DateEdit();
             this.numberEdit = new DevExpress.XtraEditors.TextEdit();
             this.symbolEdit = new DevExpress.XtraEditors.TextEdit();
-            this.customerTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.addressTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.paymentTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.productNameEdit = new DevExpress.XtraEditors.TextEdit();
             this.accountEdit = new DevExpress.XtraEditors.TextEdit();
             this.addressEdit = new DevExpress.XtraEditors.TextEdit();
             this.customerNameEdit = new DevExpress.XtraEditors.TextEdit();
@@ -102,7 +102,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.codeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.symbolColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.buyerLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.currencyLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.currencyDataSet = new Perfect.Sale.Invoice.DS.dsCurrency();
             this.currencyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -195,17 +195,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.managerEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalInWordsEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).BeginInit();
@@ -222,13 +222,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatRateBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paymentTypeBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productNameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).BeginInit();
@@ -237,7 +237,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).BeginInit();
@@ -310,35 +310,35 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.Controls.Add(this.saveButton);
             this.layoutControl.Controls.Add(this.cancelButton);
             this.layoutControl.Controls.Add(this.historyGrid);
-            this.layoutControl.Controls.Add(this.codeTextEdit);
+            this.layoutControl.Controls.Add(this.managerEdit);
             this.layoutControl.Controls.Add(this.titleTextEdit);
             this.layoutControl.Controls.Add(this.printRemarkText);
-            this.layoutControl.Controls.Add(this.noteTextEdit);
+            this.layoutControl.Controls.Add(this.totalInWordsEdit);
             this.layoutControl.Controls.Add(this.grandTotalEdit);
-            this.layoutControl.Controls.Add(this.discountCalcEdit);
+            this.layoutControl.Controls.Add(this.vatAmountEdit);
             this.layoutControl.Controls.Add(this.subtotalEdit);
             this.layoutControl.Controls.Add(this.localCurrencyBox);
             this.layoutControl.Controls.Add(this.discountedAmountEdit);
             this.layoutControl.Controls.Add(this.priceCalcEdit);
-            this.layoutControl.Controls.Add(this.amountCalcEdit);
+            this.layoutControl.Controls.Add(this.discountAmountEdit);
             this.layoutControl.Controls.Add(this.discountPercentEdit);
             this.layoutControl.Controls.Add(this.detailGrid);
             this.layoutControl.Controls.Add(this.searchButton);
             this.layoutControl.Controls.Add(this.invoiceNumberEdit);
             this.layoutControl.Controls.Add(this.referenceEdit);
             this.layoutControl.Controls.Add(this.exchangeRateEdit);
-            this.layoutControl.Controls.Add(this.currencyComboBox);
+            this.layoutControl.Controls.Add(this.vatRateBox);
             this.layoutControl.Controls.Add(this.invoiceDateEdit);
             this.layoutControl.Controls.Add(this.numberEdit);
             this.layoutControl.Controls.Add(this.symbolEdit);
-            this.layoutControl.Controls.Add(this.customerTypeBox);
-            this.layoutControl.Controls.Add(this.addressTextEdit);
+            this.layoutControl.Controls.Add(this.paymentTypeBox);
+            this.layoutControl.Controls.Add(this.productNameEdit);
             this.layoutControl.Controls.Add(this.accountEdit);
             this.layoutControl.Controls.Add(this.addressEdit);
             this.layoutControl.Controls.Add(this.customerNameEdit);
             this.layoutControl.Controls.Add(this.customerIdEdit);
             this.layoutControl.Controls.Add(this.companyLookUp);
-            this.layoutControl.Controls.Add(this.buyerLookUp);
+            this.layoutControl.Controls.Add(this.currencyLookUp);
             this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl.Location = new System.Drawing.Point(0, 0);
             this.layoutControl.Name = StringDecoder.ci(1157265496);
@@ -572,13 +572,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.historyLookUpView.OptionsView.ShowGroupPanel = false;
             // 
-            // codeTextEdit
+            // managerEdit
             // 
-            this.codeTextEdit.Location = new System.Drawing.Point(480, 672);
-            this.codeTextEdit.Name = StringDecoder.ci(1157251666);
-            this.codeTextEdit.Size = new System.Drawing.Size(255, 20);
-            this.codeTextEdit.StyleController = this.layoutControl;
-            this.codeTextEdit.TabIndex = 33;
+            this.managerEdit.Location = new System.Drawing.Point(480, 672);
+            this.managerEdit.Name = StringDecoder.ci(1157251666);
+            this.managerEdit.Size = new System.Drawing.Size(255, 20);
+            this.managerEdit.StyleController = this.layoutControl;
+            this.managerEdit.TabIndex = 33;
             // 
             // titleTextEdit
             // 
@@ -596,13 +596,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.printRemarkText.StyleController = this.layoutControl;
             this.printRemarkText.TabIndex = 31;
             // 
-            // noteTextEdit
+            // totalInWordsEdit
             // 
-            this.noteTextEdit.Location = new System.Drawing.Point(83, 632);
-            this.noteTextEdit.Name = StringDecoder.ci(1157251685);
-            this.noteTextEdit.Size = new System.Drawing.Size(652, 20);
-            this.noteTextEdit.StyleController = this.layoutControl;
-            this.noteTextEdit.TabIndex = 30;
+            this.totalInWordsEdit.Location = new System.Drawing.Point(83, 632);
+            this.totalInWordsEdit.Name = StringDecoder.ci(1157251685);
+            this.totalInWordsEdit.Size = new System.Drawing.Size(652, 20);
+            this.totalInWordsEdit.StyleController = this.layoutControl;
+            this.totalInWordsEdit.TabIndex = 30;
             // 
             // grandTotalEdit
             // 
@@ -615,15 +615,15 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.grandTotalEdit.TabIndex = 29;
             this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged2);
             // 
-            // discountCalcEdit
+            // vatAmountEdit
             // 
-            this.discountCalcEdit.Location = new System.Drawing.Point(475, 600);
-            this.discountCalcEdit.Name = StringDecoder.ci(1157251587);
-            this.discountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.vatAmountEdit.Location = new System.Drawing.Point(475, 600);
+            this.vatAmountEdit.Name = StringDecoder.ci(1157251587);
+            this.vatAmountEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.discountCalcEdit.Size = new System.Drawing.Size(111, 20);
-            this.discountCalcEdit.StyleController = this.layoutControl;
-            this.discountCalcEdit.TabIndex = 28;
+            this.vatAmountEdit.Size = new System.Drawing.Size(111, 20);
+            this.vatAmountEdit.StyleController = this.layoutControl;
+            this.vatAmountEdit.TabIndex = 28;
             // 
             // subtotalEdit
             // 
@@ -673,16 +673,16 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.priceCalcEdit.TabIndex = 24;
             this.priceCalcEdit.EditValueChanged += new System.EventHandler(this.OnCalcChanged);
             // 
-            // amountCalcEdit
+            // discountAmountEdit
             // 
-            this.amountCalcEdit.Location = new System.Drawing.Point(184, 584);
-            this.amountCalcEdit.Name = StringDecoder.ci(1157251726);
-            this.amountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.discountAmountEdit.Location = new System.Drawing.Point(184, 584);
+            this.discountAmountEdit.Name = StringDecoder.ci(1157251726);
+            this.discountAmountEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.amountCalcEdit.Size = new System.Drawing.Size(93, 20);
-            this.amountCalcEdit.StyleController = this.layoutControl;
-            this.amountCalcEdit.TabIndex = 23;
-            this.amountCalcEdit.EditValueChanged += new System.EventHandler(this.OnMarginChanged);
+            this.discountAmountEdit.Size = new System.Drawing.Size(93, 20);
+            this.discountAmountEdit.StyleController = this.layoutControl;
+            this.discountAmountEdit.TabIndex = 23;
+            this.discountAmountEdit.EditValueChanged += new System.EventHandler(this.OnMarginChanged);
             // 
             // discountPercentEdit
             // 
@@ -1075,24 +1075,24 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.exchangeRateEdit.TabIndex = 17;
             this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnRecalculateClick);
             // 
-            // currencyComboBox
+            // vatRateBox
             // 
-            this.currencyComboBox.EditValue = StringDecoder.ci(1157253048);
-            this.currencyComboBox.Location = new System.Drawing.Point(587, 126);
-            this.currencyComboBox.Name = StringDecoder.ci(1157252703);
-            this.currencyComboBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.vatRateBox.EditValue = StringDecoder.ci(1157253048);
+            this.vatRateBox.Location = new System.Drawing.Point(587, 126);
+            this.vatRateBox.Name = StringDecoder.ci(1157252703);
+            this.vatRateBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.currencyComboBox.Properties.Items.AddRange(new object[] {
+            this.vatRateBox.Properties.Items.AddRange(new object[] {
             StringDecoder.ci(1157253048),
             StringDecoder.ci(1157252688),
             StringDecoder.ci(1157252681),
             StringDecoder.ci(1157252734),
             StringDecoder.ci(1157252724)});
-            this.currencyComboBox.Size = new System.Drawing.Size(150, 20);
-            this.currencyComboBox.StyleController = this.layoutControl;
-            this.currencyComboBox.TabIndex = 15;
-            this.currencyComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRecalculateAmounts);
-            this.currencyComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCurrencyOnTab);
+            this.vatRateBox.Size = new System.Drawing.Size(150, 20);
+            this.vatRateBox.StyleController = this.layoutControl;
+            this.vatRateBox.TabIndex = 15;
+            this.vatRateBox.SelectedIndexChanged += new System.EventHandler(this.OnRecalculateAmounts);
+            this.vatRateBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCurrencyOnTab);
             // 
             // invoiceDateEdit
             // 
@@ -1133,27 +1133,27 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.symbolEdit.TabIndex = 12;
             this.symbolEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
             // 
-            // customerTypeBox
+            // paymentTypeBox
             // 
-            this.customerTypeBox.EditValue = StringDecoder.ci(1157252662);
-            this.customerTypeBox.Location = new System.Drawing.Point(383, 124);
-            this.customerTypeBox.Name = StringDecoder.ci(1157252655);
-            this.customerTypeBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.paymentTypeBox.EditValue = StringDecoder.ci(1157252662);
+            this.paymentTypeBox.Location = new System.Drawing.Point(383, 124);
+            this.paymentTypeBox.Name = StringDecoder.ci(1157252655);
+            this.paymentTypeBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.customerTypeBox.Properties.Items.AddRange(new object[] {
+            this.paymentTypeBox.Properties.Items.AddRange(new object[] {
             StringDecoder.ci(1157252662),
             StringDecoder.ci(1157252829)});
-            this.customerTypeBox.Size = new System.Drawing.Size(114, 20);
-            this.customerTypeBox.StyleController = this.layoutControl;
-            this.customerTypeBox.TabIndex = 10;
+            this.paymentTypeBox.Size = new System.Drawing.Size(114, 20);
+            this.paymentTypeBox.StyleController = this.layoutControl;
+            this.paymentTypeBox.TabIndex = 10;
             // 
-            // addressTextEdit
+            // productNameEdit
             // 
-            this.addressTextEdit.Location = new System.Drawing.Point(80, 177);
-            this.addressTextEdit.Name = StringDecoder.ci(1157252818);
-            this.addressTextEdit.Size = new System.Drawing.Size(93, 20);
-            this.addressTextEdit.StyleController = this.layoutControl;
-            this.addressTextEdit.TabIndex = 9;
+            this.productNameEdit.Location = new System.Drawing.Point(80, 177);
+            this.productNameEdit.Name = StringDecoder.ci(1157252818);
+            this.productNameEdit.Size = new System.Drawing.Size(93, 20);
+            this.productNameEdit.StyleController = this.layoutControl;
+            this.productNameEdit.TabIndex = 9;
             // 
             // accountEdit
             // 
@@ -1264,26 +1264,26 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.symbolColumn.VisibleIndex = 1;
             this.symbolColumn.Width = 200;
             // 
-            // buyerLookUp
+            // currencyLookUp
             // 
-            this.buyerLookUp.EditValue = StringDecoder.ci(1157251620);
-            this.buyerLookUp.Location = new System.Drawing.Point(587, 150);
-            this.buyerLookUp.Name = StringDecoder.ci(1157249412);
-            this.buyerLookUp.Properties.AutoComplete = false;
-            this.buyerLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.currencyLookUp.EditValue = StringDecoder.ci(1157251620);
+            this.currencyLookUp.Location = new System.Drawing.Point(587, 150);
+            this.currencyLookUp.Name = StringDecoder.ci(1157249412);
+            this.currencyLookUp.Properties.AutoComplete = false;
+            this.currencyLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.buyerLookUp.Properties.DataSource = this.currencyBindingSource;
-            this.buyerLookUp.Properties.DisplayMember = StringDecoder.ci(1157249458);
-            this.buyerLookUp.Properties.NullText = string.Empty;
-            this.buyerLookUp.Properties.PopupSizeable = false;
-            this.buyerLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.buyerLookUp.Properties.ValueMember = StringDecoder.ci(1157249458);
-            this.buyerLookUp.Properties.View = this.currencyGridView;
-            this.buyerLookUp.Size = new System.Drawing.Size(62, 20);
-            this.buyerLookUp.StyleController = this.layoutControl;
-            this.buyerLookUp.TabIndex = 16;
-            this.buyerLookUp.TabStop = false;
-            this.buyerLookUp.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged);
+            this.currencyLookUp.Properties.DataSource = this.currencyBindingSource;
+            this.currencyLookUp.Properties.DisplayMember = StringDecoder.ci(1157249458);
+            this.currencyLookUp.Properties.NullText = string.Empty;
+            this.currencyLookUp.Properties.PopupSizeable = false;
+            this.currencyLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.currencyLookUp.Properties.ValueMember = StringDecoder.ci(1157249458);
+            this.currencyLookUp.Properties.View = this.currencyGridView;
+            this.currencyLookUp.Size = new System.Drawing.Size(62, 20);
+            this.currencyLookUp.StyleController = this.layoutControl;
+            this.currencyLookUp.TabIndex = 16;
+            this.currencyLookUp.TabStop = false;
+            this.currencyLookUp.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged);
             // 
             // currencyBindingSource
             // 
@@ -1354,7 +1354,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // statusItem
             // 
-            this.statusItem.Control = this.addressTextEdit;
+            this.statusItem.Control = this.productNameEdit;
             this.statusItem.CustomizationFormText = StringDecoder.ci(1157266745);
             this.statusItem.Location = new System.Drawing.Point(0, 174);
             this.statusItem.Name = StringDecoder.ci(1157266745);
@@ -1435,7 +1435,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // lineItem
             // 
-            this.lineItem.Control = this.noteTextEdit;
+            this.lineItem.Control = this.totalInWordsEdit;
             this.lineItem.CustomizationFormText = StringDecoder.ci(1157249793);
             this.lineItem.Location = new System.Drawing.Point(0, 48);
             this.lineItem.Name = StringDecoder.ci(1157249793);
@@ -1468,7 +1468,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // discountEditItem
             // 
-            this.discountEditItem.Control = this.amountCalcEdit;
+            this.discountEditItem.Control = this.discountAmountEdit;
             this.discountEditItem.CustomizationFormText = StringDecoder.ci(1157249956);
             this.discountEditItem.Location = new System.Drawing.Point(176, 0);
             this.discountEditItem.Name = StringDecoder.ci(1157249956);
@@ -1520,7 +1520,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             this.amountItem.AppearanceItemCaption.Options.UseTextOptions = true;
             this.amountItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.amountItem.Control = this.discountCalcEdit;
+            this.amountItem.Control = this.vatAmountEdit;
             this.amountItem.CustomizationFormText = StringDecoder.ci(1157249738);
             this.amountItem.Location = new System.Drawing.Point(467, 0);
             this.amountItem.Name = StringDecoder.ci(1157249789);
@@ -1572,7 +1572,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             this.statusEditItem.AppearanceItemCaption.Options.UseTextOptions = true;
             this.statusEditItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.statusEditItem.Control = this.codeTextEdit;
+            this.statusEditItem.Control = this.managerEdit;
             this.statusEditItem.CustomizationFormText = StringDecoder.ci(1157250312);
             this.statusEditItem.Location = new System.Drawing.Point(472, 72);
             this.statusEditItem.Name = StringDecoder.ci(1157250351);
@@ -1651,7 +1651,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxIdItem
             // 
-            this.taxIdItem.Control = this.customerTypeBox;
+            this.taxIdItem.Control = this.paymentTypeBox;
             this.taxIdItem.CustomizationFormText = StringDecoder.ci(1157250156);
             this.taxIdItem.Location = new System.Drawing.Point(302, 72);
             this.taxIdItem.Name = StringDecoder.ci(1157266359);
@@ -1704,7 +1704,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxItem
             // 
-            this.taxItem.Control = this.currencyComboBox;
+            this.taxItem.Control = this.vatRateBox;
             this.taxItem.CustomizationFormText = StringDecoder.ci(1157249738);
             this.taxItem.Location = new System.Drawing.Point(506, 74);
             this.taxItem.Name = StringDecoder.ci(1157250187);
@@ -1715,7 +1715,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // netItem
             // 
-            this.netItem.Control = this.buyerLookUp;
+            this.netItem.Control = this.currencyLookUp;
             this.netItem.CustomizationFormText = StringDecoder.ci(1157249648);
             this.netItem.Location = new System.Drawing.Point(506, 98);
             this.netItem.Name = StringDecoder.ci(1157250225);
@@ -2121,17 +2121,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.managerEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalInWordsEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).EndInit();
@@ -2148,13 +2148,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatRateBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paymentTypeBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productNameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).EndInit();
@@ -2163,7 +2163,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).EndInit();

@@ -47,13 +47,13 @@ namespace Perfect.Sale.Invoice.INVOICE
 
         private double ApplyVat(double price)
         {
-            double vat = GetTaxRate(this.currencyComboBox.Text);
+            double vat = GetTaxRate(this.vatRateBox.Text);
             return price * (1 + vat);
         }
 
         private double RemoveVat(double price)
         {
-            double vat = GetTaxRate(this.currencyComboBox.Text);
+            double vat = GetTaxRate(this.vatRateBox.Text);
             return price / (1 + vat);
         }
 
@@ -183,7 +183,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             suppressCalculation = true;
             if (baseTotal != 0)
-                discountPercentEdit.Value = amountCalcEdit.Value / Convert.ToDecimal(baseTotal) * 100;
+                discountPercentEdit.Value = discountAmountEdit.Value / Convert.ToDecimal(baseTotal) * 100;
             else
                 discountPercentEdit.Value = 0;
             suppressCalculation = false;
@@ -209,9 +209,9 @@ namespace Perfect.Sale.Invoice.INVOICE
                 return;
             isEditing = true;
 
-            decimal sum = subtotalEdit.Value + discountCalcEdit.Value;
+            decimal sum = subtotalEdit.Value + vatAmountEdit.Value;
             if (sum != 0)
-                priceCalcEdit.Value = discountedAmountEdit.Value / (subtotalEdit.Value + discountCalcEdit.Value) * 100;
+                priceCalcEdit.Value = discountedAmountEdit.Value / (subtotalEdit.Value + vatAmountEdit.Value) * 100;
             else
                 priceCalcEdit.Value = 0;
 
@@ -235,14 +235,14 @@ namespace Perfect.Sale.Invoice.INVOICE
             else
             {
                 tbCurrency fs = new tbCurrency();
-                fs.Get(buyerLookUp.Text);
+                fs.Get(currencyLookUp.Text);
 
-                MyLib.Currency = buyerLookUp.Text;
+                MyLib.Currency = currencyLookUp.Text;
                 MyLib.CurrencySymbol = fs.Unit;
                 MyLib.UnitSecond = fs.UnitSecond;
                 
              }
-            noteTextEdit.Text = MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value));    
+            totalInWordsEdit.Text = MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value));    
         }
 
         #endregion
@@ -274,12 +274,12 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             dsInvoice _ds = new dsInvoice();
             _ds.Invoice.Rows.Clear();
-            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), numberEdit.Text, symbolEdit.Text, customerTypeBox.Text,
-                currencyComboBox.SelectedIndex, subtotalEdit.Text, discountCalcEdit.Text,
-                grandTotalEdit.Text, noteTextEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
-                codeTextEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,
+            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), numberEdit.Text, symbolEdit.Text, paymentTypeBox.Text,
+                vatRateBox.SelectedIndex, subtotalEdit.Text, vatAmountEdit.Text,
+                grandTotalEdit.Text, totalInWordsEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
+                managerEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,
                 addressEdit.Text, accountEdit.Text, taxIdControl2.TaxID, titleTextEdit.Text, printRemarkText.Text, StringDecoder.ci(1157247797),
-                StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), string.Empty, string.Empty, buyerLookUp.Text, exchangeRateEdit.Text);
+                StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), string.Empty, string.Empty, currencyLookUp.Text, exchangeRateEdit.Text);
 
             dsInvoiceDetails.tbInvoiceDetailDataTable table = new dsInvoiceDetails.tbInvoiceDetailDataTable();
             dsInvoiceDetails.tbInvoiceDetailDataTable table2 = invoiceDetailsDataSet.tbInvoiceDetail;
@@ -297,9 +297,9 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             
             string _conventrate = string.Empty;
-            if (buyerLookUp.Text != StringDecoder.ci(1157251620))
+            if (currencyLookUp.Text != StringDecoder.ci(1157251620))
             {
-                _conventrate = StringDecoder.ci(1157245732) + buyerLookUp.Text + StringDecoder.ci(1157245895) + exchangeRateEdit.Text;
+                _conventrate = StringDecoder.ci(1157245732) + currencyLookUp.Text + StringDecoder.ci(1157245895) + exchangeRateEdit.Text;
             }
             rptInvoice rpt = new rptInvoice(_ds.Invoice, table, _conventrate);
             if (_preview)

@@ -61,8 +61,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             subtotalEdit.Properties.DisplayFormat.FormatString = TotalFormat;
             subtotalEdit.Properties.EditFormat.FormatString = TotalFormat;
 
-            discountCalcEdit.Properties.DisplayFormat.FormatString = TotalFormat;
-            discountCalcEdit.Properties.EditFormat.FormatString = TotalFormat;
+            vatAmountEdit.Properties.DisplayFormat.FormatString = TotalFormat;
+            vatAmountEdit.Properties.EditFormat.FormatString = TotalFormat;
 
             grandTotalEdit.Properties.DisplayFormat.FormatString = TotalFormat;
             grandTotalEdit.Properties.EditFormat.FormatString = TotalFormat;
@@ -192,7 +192,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             accountEdit.Text = customer.Account;
             taxIdControl2.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
-            customerTypeBox.SelectedIndex = 0;
+            paymentTypeBox.SelectedIndex = 0;
             ConnectionManager dt = new ConnectionManager();
             string[] paramFields = { Resources.fields7, Resources.fields16 };
             string[] paramValues = { customer.CustomerID, invoiceID };
@@ -222,7 +222,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
-            amountCalcEdit.Value = 0;
+            discountAmountEdit.Value = 0;
 
             // Rebuilding the ten default rows gives FillInvoice rows to overwrite.
             MakeDefault();
@@ -258,7 +258,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             accountEdit.Text = customer.Account;
             taxIdControl2.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
-            customerTypeBox.SelectedIndex = 0;
+            paymentTypeBox.SelectedIndex = 0;
             ConnectionManager dt = new ConnectionManager();
             string[] paramFields = { Resources.fields7 };
             string[] paramValues = { customer.CustomerID };
@@ -367,11 +367,11 @@ namespace Perfect.Sale.Invoice.INVOICE
             currencyDataSet.tbCURRENCY.Merge(currency.LoadCombo());
             if (currencyDataSet.tbCURRENCY.Rows.Count > 0)
             {
-                buyerLookUp.Text = currencyDataSet.tbCURRENCY.Rows[0][Resources.columnName_currencyID].ToString();
+                currencyLookUp.Text = currencyDataSet.tbCURRENCY.Rows[0][Resources.columnName_currencyID].ToString();
             }
             // This unconditional assignment overrides the first-row choice above, so the default
             // currency is always the fields24 one.
-            buyerLookUp.Text = Resources.fields24;
+            currencyLookUp.Text = Resources.fields24;
         }
 
         public void Reload()
@@ -394,7 +394,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             tbCompany company = new tbCompany();
             company.Get(Resources.fields25);
-            codeTextEdit.Text = company.Manager;
+            managerEdit.Text = company.Manager;
 
             // Products are loaded before the customer and currency lookups, and the currency load
             // ends by selecting the default currency.
@@ -457,7 +457,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
-            amountCalcEdit.Value = 0;
+            discountAmountEdit.Value = 0;
         }
 
         private static string NextInvoiceNumber(string invoiceNo)
@@ -537,7 +537,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 companyLookUp.Focus();
                 return;
             }
-            if (addressTextEdit.Text.Trim() == string.Empty)
+            if (productNameEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.sale_selectCount
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -670,18 +670,18 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID1)
             {
                 invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
-                    , taxIdControl2.TaxID, addressTextEdit.Text, customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
-                    , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
-                    , SessionState.GetUserId(), printRemarkText.Text, codeTextEdit.Text, true);
+                    , taxIdControl2.TaxID, productNameEdit.Text, paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
+                    , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
+                    , SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
             else
             {
                 invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
-                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, taxIdControl2.TaxID, addressTextEdit.Text
-                    , customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
-                    , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value)
+                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, taxIdControl2.TaxID, productNameEdit.Text
+                    , paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
+                    , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value)
                     , Convert.ToDouble(grandTotalEdit.Value)
-                    , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, codeTextEdit.Text, true);
+                    , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
             string result = string.Empty;
             result = invoice.Insert(conn.GetTransaction());
@@ -713,7 +713,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             if (e.KeyCode == Keys.Tab)
             {
-                currencyComboBox.Focus();
+                vatRateBox.Focus();
             }
         }
         /// <summary>
@@ -725,7 +725,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             double quan, price, amount;
             // The value from GetTaxRate, keyed by the combo text, is multiplied into each row's
             // amount below.
-            double rate = GetTaxRate(currencyComboBox.Text);
+            double rate = GetTaxRate(vatRateBox.Text);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (dt.Rows[i].RowState != DataRowState.Deleted)
@@ -768,7 +768,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             if (e.KeyCode == Keys.Tab)
             {
-                buyerLookUp.Focus();
+                currencyLookUp.Focus();
             }
         }
         /// <summary>
@@ -776,14 +776,14 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         private void OnCurrencyChanged(object sender, EventArgs e)
         {
-            if (buyerLookUp.Text == string.Empty)
+            if (currencyLookUp.Text == string.Empty)
                 return;
             tbCurrency currency = new tbCurrency();
             // The result of Get is not checked, so an unknown code leaves whatever Exchange the
             // new object holds.
-            currency.Get(buyerLookUp.Text);
+            currency.Get(currencyLookUp.Text);
             exchangeRateEdit.Value = Convert.ToDecimal(currency.Exchange);
-            if (buyerLookUp.Text == Resources.fields24)
+            if (currencyLookUp.Text == Resources.fields24)
             {
                 localCurrencyBox.EditValue = Resources.fields24;
                 calcColumn.Caption = Resources.fields24;
@@ -798,12 +798,12 @@ namespace Perfect.Sale.Invoice.INVOICE
                 // The currency is fetched a second time here; this result replaces the rate set
                 // before the branch.
                 tbCurrency cur = new tbCurrency();
-                cur.Get(buyerLookUp.Text);
+                cur.Get(currencyLookUp.Text);
                 exchangeRateEdit.Value = Convert.ToDecimal(cur.Exchange);
                 exchangeRateEdit.Enabled = true;
-                calcColumn.Caption = buyerLookUp.Text;
+                calcColumn.Caption = currencyLookUp.Text;
                 localCurrencyBox.Enabled = true;
-                localCurrencyBox.EditValue = buyerLookUp.Text;
+                localCurrencyBox.EditValue = currencyLookUp.Text;
             }
             // Totals are recomputed so they reflect the new rate, though the line amounts
             // themselves are not recalculated here.

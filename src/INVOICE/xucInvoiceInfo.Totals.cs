@@ -75,7 +75,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			{
 				baseTotal = Math.Round(baseTotal, 0, MidpointRounding.AwayFromZero);
 				this.UpdateRowTenRemark(0, false);
-				if (buyerLookUp.Text == StringDecoder.ci(1157251620))
+				if (currencyLookUp.Text == StringDecoder.ci(1157251620))
 				{
 					this.UpdateRowElevenRemark(false);
 				}
@@ -107,7 +107,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			// base total, so both are in the same unit.
 			subtotalEdit.Value = Convert.ToDecimal(baseTotal - discountTotal);
 
-			double m_TaxRate = GetTaxRate(currencyComboBox.Text);
+			double m_TaxRate = GetTaxRate(vatRateBox.Text);
 			// The tax is computed on the base total before the discount is taken off. For example,
 			// a base of 1000 at a rate of 0.05 gives 50 whatever the discount row holds.
 			double tex = m_TaxRate * baseTotal;
@@ -121,38 +121,38 @@ namespace Perfect.Sale.Invoice.INVOICE
 				tex = Math.Round(tex, 2, MidpointRounding.AwayFromZero);
 			}
 
-			discountCalcEdit.Value = Convert.ToDecimal(tex);
-			grandTotalEdit.Value = (decimal)Math.Round((discountCalcEdit.Value + subtotalEdit.Value), 2, MidpointRounding.AwayFromZero);
+			vatAmountEdit.Value = Convert.ToDecimal(tex);
+			grandTotalEdit.Value = (decimal)Math.Round((vatAmountEdit.Value + subtotalEdit.Value), 2, MidpointRounding.AwayFromZero);
 
-			// This runs last because it reads subtotalEdit and discountCalcEdit, which are set
+			// This runs last because it reads subtotalEdit and vatAmountEdit, which are set
 			// just above, and it overwrites grandTotalEdit when it writes a row.
 			AddTaxRow();
 
 		}
 		/// <summary>
-		/// Returns 0, 0.05 or 0.1 depending on the currency text, and 0 for any text not listed, so
-		/// an unknown currency is treated as untaxed.
+		/// Returns 0, 0.05 or 0.1 depending on the VAT rate text, and 0 for any text not listed, so
+		/// an unknown rate text is treated as untaxed.
 		/// </summary>
-		private static double GetTaxRate(string m_CurrencyUnit)
+		private static double GetTaxRate(string rateText)
 		{
 			double m_TaxRate = 0;
-			if (m_CurrencyUnit == StringDecoder.ci(1157253048) ||
-				m_CurrencyUnit == StringDecoder.ci(1157252688) ||
-				m_CurrencyUnit == StringDecoder.ci(1157247797) ||
-				m_CurrencyUnit == StringDecoder.ci(1157248575))
+			if (rateText == StringDecoder.ci(1157253048) ||
+				rateText == StringDecoder.ci(1157252688) ||
+				rateText == StringDecoder.ci(1157247797) ||
+				rateText == StringDecoder.ci(1157248575))
 			{
 				m_TaxRate = 0;
 			}
-			else if (m_CurrencyUnit == StringDecoder.ci(1157252681) ||
-					m_CurrencyUnit == StringDecoder.ci(1157252724) ||
-					m_CurrencyUnit == StringDecoder.ci(1157248522) ||
-					m_CurrencyUnit == StringDecoder.ci(1157248567) ||
-					m_CurrencyUnit == StringDecoder.ci(1157248559))
+			else if (rateText == StringDecoder.ci(1157252681) ||
+					rateText == StringDecoder.ci(1157252724) ||
+					rateText == StringDecoder.ci(1157248522) ||
+					rateText == StringDecoder.ci(1157248567) ||
+					rateText == StringDecoder.ci(1157248559))
 			{
 				m_TaxRate = 0.05;
 			}
-			else if (m_CurrencyUnit == StringDecoder.ci(1157252734) ||
-					m_CurrencyUnit == StringDecoder.ci(1157248551))
+			else if (rateText == StringDecoder.ci(1157252734) ||
+					rateText == StringDecoder.ci(1157248551))
 			{
 				m_TaxRate = 0.1;
 			}
@@ -174,7 +174,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					// never overwrites a real line entry.
 					if (invoiceDetailsDataSet.tbInvoiceDetail.Rows[11][StringDecoder.ci(1157263690)].ToString() == StringDecoder.ci(1157247660) | invoiceDetailsDataSet.tbInvoiceDetail.Rows[11][StringDecoder.ci(1157263690)].ToString() == string.Empty)
 					{
-						invoiceDetailsDataSet.tbInvoiceDetail.Rows[11][StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248735) + exchangeRateEdit.Text + StringDecoder.ci(1157248710) + buyerLookUp.Text;
+						invoiceDetailsDataSet.tbInvoiceDetail.Rows[11][StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248735) + exchangeRateEdit.Text + StringDecoder.ci(1157248710) + currencyLookUp.Text;
 					}
 				}
 				else
@@ -203,7 +203,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					{
 						if (invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263690)].ToString() == StringDecoder.ci(1157247660) | invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263690)].ToString() == string.Empty)
 						{
-							invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248762) + amount.ToString(StringDecoder.ci(1157248739)) + StringDecoder.ci(1157248659) + buyerLookUp.Text;
+							invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248762) + amount.ToString(StringDecoder.ci(1157248739)) + StringDecoder.ci(1157248659) + currencyLookUp.Text;
 						}
 					}
 				}
@@ -234,9 +234,9 @@ namespace Perfect.Sale.Invoice.INVOICE
 				{
 					// This is base total times percent divided by 100. For example, 2000 at 5
 					// percent gives 100. A zero result returns at once, without the warning.
-					double m_TaxRate = Convert.ToDouble(Convert.ToDecimal(baseTotal) * discountPercentEdit.Value / (decimal)100);
+					double discount = Convert.ToDouble(Convert.ToDecimal(baseTotal) * discountPercentEdit.Value / (decimal)100);
 
-					if (m_TaxRate == 0)
+					if (discount == 0)
 					{
 						return;
 					}
@@ -246,22 +246,22 @@ namespace Perfect.Sale.Invoice.INVOICE
 					// neither exists, the warning below is shown.
 					if (dr[StringDecoder.ci(1157263690)].ToString() == StringDecoder.ci(1157248341))
 					{
-						dr[StringDecoder.ci(1157267267)] = m_TaxRate;
-						discountTotal = m_TaxRate;
+						dr[StringDecoder.ci(1157267267)] = discount;
+						discountTotal = discount;
 						bSet = true;
-						amountCalcEdit.Value = Convert.ToDecimal(m_TaxRate);
+						discountAmountEdit.Value = Convert.ToDecimal(discount);
 						break;
 					}
 					else if (dr[StringDecoder.ci(1157263690)].ToString() == string.Empty)
 					{
 						dr[StringDecoder.ci(1157263690)] = StringDecoder.ci(1157248341);
-						dr[StringDecoder.ci(1157267267)] = m_TaxRate;
-						discountTotal = m_TaxRate;
+						dr[StringDecoder.ci(1157267267)] = discount;
+						discountTotal = discount;
 						dr[StringDecoder.ci(1157263738)] = StringDecoder.ci(1157248651);
 						dr[StringDecoder.ci(1157263678)] = 0;
 						dr[StringDecoder.ci(1157263626)] = 0;
 						dr[StringDecoder.ci(1157263643)] = 0;
-						amountCalcEdit.Value = Convert.ToDecimal(m_TaxRate);
+						discountAmountEdit.Value = Convert.ToDecimal(discount);
 						bSet = true;
 						break;
 					}
@@ -286,7 +286,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					// This is the sum of subtotal and tax, times the percent, divided by 100. For
 					// example, (1000 + 100) at 2 percent gives 22, and that amount is then taken
 					// off the grand total.
-					decimal m_Tax_Amount = ((subtotalEdit.Value + discountCalcEdit.Value) * priceCalcEdit.Value) / (decimal)100;
+					decimal m_Tax_Amount = ((subtotalEdit.Value + vatAmountEdit.Value) * priceCalcEdit.Value) / (decimal)100;
 
 					if (m_Tax_Amount == (decimal)0)
 					{
@@ -298,7 +298,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 						dr[StringDecoder.ci(1157267267)] = m_Tax_Amount;
 						bSet = true;
 						discountedAmountEdit.Value = Convert.ToDecimal(m_Tax_Amount);
-						grandTotalEdit.Value = subtotalEdit.Value + discountCalcEdit.Value - m_Tax_Amount;
+						grandTotalEdit.Value = subtotalEdit.Value + vatAmountEdit.Value - m_Tax_Amount;
 						break;
 					}
 					else if (dr[StringDecoder.ci(1157263690)].ToString() == string.Empty)
@@ -311,7 +311,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
 						dr[StringDecoder.ci(1157267267)] = m_Tax_Amount;
 						discountedAmountEdit.Value = Convert.ToDecimal(m_Tax_Amount);
-						grandTotalEdit.Value = subtotalEdit.Value + discountCalcEdit.Value - m_Tax_Amount;
+						grandTotalEdit.Value = subtotalEdit.Value + vatAmountEdit.Value - m_Tax_Amount;
 						bSet = true;
 						break;
 					}
@@ -428,8 +428,8 @@ namespace Perfect.Sale.Invoice.INVOICE
 
 				//Detail
 				dsInvoiceList1.Tables[StringDecoder.ci(1157245382)].Rows.Add(new object[] { invoiceDateEdit.DateTime,
-					companyLookUp.Text,addressEdit.Text,string.Empty,Convert.ToDouble(grandTotalEdit.Text),buyerLookUp.Text,
-					noteTextEdit.Text,numberEdit.Text,0});
+					companyLookUp.Text,addressEdit.Text,string.Empty,Convert.ToDouble(grandTotalEdit.Text),currencyLookUp.Text,
+					totalInWordsEdit.Text,numberEdit.Text,0});
 				rptInvoiceList rptInvoiceList1 = new rptInvoiceList(dsInvoiceList1.InvoiceList, dsInvoiceList1.Company, referenceEdit.Text, invoiceNumberEdit.Text);
 				rptInvoiceList1.ShowPreviewDialog();
 			}

@@ -26,8 +26,8 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private EmptySpaceItem emptySpaceItem;
         private LayoutControlItem mainItem;
         private TaxIdControl taxIdControl;
-        private ComboBoxEdit customerTypeBox;
-        private TextEdit addressTextEdit;
+        private ComboBoxEdit paymentTypeBox;
+        private TextEdit productNameEdit;
         private TextEdit accountEdit;
         private TextEdit addressEdit;
         private LayoutControlItem addressItem;
@@ -37,7 +37,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem taxIdItem;
         private TaxIdControl secondTaxIdControl;
         private CalcEdit exchangeRateEdit;
-        private ComboBoxEdit currencyComboBox;
+        private ComboBoxEdit vatRateBox;
         private DateEdit invoiceDateEdit;
         private TextEdit numberEdit;
         private TextEdit symbolEdit;
@@ -56,12 +56,12 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private GridControl detailGrid;
         private LayoutControlItem detailGridItem;
         private CalcEdit grandTotalEdit;
-        private CalcEdit discountCalcEdit;
+        private CalcEdit vatAmountEdit;
         private CalcEdit subtotalEdit;
         private ComboBoxEdit localCurrencyBox;
         private CalcEdit discountedAmountEdit;
         private CalcEdit priceCalcEdit;
-        private CalcEdit amountCalcEdit;
+        private CalcEdit discountAmountEdit;
         private CalcEdit discountPercentEdit;
         private LayoutControlItem subTotalItem;
         private LayoutControlItem discountEditItem;
@@ -71,12 +71,12 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem priceItem;
         private LayoutControlItem amountItem;
         private LayoutControlItem netEditItem;
-        private TextEdit noteTextEdit;
+        private TextEdit totalInWordsEdit;
         private LayoutControlItem noteItem;
         private LayoutControlItem lineItem;
         private LayoutControlGroup detailGroup;
         private LayoutControlGroup summaryGroup;
-        private TextEdit codeTextEdit;
+        private TextEdit managerEdit;
         private TextEdit titleTextEdit;
         private TextEdit printRemarkText;
         private LayoutControlItem codeItem;
@@ -159,7 +159,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private SimpleButton selectButton;
         private DevExpress.Utils.ImageCollection imageCollection;
         private LayoutControlItem selectButtonItem;
-        private GridLookUpEdit buyerLookUp;
+        private GridLookUpEdit currencyLookUp;
         private BindingSource currencyBindingSource;
         private Perfect.Sale.Invoice.DS.dsCurrency currencyDataSet;
         private GridView currencyGridView;
@@ -209,7 +209,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
 
         /// <summary>
         /// Builds the designer controls, sets up a new invoice with today's date and a fresh
-        /// running number, then restores the customer and currency of the previous invoice from
+        /// running number, then restores the last invoice's customer, symbol, number and payment from
         /// lastinvoice.xml when that file is present.
         /// </summary>
         public xucInvoiceInfo() {
@@ -233,9 +233,9 @@ namespace Perfect.Sale.Invoice.INVOICE {
             ResetFormat();
             MakeDefault();
             ShowVersion();
-            // The customer type is first set to the first entry so the box always has a selection,
+            // The payment type is first set to the first entry so the box always has a selection,
             // then the saved file may overwrite it with its own text.
-            customerTypeBox.SelectedIndex = 0;
+            paymentTypeBox.SelectedIndex = 0;
             try {
                 // The saved file is read from the application's startup folder, not the user's
                 // profile, so every user of the same install shares the same previous-invoice
@@ -256,7 +256,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
                         // stay in step with what the decoder returns.
                         symbolEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266560)].ToString();
                         numberEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266575)].ToString();
-                        customerTypeBox.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266613)].ToString();
+                        paymentTypeBox.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266613)].ToString();
                     }
                 }
             } catch {
