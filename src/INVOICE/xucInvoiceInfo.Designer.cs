@@ -376,7 +376,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyButton.StyleController = this.layoutControl;
             this.historyButton.TabIndex = 42;
             this.historyButton.Text = StringDecoder.ci(1157251558);
-            this.historyButton.Click += new System.EventHandler(this.OnInvoiceRowSelected);
+            this.historyButton.Click += new System.EventHandler(this.OnViewInvoiceClick);
             // 
             // selectButton
             // 
@@ -482,7 +482,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGrid.TabIndex = 34;
             this.historyGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.historyGridView});
-            this.historyGrid.DoubleClick += new System.EventHandler(this.OnFormClosed);
+            this.historyGrid.DoubleClick += new System.EventHandler(this.OnHistoryGridDoubleClick);
             this.historyGrid.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
             // historyGridBindingSource
@@ -519,7 +519,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGridView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.historyGridView.VertScrollTipFieldName = StringDecoder.ci(1157266575);
             this.historyGridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.HandleRowClick);
-            this.historyGridView.DoubleClick += new System.EventHandler(this.OnFormLoad2);
+            this.historyGridView.DoubleClick += new System.EventHandler(this.OnHistoryViewDoubleClick);
             // 
             // historyDateColumn
             // 
@@ -613,7 +613,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.grandTotalEdit.Size = new System.Drawing.Size(145, 20);
             this.grandTotalEdit.StyleController = this.layoutControl;
             this.grandTotalEdit.TabIndex = 29;
-            this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged2);
+            this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnGrandTotalChanged);
             // 
             // vatAmountEdit
             // 
@@ -649,7 +649,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.localCurrencyBox.Size = new System.Drawing.Size(76, 20);
             this.localCurrencyBox.StyleController = this.layoutControl;
             this.localCurrencyBox.TabIndex = 26;
-            this.localCurrencyBox.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.localCurrencyBox.SelectedIndexChanged += new System.EventHandler(this.OnLocalCurrencyChanged);
             // 
             // discountedAmountEdit
             // 
@@ -682,7 +682,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.discountAmountEdit.Size = new System.Drawing.Size(93, 20);
             this.discountAmountEdit.StyleController = this.layoutControl;
             this.discountAmountEdit.TabIndex = 23;
-            this.discountAmountEdit.EditValueChanged += new System.EventHandler(this.OnMarginChanged);
+            this.discountAmountEdit.EditValueChanged += new System.EventHandler(this.OnDiscountAmountChanged);
             // 
             // discountPercentEdit
             // 
@@ -693,7 +693,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.discountPercentEdit.Size = new System.Drawing.Size(97, 20);
             this.discountPercentEdit.StyleController = this.layoutControl;
             this.discountPercentEdit.TabIndex = 22;
-            this.discountPercentEdit.EditValueChanged += new System.EventHandler(this.OnTotalsChanged);
+            this.discountPercentEdit.EditValueChanged += new System.EventHandler(this.OnDiscountPercentChanged);
             // 
             // detailGrid
             // 
@@ -773,7 +773,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.bandedGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.HandleCellValueChanged);
             this.bandedGridView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.HandleInitNewRow);
             this.bandedGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
-            this.bandedGridView.DoubleClick += new System.EventHandler(this.OnDetailsChanged);
+            this.bandedGridView.DoubleClick += new System.EventHandler(this.OnDetailGridDoubleClick);
             // 
             // detailBand
             // 
@@ -1037,7 +1037,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.searchButton.StyleController = this.layoutControl;
             this.searchButton.TabIndex = 20;
             this.searchButton.Text = StringDecoder.ci(1157253064);
-            this.searchButton.Click += new System.EventHandler(this.OnFormLoad);
+            this.searchButton.Click += new System.EventHandler(this.OnPrintListClick);
             // 
             // invoiceNumberEdit
             // 
@@ -1073,7 +1073,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.exchangeRateEdit.Size = new System.Drawing.Size(84, 20);
             this.exchangeRateEdit.StyleController = this.layoutControl;
             this.exchangeRateEdit.TabIndex = 17;
-            this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnRecalculateClick);
+            this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnExchangeRateChanged);
             // 
             // vatRateBox
             // 
@@ -1106,8 +1106,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.invoiceDateEdit.Size = new System.Drawing.Size(150, 20);
             this.invoiceDateEdit.StyleController = this.layoutControl;
             this.invoiceDateEdit.TabIndex = 14;
-            this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnEmptyClick);
-            this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusDiscountOnTab);
+            this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnInvoiceDateChanged);
+            this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusVatRateOnTab);
             // 
             // numberEdit
             // 
@@ -1118,7 +1118,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.numberEdit.Size = new System.Drawing.Size(150, 21);
             this.numberEdit.StyleController = this.layoutControl;
             this.numberEdit.TabIndex = 13;
-            this.numberEdit.EditValueChanged += new System.EventHandler(this.OnNoOpClick);
+            this.numberEdit.EditValueChanged += new System.EventHandler(this.OnNumberChanged);
             this.numberEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
             this.numberEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
             // 
@@ -1131,7 +1131,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.symbolEdit.Size = new System.Drawing.Size(150, 21);
             this.symbolEdit.StyleController = this.layoutControl;
             this.symbolEdit.TabIndex = 12;
-            this.symbolEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
+            this.symbolEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusNumberKeyDown);
             // 
             // paymentTypeBox
             // 
@@ -1178,8 +1178,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.customerNameEdit.Size = new System.Drawing.Size(244, 20);
             this.customerNameEdit.StyleController = this.layoutControl;
             this.customerNameEdit.TabIndex = 5;
-            this.customerNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerLookupKeyDown);
-            this.customerNameEdit.TextChanged += new System.EventHandler(this.OnRemarkChanged);
+            this.customerNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerNameKeyDown);
+            this.customerNameEdit.TextChanged += new System.EventHandler(this.OnCustomerNameChanged);
             // 
             // customerIdEdit
             // 

@@ -97,7 +97,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
         }
 
-        private void OnDetailsChanged(object sender, EventArgs e)
+        private void OnDetailGridDoubleClick(object sender, EventArgs e)
         {
             this.RenumberLines();
             this.RecalculateTotals();          
@@ -174,12 +174,12 @@ namespace Perfect.Sale.Invoice.INVOICE
 
         #region calculator
 
-        private void OnTotalsChanged(object sender, EventArgs e)
+        private void OnDiscountPercentChanged(object sender, EventArgs e)
         {
             this.RecalculateTotals();
         }
 
-        private void OnMarginChanged(object sender, EventArgs e)
+        private void OnDiscountAmountChanged(object sender, EventArgs e)
         {
             suppressCalculation = true;
             if (baseTotal != 0)
@@ -219,12 +219,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             isEditing = false;
         }
 
-        private void OnValueChanged(object sender, System.EventArgs e)
+        private void OnLocalCurrencyChanged(object sender, System.EventArgs e)
         {
             this.RecalculateTotals();
         }
 
-        private void OnCurrencyChanged2(object sender, EventArgs e)
+        private void OnGrandTotalChanged(object sender, EventArgs e)
         {
             if (localCurrencyBox.Text == StringDecoder.ci(1157251620))
             {
@@ -335,7 +335,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             
         }
 
-        private void OnRemarkChanged(object sender, System.EventArgs e)
+        private void OnCustomerNameChanged(object sender, System.EventArgs e)
         {
             printRemarkText.Text = customerNameEdit.Text;
         }
@@ -362,12 +362,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
         }
 
-        private void OnFormLoad2(object sender, System.EventArgs e)
+        private void OnHistoryViewDoubleClick(object sender, System.EventArgs e)
         {
            
         }
 
-        private void OnFormClosed(object sender, System.EventArgs e)
+        private void OnHistoryGridDoubleClick(object sender, System.EventArgs e)
         {
            
         }

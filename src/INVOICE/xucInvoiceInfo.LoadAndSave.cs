@@ -228,7 +228,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             MakeDefault();
         }
 
-        private void OnInvoiceRowSelected(object sender, EventArgs e)
+        private void OnViewInvoiceClick(object sender, EventArgs e)
         {
             // Clearing runs before loading so the selected invoice's lines never mix with the
             // previous invoice.
@@ -704,12 +704,12 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// <summary>
         /// Left empty on purpose so the event has a handler that does nothing.
         /// </summary>
-        private void OnEmptyClick(object sender, EventArgs e)
+        private void OnInvoiceDateChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void FocusDiscountOnTab(object sender, KeyEventArgs e)
+        private void FocusVatRateOnTab(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Tab)
             {

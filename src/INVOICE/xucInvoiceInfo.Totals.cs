@@ -325,7 +325,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 		}
 
 
-		private void OnRecalculateClick(object sender, EventArgs e)
+		private void OnExchangeRateChanged(object sender, EventArgs e)
 		{
 			RecalculateTotals();
 		}
@@ -347,7 +347,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			}
 		}
 
-		private void OnCustomerLookupKeyDown(object sender, KeyEventArgs e)
+		private void OnCustomerNameKeyDown(object sender, KeyEventArgs e)
 		{
 			tbCustomer tbCustomer = new tbCustomer();
 			if (e.KeyCode == Keys.Return)
@@ -364,7 +364,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			}
 		}
 
-		private void OnFocusRemarkKeyDown(object sender, KeyEventArgs e)
+		private void OnFocusNumberKeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.KeyCode == Keys.Tab)
 			{
@@ -372,7 +372,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			}
 		}
 
-		private void OnNoOpClick(object sender, EventArgs e)
+		private void OnNumberChanged(object sender, EventArgs e)
 		{
 
 		}
@@ -405,9 +405,9 @@ namespace Perfect.Sale.Invoice.INVOICE
 		}
 
 
-		private void OnFormLoad(object sender, EventArgs e)
+		private void OnPrintListClick(object sender, EventArgs e)
 		{
-			// Loading the form opens a modal preview first, so the counter below only moves on
+			// The click opens a modal preview first, so the counter below only moves on
 			// after that dialog is closed.
 			PrintInvoiceList();
 			IncrementInvoiceCounter();
@@ -452,7 +452,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			int No = int.Parse(m_oldVlaus.GetAttribute(StringDecoder.ci(1157247984)));
 
 			// The number shown is the stored value plus one, and that same value is written back,
-			// so every form load uses up one number even when no invoice is saved.
+			// so every click uses up one number even when no invoice is saved.
 			invoiceNumberEdit.Text = StringDecoder.ci(1157247970) + string.Format(StringDecoder.ci(1157247899), No + 1);
 			No++;
 
