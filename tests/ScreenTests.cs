@@ -101,8 +101,8 @@ namespace Perfect.Sale.Invoice.Tests {
         /// <summary>Types a line into the grid: its code and its amount.</summary>
         private void Line(int row, string code, double total) {
             BandedGridView view = Get<BandedGridView>("bandedGridView");
-            view.SetRowCellValue(row, Get<BandedGridColumn>("quantityColumn"), code);
-            view.SetRowCellValue(row, Get<BandedGridColumn>("calcColumn"), total);
+            view.SetRowCellValue(row, Get<BandedGridColumn>("productIdColumn"), code);
+            view.SetRowCellValue(row, Get<BandedGridColumn>("totalColumn"), total);
         }
 
         /// <summary>Answers the modal windows that open while it lives: a message box with the answer given,
@@ -171,7 +171,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal("T9KH1", Get<TextEdit>("customerIdEdit").Text);
             Assert.Equal("Nguyễn Văn An", Get<TextEdit>("customerNameEdit").Text);
             Assert.Equal("12 Lê Lợi", Get<TextEdit>("addressEdit").Text);
-            Assert.Equal("0301234567", Get<TaxIdControl>("taxIdControl2").TaxID);
+            Assert.Equal("0301234567", Get<TaxIdControl>("customerTaxIdControl").TaxID);
             Assert.Equal("Công ty An Phát", Get<GridLookUpEdit>("companyLookUp").Text);
         }
 
@@ -200,7 +200,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Get<GridLookUpEdit>("currencyLookUp").EditValue = "T9U";
             Assert.Equal(23000m, Get<CalcEdit>("exchangeRateEdit").Value);
             Assert.True(Get<CalcEdit>("exchangeRateEdit").Enabled);
-            Assert.Equal("T9U", Get<BandedGridColumn>("calcColumn").Caption);
+            Assert.Equal("T9U", Get<BandedGridColumn>("totalColumn").Caption);
             Assert.Equal(100.5m, Get<CalcEdit>("grandTotalEdit").Value);
             Assert.Equal("100.5", Get<CalcEdit>("grandTotalEdit").Text);   // RoundDigits 2 (tests/App.config)
             Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("totalInWordsEdit").Text);
@@ -212,7 +212,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Line(1, "T9P2", 65000);
             BandedGridView view = Get<BandedGridView>("bandedGridView");
             view.FocusedRowHandle = 1;
-            view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
+            view.FocusedColumn = Get<BandedGridColumn>("totalColumn");
             Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
             string number = StringDecoder.ci(1157252590);
             Assert.Equal(1.0, Lines.Rows[0][number]);
@@ -228,7 +228,7 @@ namespace Perfect.Sale.Invoice.Tests {
             // The Delete key clears the discount row's amount; the recalculation writes it anew and takes it off.
             BandedGridView view = Get<BandedGridView>("bandedGridView");
             view.FocusedRowHandle = 1;
-            view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
+            view.FocusedColumn = Get<BandedGridColumn>("totalColumn");
             Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
             Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;   // the 10% rate

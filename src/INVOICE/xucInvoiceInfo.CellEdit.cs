@@ -135,10 +135,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                         this.columnInfo = Column.None;
                                         return;
                                     }
-                                    // This writes the default product ID through quantityColumn,
+                                    // This writes the default product ID through productIdColumn,
                                     // not the ProductID column, so which field receives it depends
                                     // on how that column is bound.
-                                    this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                    this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], oProduct.UnitPrice);
@@ -178,12 +178,12 @@ namespace Perfect.Sale.Invoice.INVOICE
                         Object obj = this.bandedGridView.GetRowCellValue(e.RowHandle, "UnitPrice");
                         this.columnInfo = Column.Lock;
                         double  dblTotal = 0;
-                        // Import-cost lines are detected from the caption text of calcColumn.
+                        // Import-cost lines are detected from the caption text of totalColumn.
                         // Their total is converted with the exchange rate and rounded with
                         // midpoint away from zero. Other lines use the default Math.Round, which
                         // rounds a midpoint to even. For example, with 2 digits, 2.345 becomes
                         // 2.35 on an import line but 2.34 otherwise.
-                        if( this.calcColumn.Caption  == "Chi phí nhập khẩu" )
+                        if( this.totalColumn.Caption  == "Chi phí nhập khẩu" )
                         {
                             // Example: quantity 3, unit price 10.5 and rate 23000 give 724500.
                             dblTotal = Math.Round(nQty * Convert.ToDouble(obj == DBNull.Value ? 0 : obj) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
@@ -230,7 +230,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     this.columnInfo = Column.None;
                                     return;
                                 }
-                                this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], nPrice);
@@ -267,7 +267,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     }
                     this.columnInfo = Column.Lock;
                     double _dblTotal = 0;
-                    if( this.calcColumn.Caption  == "Chi phí nhập khẩu" )
+                    if( this.totalColumn.Caption  == "Chi phí nhập khẩu" )
                     {
                         // Same import-cost rule as the quantity branch: the exchange rate is
                         // applied and midpoints round away from zero.
@@ -312,7 +312,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     this.columnInfo = Column.None;
                                     return;
                                 }
-                                this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                 // Example with a rate of 0.1: a price of 110 with tax gives a unit
@@ -352,7 +352,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         // by the user is kept as typed; the unit price and the total are rewritten.
                         dblUnitPrice = nPrice / (1 + GetTaxRate(vatRateBox.Text));
                         double dblLineTotal = 0;
-                        if (this.calcColumn.Caption == "Chi phí nhập khẩu")
+                        if (this.totalColumn.Caption == "Chi phí nhập khẩu")
                         {
                             dblLineTotal = Math.Round(dblUnitPrice * Convert.ToDouble( nQty) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
                         }
@@ -372,7 +372,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     RenumberLines();
                     return;
                 // Editing the total derives the unit price from it. An empty or "E" code turns the
-                // row into an import-cost ("I") row with ID zero, written through quantityColumn,
+                // row into an import-cost ("I") row with ID zero, written through productIdColumn,
                 // and the typed total is kept.
                 case Column.Total:
                 {
@@ -385,7 +385,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         case "":
                             // This sets Quantity to 0, so the unit-price derivation below is
                             // skipped for rows converted here.
-                            this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, "I");
+                            this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, "I");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], DEFAULT.PRODUCT.NAME);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], string.Empty);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], 0);
@@ -396,7 +396,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                             this.bandedGridView.UpdateCurrentRow();
                             break;
                         case "E":
-                            this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, "I");
+                            this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, "I");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], string.Empty);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], 0);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], 0);
@@ -413,7 +413,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     // price.
                     if (e.Value != null && dblQuantity != 0)
                     {
-                        if (this.calcColumn.Caption == "Chi phí nhập khẩu")
+                        if (this.totalColumn.Caption == "Chi phí nhập khẩu")
                         {
                             // Example: a total of 690000 with a rate of 23000 and quantity 3 gives
                             // a unit price of 10, in the foreign currency.

@@ -28,7 +28,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
             this.historyButton = new DevExpress.XtraEditors.SimpleButton();
             this.selectButton = new DevExpress.XtraEditors.SimpleButton();
-            this.taxIdControl2 = new TaxIdControl();
+            this.customerTaxIdControl = new TaxIdControl();
             this.printButton = new DevExpress.XtraEditors.SimpleButton();
             this.exportButton = new DevExpress.XtraEditors.SimpleButton();
             this.closeButton = new DevExpress.XtraEditors.SimpleButton();
@@ -41,8 +41,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.historyDateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.historyNumberColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.historyAmountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.historyStatusColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyCreatedColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyTotalColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryHistoryLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.historyLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.managerEdit = new DevExpress.XtraEditors.TextEdit();
@@ -62,23 +62,23 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.invoiceDetailsDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceDetails();
             this.bandedGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
             this.detailBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.itemCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.itemNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.unitColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.invoiceNumberColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.invoiceSymbolColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineNumberColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryQuantityEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.quantityColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.repositoryCustomerLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
-            this.historyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.productIdColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryProductIdLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.productLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productsDataSet = new Perfect.Sale.Invoice.DS.dsProducts();
-            this.customerGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.productLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.productNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryNoteEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.amountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.discountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.priceColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.discountColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.unitNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.quantityColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.unitPriceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.amountBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.calcColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.totalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryAmountEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
             this.repositoryProductLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.searchButton = new DevExpress.XtraEditors.SimpleButton();
@@ -96,7 +96,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.customerNameEdit = new DevExpress.XtraEditors.TextEdit();
             this.customerIdEdit = new DevExpress.XtraEditors.TextEdit();
             this.companyLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
-            this.currencyListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.customerLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.customersDataSet = new Perfect.Sale.Invoice.DS.dsCustomers();
             this.customerLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -212,10 +212,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductIdLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).BeginInit();
@@ -234,7 +234,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).BeginInit();
@@ -302,7 +302,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.Controls.Add(this.reportButton);
             this.layoutControl.Controls.Add(this.historyButton);
             this.layoutControl.Controls.Add(this.selectButton);
-            this.layoutControl.Controls.Add(this.taxIdControl2);
+            this.layoutControl.Controls.Add(this.customerTaxIdControl);
             this.layoutControl.Controls.Add(this.printButton);
             this.layoutControl.Controls.Add(this.exportButton);
             this.layoutControl.Controls.Add(this.closeButton);
@@ -390,13 +390,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.selectButton.Text = StringDecoder.ci(1157251468);
             this.selectButton.Click += new System.EventHandler(this.OnPageSetupClick);
             // 
-            // taxIdControl2
+            // customerTaxIdControl
             // 
-            this.taxIdControl2.Location = new System.Drawing.Point(81, 148);
-            this.taxIdControl2.Name = StringDecoder.ci(1157251513);
-            this.taxIdControl2.Size = new System.Drawing.Size(416, 22);
-            this.taxIdControl2.TabIndex = 41;
-            this.taxIdControl2.TaxID = string.Empty;
+            this.customerTaxIdControl.Location = new System.Drawing.Point(81, 148);
+            this.customerTaxIdControl.Name = StringDecoder.ci(1157251513);
+            this.customerTaxIdControl.Size = new System.Drawing.Size(416, 22);
+            this.customerTaxIdControl.TabIndex = 41;
+            this.customerTaxIdControl.TaxID = string.Empty;
             // 
             // printButton
             // 
@@ -500,8 +500,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.historyDateColumn,
             this.historyNumberColumn,
-            this.historyAmountColumn,
-            this.historyStatusColumn});
+            this.historyCreatedColumn,
+            this.historyTotalColumn});
             this.historyGridView.GridControl = this.historyGrid;
             this.historyGridView.Name = StringDecoder.ci(1157251256);
             this.historyGridView.OptionsLayout.StoreAllOptions = true;
@@ -534,28 +534,28 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyNumberColumn.Visible = true;
             this.historyNumberColumn.VisibleIndex = 0;
             // 
-            // historyAmountColumn
+            // historyCreatedColumn
             // 
-            this.historyAmountColumn.Caption = StringDecoder.ci(1157251947);
-            this.historyAmountColumn.DisplayFormat.FormatString = StringDecoder.ci(1157251856);
-            this.historyAmountColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.historyAmountColumn.FieldName = StringDecoder.ci(1157251841);
-            this.historyAmountColumn.Name = StringDecoder.ci(1157251891);
-            this.historyAmountColumn.Visible = true;
-            this.historyAmountColumn.VisibleIndex = 1;
-            this.historyAmountColumn.Width = 84;
+            this.historyCreatedColumn.Caption = StringDecoder.ci(1157251947);
+            this.historyCreatedColumn.DisplayFormat.FormatString = StringDecoder.ci(1157251856);
+            this.historyCreatedColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.historyCreatedColumn.FieldName = StringDecoder.ci(1157251841);
+            this.historyCreatedColumn.Name = StringDecoder.ci(1157251891);
+            this.historyCreatedColumn.Visible = true;
+            this.historyCreatedColumn.VisibleIndex = 1;
+            this.historyCreatedColumn.Width = 84;
             // 
-            // historyStatusColumn
+            // historyTotalColumn
             // 
-            this.historyStatusColumn.Caption = StringDecoder.ci(1157251872);
-            this.historyStatusColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252041);
-            this.historyStatusColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.historyStatusColumn.FieldName = StringDecoder.ci(1157267267);
-            this.historyStatusColumn.Name = StringDecoder.ci(1157252078);
-            this.historyStatusColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.historyStatusColumn.Visible = true;
-            this.historyStatusColumn.VisibleIndex = 2;
-            this.historyStatusColumn.Width = 93;
+            this.historyTotalColumn.Caption = StringDecoder.ci(1157251872);
+            this.historyTotalColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252041);
+            this.historyTotalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.historyTotalColumn.FieldName = StringDecoder.ci(1157267267);
+            this.historyTotalColumn.Name = StringDecoder.ci(1157252078);
+            this.historyTotalColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.historyTotalColumn.Visible = true;
+            this.historyTotalColumn.VisibleIndex = 2;
+            this.historyTotalColumn.Width = 93;
             // 
             // repositoryHistoryLookUp
             // 
@@ -705,7 +705,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.repositoryQuantityEdit,
             this.repositoryProductLookUp,
             this.repositoryAmountEdit,
-            this.repositoryCustomerLookUp,
+            this.repositoryProductIdLookUp,
             this.repositoryNoteEdit});
             this.detailGrid.Size = new System.Drawing.Size(737, 372);
             this.detailGrid.TabIndex = 21;
@@ -731,16 +731,16 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.detailBand,
             this.amountBand});
             this.bandedGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
-            this.itemCodeColumn,
-            this.itemNameColumn,
-            this.unitColumn,
+            this.invoiceNumberColumn,
+            this.invoiceSymbolColumn,
+            this.lineNumberColumn,
+            this.productIdColumn,
+            this.productNameColumn,
+            this.unitNameColumn,
             this.quantityColumn,
+            this.unitPriceColumn,
             this.priceColumn,
-            this.amountColumn,
-            this.discountColumn,
-            this.priceColumn2,
-            this.discountColumn2,
-            this.calcColumn});
+            this.totalColumn});
             this.bandedGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             this.bandedGridView.GridControl = this.detailGrid;
             this.bandedGridView.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
@@ -780,45 +780,45 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.detailBand.AppearanceHeader.Options.UseTextOptions = true;
             this.detailBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.detailBand.Caption = StringDecoder.ci(1157252379);
-            this.detailBand.Columns.Add(this.itemCodeColumn);
-            this.detailBand.Columns.Add(this.itemNameColumn);
-            this.detailBand.Columns.Add(this.unitColumn);
+            this.detailBand.Columns.Add(this.invoiceNumberColumn);
+            this.detailBand.Columns.Add(this.invoiceSymbolColumn);
+            this.detailBand.Columns.Add(this.lineNumberColumn);
+            this.detailBand.Columns.Add(this.productIdColumn);
+            this.detailBand.Columns.Add(this.productNameColumn);
+            this.detailBand.Columns.Add(this.unitNameColumn);
             this.detailBand.Columns.Add(this.quantityColumn);
+            this.detailBand.Columns.Add(this.unitPriceColumn);
             this.detailBand.Columns.Add(this.priceColumn);
-            this.detailBand.Columns.Add(this.amountColumn);
-            this.detailBand.Columns.Add(this.discountColumn);
-            this.detailBand.Columns.Add(this.priceColumn2);
-            this.detailBand.Columns.Add(this.discountColumn2);
             this.detailBand.Name = StringDecoder.ci(1157252574);
             this.detailBand.Width = 464;
             // 
-            // itemCodeColumn
+            // invoiceNumberColumn
             // 
-            this.itemCodeColumn.FieldName = StringDecoder.ci(1157266575);
-            this.itemCodeColumn.Name = StringDecoder.ci(1157252558);
+            this.invoiceNumberColumn.FieldName = StringDecoder.ci(1157266575);
+            this.invoiceNumberColumn.Name = StringDecoder.ci(1157252558);
             // 
-            // itemNameColumn
+            // invoiceSymbolColumn
             // 
-            this.itemNameColumn.FieldName = StringDecoder.ci(1157266560);
-            this.itemNameColumn.Name = StringDecoder.ci(1157252606);
+            this.invoiceSymbolColumn.FieldName = StringDecoder.ci(1157266560);
+            this.invoiceSymbolColumn.Name = StringDecoder.ci(1157252606);
             // 
-            // unitColumn
+            // lineNumberColumn
             // 
-            this.unitColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.unitColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.unitColumn.ColumnEdit = this.repositoryQuantityEdit;
-            this.unitColumn.FieldName = StringDecoder.ci(1157252590);
-            this.unitColumn.Name = StringDecoder.ci(1157252580);
-            this.unitColumn.OptionsColumn.AllowEdit = false;
-            this.unitColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.AllowMove = false;
-            this.unitColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.FixedWidth = true;
-            this.unitColumn.OptionsColumn.ReadOnly = true;
-            this.unitColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.unitColumn.OptionsFilter.AllowAutoFilter = false;
-            this.unitColumn.OptionsFilter.AllowFilter = false;
+            this.lineNumberColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineNumberColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineNumberColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.lineNumberColumn.FieldName = StringDecoder.ci(1157252590);
+            this.lineNumberColumn.Name = StringDecoder.ci(1157252580);
+            this.lineNumberColumn.OptionsColumn.AllowEdit = false;
+            this.lineNumberColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.AllowMove = false;
+            this.lineNumberColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.FixedWidth = true;
+            this.lineNumberColumn.OptionsColumn.ReadOnly = true;
+            this.lineNumberColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.lineNumberColumn.OptionsFilter.AllowAutoFilter = false;
+            this.lineNumberColumn.OptionsFilter.AllowFilter = false;
             // 
             // repositoryQuantityEdit
             // 
@@ -832,14 +832,111 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.repositoryQuantityEdit.Name = StringDecoder.ci(1157252482);
             this.repositoryQuantityEdit.ShowCloseButton = true;
             // 
+            // productIdColumn
+            // 
+            this.productIdColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.productIdColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.productIdColumn.Caption = StringDecoder.ci(1157252534);
+            this.productIdColumn.ColumnEdit = this.repositoryProductIdLookUp;
+            this.productIdColumn.FieldName = StringDecoder.ci(1157263690);
+            this.productIdColumn.Name = StringDecoder.ci(1157252527);
+            this.productIdColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.AllowMove = false;
+            this.productIdColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.FixedWidth = true;
+            this.productIdColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.productIdColumn.OptionsFilter.AllowAutoFilter = false;
+            this.productIdColumn.OptionsFilter.AllowFilter = false;
+            this.productIdColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.productIdColumn.Visible = true;
+            // 
+            // repositoryProductIdLookUp
+            // 
+            this.repositoryProductIdLookUp.AutoComplete = false;
+            this.repositoryProductIdLookUp.AutoHeight = false;
+            this.repositoryProductIdLookUp.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+            this.repositoryProductIdLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryProductIdLookUp.DataSource = this.productLookUpBindingSource;
+            this.repositoryProductIdLookUp.DisplayMember = StringDecoder.ci(1157263690);
+            this.repositoryProductIdLookUp.Name = StringDecoder.ci(1157252186);
+            this.repositoryProductIdLookUp.NullText = StringDecoder.ci(1157252171);
+            this.repositoryProductIdLookUp.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
+            this.repositoryProductIdLookUp.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.repositoryProductIdLookUp.ValidateOnEnterKey = true;
+            this.repositoryProductIdLookUp.ValueMember = StringDecoder.ci(1157263690);
+            this.repositoryProductIdLookUp.View = this.productLookUpView;
+            // 
+            // productLookUpBindingSource
+            // 
+            this.productLookUpBindingSource.DataMember = StringDecoder.ci(1157252218);
+            this.productLookUpBindingSource.DataSource = this.productsDataSet;
+            // 
+            // productsDataSet
+            // 
+            this.productsDataSet.DataSetName = StringDecoder.ci(1157252202);
+            this.productsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // productLookUpView
+            // 
+            this.productLookUpView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.productLookUpView.Name = StringDecoder.ci(1157252123);
+            this.productLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.productLookUpView.OptionsView.ShowAutoFilterRow = true;
+            this.productLookUpView.OptionsView.ShowGroupPanel = false;
+            // 
+            // productNameColumn
+            // 
+            this.productNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.productNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.productNameColumn.Caption = StringDecoder.ci(1157252102);
+            this.productNameColumn.ColumnEdit = this.repositoryNoteEdit;
+            this.productNameColumn.FieldName = StringDecoder.ci(1157263738);
+            this.productNameColumn.Name = StringDecoder.ci(1157252153);
+            this.productNameColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.AllowMove = false;
+            this.productNameColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.FixedWidth = true;
+            this.productNameColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.productNameColumn.OptionsFilter.AllowAutoFilter = false;
+            this.productNameColumn.OptionsFilter.AllowFilter = false;
+            this.productNameColumn.Visible = true;
+            this.productNameColumn.Width = 77;
+            // 
+            // repositoryNoteEdit
+            // 
+            this.repositoryNoteEdit.AutoHeight = false;
+            this.repositoryNoteEdit.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.repositoryNoteEdit.Name = StringDecoder.ci(1157252130);
+            // 
+            // unitNameColumn
+            // 
+            this.unitNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitNameColumn.Caption = StringDecoder.ci(1157252308);
+            this.unitNameColumn.FieldName = StringDecoder.ci(1157263720);
+            this.unitNameColumn.Name = StringDecoder.ci(1157252291);
+            this.unitNameColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.AllowMove = false;
+            this.unitNameColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.FixedWidth = true;
+            this.unitNameColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.unitNameColumn.OptionsFilter.AllowAutoFilter = false;
+            this.unitNameColumn.OptionsFilter.AllowFilter = false;
+            this.unitNameColumn.Visible = true;
+            this.unitNameColumn.Width = 77;
+            // 
             // quantityColumn
             // 
             this.quantityColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.quantityColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.quantityColumn.Caption = StringDecoder.ci(1157252534);
-            this.quantityColumn.ColumnEdit = this.repositoryCustomerLookUp;
-            this.quantityColumn.FieldName = StringDecoder.ci(1157263690);
-            this.quantityColumn.Name = StringDecoder.ci(1157252527);
+            this.quantityColumn.Caption = StringDecoder.ci(1157252337);
+            this.quantityColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.quantityColumn.FieldName = StringDecoder.ci(1157263643);
+            this.quantityColumn.Name = StringDecoder.ci(1157252248);
             this.quantityColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.quantityColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.quantityColumn.OptionsColumn.AllowMove = false;
@@ -848,52 +945,36 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.quantityColumn.OptionsColumn.ShowInCustomizationForm = false;
             this.quantityColumn.OptionsFilter.AllowAutoFilter = false;
             this.quantityColumn.OptionsFilter.AllowFilter = false;
-            this.quantityColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.quantityColumn.Visible = true;
+            this.quantityColumn.Width = 77;
             // 
-            // repositoryCustomerLookUp
+            // unitPriceColumn
             // 
-            this.repositoryCustomerLookUp.AutoComplete = false;
-            this.repositoryCustomerLookUp.AutoHeight = false;
-            this.repositoryCustomerLookUp.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-            this.repositoryCustomerLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.repositoryCustomerLookUp.DataSource = this.historyBindingSource;
-            this.repositoryCustomerLookUp.DisplayMember = StringDecoder.ci(1157263690);
-            this.repositoryCustomerLookUp.Name = StringDecoder.ci(1157252186);
-            this.repositoryCustomerLookUp.NullText = StringDecoder.ci(1157252171);
-            this.repositoryCustomerLookUp.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
-            this.repositoryCustomerLookUp.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.repositoryCustomerLookUp.ValidateOnEnterKey = true;
-            this.repositoryCustomerLookUp.ValueMember = StringDecoder.ci(1157263690);
-            this.repositoryCustomerLookUp.View = this.customerGridView;
-            // 
-            // historyBindingSource
-            // 
-            this.historyBindingSource.DataMember = StringDecoder.ci(1157252218);
-            this.historyBindingSource.DataSource = this.productsDataSet;
-            // 
-            // productsDataSet
-            // 
-            this.productsDataSet.DataSetName = StringDecoder.ci(1157252202);
-            this.productsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // customerGridView
-            // 
-            this.customerGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
-            this.customerGridView.Name = StringDecoder.ci(1157252123);
-            this.customerGridView.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.customerGridView.OptionsView.ShowAutoFilterRow = true;
-            this.customerGridView.OptionsView.ShowGroupPanel = false;
+            this.unitPriceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitPriceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitPriceColumn.Caption = StringDecoder.ci(1157252230);
+            this.unitPriceColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.unitPriceColumn.FieldName = StringDecoder.ci(1157263678);
+            this.unitPriceColumn.Name = StringDecoder.ci(1157252275);
+            this.unitPriceColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.AllowMove = false;
+            this.unitPriceColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.FixedWidth = true;
+            this.unitPriceColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.unitPriceColumn.OptionsFilter.AllowAutoFilter = false;
+            this.unitPriceColumn.OptionsFilter.AllowFilter = false;
+            this.unitPriceColumn.Visible = true;
+            this.unitPriceColumn.Width = 77;
             // 
             // priceColumn
             // 
             this.priceColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.priceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.priceColumn.Caption = StringDecoder.ci(1157252102);
-            this.priceColumn.ColumnEdit = this.repositoryNoteEdit;
-            this.priceColumn.FieldName = StringDecoder.ci(1157263738);
-            this.priceColumn.Name = StringDecoder.ci(1157252153);
+            this.priceColumn.Caption = StringDecoder.ci(1157252958);
+            this.priceColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.priceColumn.FieldName = StringDecoder.ci(1157263626);
+            this.priceColumn.Name = StringDecoder.ci(1157252933);
             this.priceColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.priceColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.priceColumn.OptionsColumn.AllowMove = false;
@@ -903,115 +984,34 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.priceColumn.OptionsFilter.AllowAutoFilter = false;
             this.priceColumn.OptionsFilter.AllowFilter = false;
             this.priceColumn.Visible = true;
-            this.priceColumn.Width = 77;
-            // 
-            // repositoryNoteEdit
-            // 
-            this.repositoryNoteEdit.AutoHeight = false;
-            this.repositoryNoteEdit.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
-            this.repositoryNoteEdit.Name = StringDecoder.ci(1157252130);
-            // 
-            // amountColumn
-            // 
-            this.amountColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.amountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.amountColumn.Caption = StringDecoder.ci(1157252308);
-            this.amountColumn.FieldName = StringDecoder.ci(1157263720);
-            this.amountColumn.Name = StringDecoder.ci(1157252291);
-            this.amountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.AllowMove = false;
-            this.amountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.FixedWidth = true;
-            this.amountColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.amountColumn.OptionsFilter.AllowAutoFilter = false;
-            this.amountColumn.OptionsFilter.AllowFilter = false;
-            this.amountColumn.Visible = true;
-            this.amountColumn.Width = 77;
-            // 
-            // discountColumn
-            // 
-            this.discountColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.discountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.discountColumn.Caption = StringDecoder.ci(1157252337);
-            this.discountColumn.ColumnEdit = this.repositoryQuantityEdit;
-            this.discountColumn.FieldName = StringDecoder.ci(1157263643);
-            this.discountColumn.Name = StringDecoder.ci(1157252248);
-            this.discountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.AllowMove = false;
-            this.discountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.FixedWidth = true;
-            this.discountColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.discountColumn.OptionsFilter.AllowAutoFilter = false;
-            this.discountColumn.OptionsFilter.AllowFilter = false;
-            this.discountColumn.Visible = true;
-            this.discountColumn.Width = 77;
-            // 
-            // priceColumn2
-            // 
-            this.priceColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.priceColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.priceColumn2.Caption = StringDecoder.ci(1157252230);
-            this.priceColumn2.ColumnEdit = this.repositoryQuantityEdit;
-            this.priceColumn2.FieldName = StringDecoder.ci(1157263678);
-            this.priceColumn2.Name = StringDecoder.ci(1157252275);
-            this.priceColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.AllowMove = false;
-            this.priceColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.FixedWidth = true;
-            this.priceColumn2.OptionsColumn.ShowInCustomizationForm = false;
-            this.priceColumn2.OptionsFilter.AllowAutoFilter = false;
-            this.priceColumn2.OptionsFilter.AllowFilter = false;
-            this.priceColumn2.Visible = true;
-            this.priceColumn2.Width = 77;
-            // 
-            // discountColumn2
-            // 
-            this.discountColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.discountColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.discountColumn2.Caption = StringDecoder.ci(1157252958);
-            this.discountColumn2.ColumnEdit = this.repositoryQuantityEdit;
-            this.discountColumn2.FieldName = StringDecoder.ci(1157263626);
-            this.discountColumn2.Name = StringDecoder.ci(1157252933);
-            this.discountColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.AllowMove = false;
-            this.discountColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.FixedWidth = true;
-            this.discountColumn2.OptionsColumn.ShowInCustomizationForm = false;
-            this.discountColumn2.OptionsFilter.AllowAutoFilter = false;
-            this.discountColumn2.OptionsFilter.AllowFilter = false;
-            this.discountColumn2.Visible = true;
-            this.discountColumn2.Width = 81;
+            this.priceColumn.Width = 81;
             // 
             // amountBand
             // 
             this.amountBand.AppearanceHeader.Options.UseTextOptions = true;
             this.amountBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.amountBand.Caption = StringDecoder.ci(1157252980);
-            this.amountBand.Columns.Add(this.calcColumn);
+            this.amountBand.Columns.Add(this.totalColumn);
             this.amountBand.Name = StringDecoder.ci(1157252891);
             this.amountBand.Width = 75;
             // 
-            // calcColumn
+            // totalColumn
             // 
-            this.calcColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.calcColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.calcColumn.Caption = StringDecoder.ci(1157251620);
-            this.calcColumn.ColumnEdit = this.repositoryAmountEdit;
-            this.calcColumn.FieldName = StringDecoder.ci(1157267267);
-            this.calcColumn.Name = StringDecoder.ci(1157252875);
-            this.calcColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.AllowMove = false;
-            this.calcColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.FixedWidth = true;
-            this.calcColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.calcColumn.OptionsFilter.AllowAutoFilter = false;
-            this.calcColumn.OptionsFilter.AllowFilter = false;
-            this.calcColumn.Visible = true;
+            this.totalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.totalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.totalColumn.Caption = StringDecoder.ci(1157251620);
+            this.totalColumn.ColumnEdit = this.repositoryAmountEdit;
+            this.totalColumn.FieldName = StringDecoder.ci(1157267267);
+            this.totalColumn.Name = StringDecoder.ci(1157252875);
+            this.totalColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.AllowMove = false;
+            this.totalColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.FixedWidth = true;
+            this.totalColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.totalColumn.OptionsFilter.AllowAutoFilter = false;
+            this.totalColumn.OptionsFilter.AllowFilter = false;
+            this.totalColumn.Visible = true;
             // 
             // repositoryAmountEdit
             // 
@@ -1199,7 +1199,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.companyLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, string.Empty, -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject(StringDecoder.ci(1157252774)))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, string.Empty, null, null, true)});
-            this.companyLookUp.Properties.DataSource = this.currencyListBindingSource;
+            this.companyLookUp.Properties.DataSource = this.customerLookUpBindingSource;
             this.companyLookUp.Properties.DisplayMember = StringDecoder.ci(1157267210);
             this.companyLookUp.Properties.NullText = string.Empty;
             this.companyLookUp.Properties.PopupSizeable = false;
@@ -1213,10 +1213,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.companyLookUp.TabStop = false;
             this.companyLookUp.EditValueChanged += new System.EventHandler(this.OnCustomerChanged);
             // 
-            // currencyListBindingSource
+            // customerLookUpBindingSource
             // 
-            this.currencyListBindingSource.DataMember = StringDecoder.ci(1157249395);
-            this.currencyListBindingSource.DataSource = this.customersDataSet;
+            this.customerLookUpBindingSource.DataMember = StringDecoder.ci(1157249395);
+            this.customerLookUpBindingSource.DataSource = this.customersDataSet;
             // 
             // customersDataSet
             // 
@@ -1749,7 +1749,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxControlItem
             // 
-            this.taxControlItem.Control = this.taxIdControl2;
+            this.taxControlItem.Control = this.customerTaxIdControl;
             this.taxControlItem.CustomizationFormText = StringDecoder.ci(1157250914);
             this.taxControlItem.Location = new System.Drawing.Point(0, 96);
             this.taxControlItem.Name = StringDecoder.ci(1157266405);
@@ -2138,10 +2138,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductIdLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).EndInit();
@@ -2160,7 +2160,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).EndInit();

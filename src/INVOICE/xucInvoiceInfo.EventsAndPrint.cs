@@ -131,24 +131,24 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 this.columnInfo = Column.Lock;
 
-                if (bandedGridView.FocusedColumn == discountColumn)
+                if (bandedGridView.FocusedColumn == quantityColumn)
                 {
                     bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["amt"], 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == discountColumn2)
+                else if (bandedGridView.FocusedColumn == priceColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(discountColumn2, 0);
+                    bandedGridView.SetFocusedRowCellValue(priceColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == priceColumn2)
+                else if (bandedGridView.FocusedColumn == unitPriceColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(priceColumn2, 0);
+                    bandedGridView.SetFocusedRowCellValue(unitPriceColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == calcColumn)
+                else if (bandedGridView.FocusedColumn == totalColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(calcColumn, 0);
+                    bandedGridView.SetFocusedRowCellValue(totalColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
                 else
@@ -278,7 +278,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 vatRateBox.SelectedIndex, subtotalEdit.Text, vatAmountEdit.Text,
                 grandTotalEdit.Text, totalInWordsEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
                 managerEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,
-                addressEdit.Text, accountEdit.Text, taxIdControl2.TaxID, titleTextEdit.Text, printRemarkText.Text, StringDecoder.ci(1157247797),
+                addressEdit.Text, accountEdit.Text, customerTaxIdControl.TaxID, titleTextEdit.Text, printRemarkText.Text, StringDecoder.ci(1157247797),
                 StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), string.Empty, string.Empty, currencyLookUp.Text, exchangeRateEdit.Text);
 
             dsInvoiceDetails.tbInvoiceDetailDataTable table = new dsInvoiceDetails.tbInvoiceDetailDataTable();

@@ -190,7 +190,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerNameEdit.Text = customer.CustomerName;
             addressEdit.Text = customer.Address;
             accountEdit.Text = customer.Account;
-            taxIdControl2.TaxID = customer.TaxID;
+            customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
             ConnectionManager dt = new ConnectionManager();
@@ -256,7 +256,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerNameEdit.Text = customer.CustomerName;
             addressEdit.Text = customer.Address;
             accountEdit.Text = customer.Account;
-            taxIdControl2.TaxID = customer.TaxID;
+            customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
             ConnectionManager dt = new ConnectionManager();
@@ -378,14 +378,14 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             // AddField appends columns each time, so calling Reload more than once adds duplicate
             // product columns.
-            GridColumn colProductID = repositoryCustomerLookUp.View.Columns.AddField(Resources.violationID);
+            GridColumn colProductID = repositoryProductIdLookUp.View.Columns.AddField(Resources.violationID);
             colProductID.VisibleIndex = 0;
             colProductID.Width = 80;
             colProductID.Caption = Resources.columnPro;
             colProductID.OptionsColumn.FixedWidth = true;
             colProductID.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
 
-            GridColumn colProductName = repositoryCustomerLookUp.View.Columns.AddField(Resources.employeeId);
+            GridColumn colProductName = repositoryProductIdLookUp.View.Columns.AddField(Resources.employeeId);
             colProductName.VisibleIndex = 1;
             colProductName.Caption = Resources.fields7;
             colProductName.OptionsColumn.FixedWidth = true;
@@ -670,14 +670,14 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID1)
             {
                 invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
-                    , taxIdControl2.TaxID, productNameEdit.Text, paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
+                    , customerTaxIdControl.TaxID, productNameEdit.Text, paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
                     , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
                     , SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
             else
             {
                 invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
-                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, taxIdControl2.TaxID, productNameEdit.Text
+                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, customerTaxIdControl.TaxID, productNameEdit.Text
                     , paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
                     , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value)
                     , Convert.ToDouble(grandTotalEdit.Value)
@@ -747,7 +747,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                 // The base currency (fields24) is converted by the exchange rate,
                                 // e.g. 2 × 50 × 1 = 100; other currencies store quantity times
                                 // price unchanged.
-                                if (calcColumn.Caption == Resources.fields24)
+                                if (totalColumn.Caption == Resources.fields24)
                                 {
                                     dt.Rows[i][Resources.fields23] = quan * price * Convert.ToDouble(exchangeRateEdit.Value);
                                 }
@@ -786,7 +786,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (currencyLookUp.Text == Resources.fields24)
             {
                 localCurrencyBox.EditValue = Resources.fields24;
-                calcColumn.Caption = Resources.fields24;
+                totalColumn.Caption = Resources.fields24;
                 localCurrencyBox.Enabled = false;
                 // The base currency is forced to rate 1 and locked, overriding the value loaded
                 // just above.
@@ -801,7 +801,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 cur.Get(currencyLookUp.Text);
                 exchangeRateEdit.Value = Convert.ToDecimal(cur.Exchange);
                 exchangeRateEdit.Enabled = true;
-                calcColumn.Caption = currencyLookUp.Text;
+                totalColumn.Caption = currencyLookUp.Text;
                 localCurrencyBox.Enabled = true;
                 localCurrencyBox.EditValue = currencyLookUp.Text;
             }

@@ -71,7 +71,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			// The rounding depends on the column caption and the local-currency text: the first
 			// branch rounds to whole units, the second converts by the exchange rate and then
 			// rounds to whole units, and the last rounds to two decimals.
-			if (calcColumn.Caption == StringDecoder.ci(1157251620))
+			if (totalColumn.Caption == StringDecoder.ci(1157251620))
 			{
 				baseTotal = Math.Round(baseTotal, 0, MidpointRounding.AwayFromZero);
 				this.UpdateRowTenRemark(0, false);
@@ -199,7 +199,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			{
 				if (bSet)
 				{
-					if (calcColumn.Caption != StringDecoder.ci(1157251620))
+					if (totalColumn.Caption != StringDecoder.ci(1157251620))
 					{
 						if (invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263690)].ToString() == StringDecoder.ci(1157247660) | invoiceDetailsDataSet.tbInvoiceDetail.Rows[10][StringDecoder.ci(1157263690)].ToString() == string.Empty)
 						{
@@ -342,7 +342,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					companyLookUp.Text = tbCustomer.Company;
 					addressEdit.Text = tbCustomer.Address;
 					accountEdit.Text = tbCustomer.Account;
-					taxIdControl2.TaxID = tbCustomer.TaxID;
+					customerTaxIdControl.TaxID = tbCustomer.TaxID;
 				}
 			}
 		}
@@ -359,7 +359,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					companyLookUp.Text = tbCustomer.Company;
 					addressEdit.Text = tbCustomer.Address;
 					accountEdit.Text = tbCustomer.Account;
-					taxIdControl2.TaxID = tbCustomer.TaxID;
+					customerTaxIdControl.TaxID = tbCustomer.TaxID;
 				}
 			}
 		}
