@@ -266,7 +266,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Assert.Equal(10L, Scalar("select count(*) from tbInvoiceDetails where Number = @v", number));
                 Assert.False(Get<SimpleButton>("saveButton").Enabled);
 
-                Click("cancelButton");   // a new invoice, given the saved number again
+                Click("addButton");   // a new invoice, given the saved number again
                 Get<TextEdit>("numberEdit").Text = number;
                 Click("saveButton");
                 Assert.Equal(Resources.stringExist, dialogs.Seen.Last());
@@ -277,7 +277,7 @@ namespace Perfect.Sale.Invoice.Tests {
         public void J9_ViewsAListedInvoiceSavesItInPlaceAndDeletingOneFailsOnAHiddenName() {
             using (Dialogs dialogs = new Dialogs()) {
                 SaveInvoice(dialogs);
-                Click("cancelButton");
+                Click("addButton");
                 dialogs.Answer = DialogResult.No;   // keeps the typed number: no switch to a new invoice at a cell edit
                 string number = SaveInvoice(dialogs);
                 // The list shown sorted by number puts the newer invoice after the older one, unlike its table.
@@ -296,7 +296,7 @@ namespace Perfect.Sale.Invoice.Tests {
 
                 // The list is read through a hidden column name that the list's table does not hold.
                 dialogs.Answer = DialogResult.Yes;
-                Assert.Throws<ArgumentException>(() => Click("reportButton"));
+                Assert.Throws<ArgumentException>(() => Click("deleteButton"));
             }
         }
 
@@ -304,7 +304,7 @@ namespace Perfect.Sale.Invoice.Tests {
         public void J10_NewInvoiceTakesTheNextNumberAndBlankLines() {
             Get<TextEdit>("numberEdit").Text = "0000123";
             Line(0, "T9P1", 15000);
-            Click("cancelButton");
+            Click("addButton");
             Assert.Equal("0000124", Get<TextEdit>("numberEdit").Text);
             Assert.Equal(10, Lines.Rows.Count);
             Assert.All(Lines.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r[StringDecoder.ci(1157263690)]));
@@ -318,7 +318,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Line(0, "T9P1", 15000);
                 Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The invoice row takes the hidden string ci(1157247797) as its Discount, a number column.
-                Assert.Throws<ArgumentException>(() => Click("closeButton"));
+                Assert.Throws<ArgumentException>(() => Click("previewButton"));
                 Assert.Equal(new[] { StringDecoder.ci(1157245781) }, dialogs.Seen);
             }
         }
@@ -330,7 +330,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Line(0, "T9P1", 15000);
                 Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The counter file is named by the hidden string ci(1157245022), which no file bears.
-                Assert.Throws<FileNotFoundException>(() => Click("searchButton"));
+                Assert.Throws<FileNotFoundException>(() => Click("printListButton"));
                 Assert.Equal(new[] { "Form" }, dialogs.Seen);
             }
         }
@@ -346,7 +346,7 @@ namespace Perfect.Sale.Invoice.Tests {
                         ((NumericUpDown)f.GetType().GetField("topMarginEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 33;
                         ((Button)f.GetType().GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
                     };
-                    Click("selectButton");
+                    Click("pageSetupButton");
                     Assert.Equal(new[] { "xfmPageSetup" }, dialogs.Seen);
                 }
                 Assert.Equal(new[] { 55, 20, 33 }, Margins());

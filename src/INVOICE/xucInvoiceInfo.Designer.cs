@@ -24,17 +24,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(xucInvoiceInfo));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.reportButton = new DevExpress.XtraEditors.SimpleButton();
+            this.deleteButton = new DevExpress.XtraEditors.SimpleButton();
             this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
             this.historyButton = new DevExpress.XtraEditors.SimpleButton();
-            this.selectButton = new DevExpress.XtraEditors.SimpleButton();
+            this.pageSetupButton = new DevExpress.XtraEditors.SimpleButton();
             this.customerTaxIdControl = new TaxIdControl();
+            this.refreshLookupsButton = new DevExpress.XtraEditors.SimpleButton();
             this.printButton = new DevExpress.XtraEditors.SimpleButton();
-            this.exportButton = new DevExpress.XtraEditors.SimpleButton();
-            this.closeButton = new DevExpress.XtraEditors.SimpleButton();
-            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
+            this.previewButton = new DevExpress.XtraEditors.SimpleButton();
+            this.endEditButton = new DevExpress.XtraEditors.SimpleButton();
             this.saveButton = new DevExpress.XtraEditors.SimpleButton();
-            this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
+            this.addButton = new DevExpress.XtraEditors.SimpleButton();
             this.historyGrid = new DevExpress.XtraGrid.GridControl();
             this.historyGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.invoiceHistoryDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceHistory();
@@ -81,7 +81,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.totalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryAmountEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
             this.repositoryProductLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
-            this.searchButton = new DevExpress.XtraEditors.SimpleButton();
+            this.printListButton = new DevExpress.XtraEditors.SimpleButton();
             this.invoiceNumberEdit = new DevExpress.XtraEditors.TextEdit();
             this.referenceEdit = new DevExpress.XtraEditors.TextEdit();
             this.exchangeRateEdit = new DevExpress.XtraEditors.CalcEdit();
@@ -299,16 +299,16 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // layoutControl
             // 
-            this.layoutControl.Controls.Add(this.reportButton);
+            this.layoutControl.Controls.Add(this.deleteButton);
             this.layoutControl.Controls.Add(this.historyButton);
-            this.layoutControl.Controls.Add(this.selectButton);
+            this.layoutControl.Controls.Add(this.pageSetupButton);
             this.layoutControl.Controls.Add(this.customerTaxIdControl);
+            this.layoutControl.Controls.Add(this.refreshLookupsButton);
             this.layoutControl.Controls.Add(this.printButton);
-            this.layoutControl.Controls.Add(this.exportButton);
-            this.layoutControl.Controls.Add(this.closeButton);
-            this.layoutControl.Controls.Add(this.refreshButton);
+            this.layoutControl.Controls.Add(this.previewButton);
+            this.layoutControl.Controls.Add(this.endEditButton);
             this.layoutControl.Controls.Add(this.saveButton);
-            this.layoutControl.Controls.Add(this.cancelButton);
+            this.layoutControl.Controls.Add(this.addButton);
             this.layoutControl.Controls.Add(this.historyGrid);
             this.layoutControl.Controls.Add(this.managerEdit);
             this.layoutControl.Controls.Add(this.titleTextEdit);
@@ -323,7 +323,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.Controls.Add(this.discountAmountEdit);
             this.layoutControl.Controls.Add(this.discountPercentEdit);
             this.layoutControl.Controls.Add(this.detailGrid);
-            this.layoutControl.Controls.Add(this.searchButton);
+            this.layoutControl.Controls.Add(this.printListButton);
             this.layoutControl.Controls.Add(this.invoiceNumberEdit);
             this.layoutControl.Controls.Add(this.referenceEdit);
             this.layoutControl.Controls.Add(this.exchangeRateEdit);
@@ -347,17 +347,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.TabIndex = 0;
             this.layoutControl.Text = StringDecoder.ci(1157251399);
             // 
-            // reportButton
+            // deleteButton
             // 
-            this.reportButton.ImageIndex = 13;
-            this.reportButton.ImageList = this.imageCollection;
-            this.reportButton.Location = new System.Drawing.Point(881, 26);
-            this.reportButton.Name = StringDecoder.ci(1157251447);
-            this.reportButton.Size = new System.Drawing.Size(113, 22);
-            this.reportButton.StyleController = this.layoutControl;
-            this.reportButton.TabIndex = 43;
-            this.reportButton.Text = StringDecoder.ci(1157251358);
-            this.reportButton.Click += new System.EventHandler(this.OnDeleteInvoice);
+            this.deleteButton.ImageIndex = 13;
+            this.deleteButton.ImageList = this.imageCollection;
+            this.deleteButton.Location = new System.Drawing.Point(881, 26);
+            this.deleteButton.Name = StringDecoder.ci(1157251447);
+            this.deleteButton.Size = new System.Drawing.Size(113, 22);
+            this.deleteButton.StyleController = this.layoutControl;
+            this.deleteButton.TabIndex = 43;
+            this.deleteButton.Text = StringDecoder.ci(1157251358);
+            this.deleteButton.Click += new System.EventHandler(this.OnDeleteInvoice);
             // 
             // imageCollection
             // 
@@ -378,17 +378,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyButton.Text = StringDecoder.ci(1157251558);
             this.historyButton.Click += new System.EventHandler(this.OnViewInvoiceClick);
             // 
-            // selectButton
+            // pageSetupButton
             // 
-            this.selectButton.ImageIndex = 9;
-            this.selectButton.ImageList = this.imageCollection;
-            this.selectButton.Location = new System.Drawing.Point(301, 3);
-            this.selectButton.Name = StringDecoder.ci(1157251484);
-            this.selectButton.Size = new System.Drawing.Size(98, 22);
-            this.selectButton.StyleController = this.layoutControl;
-            this.selectButton.TabIndex = 40;
-            this.selectButton.Text = StringDecoder.ci(1157251468);
-            this.selectButton.Click += new System.EventHandler(this.OnPageSetupClick);
+            this.pageSetupButton.ImageIndex = 9;
+            this.pageSetupButton.ImageList = this.imageCollection;
+            this.pageSetupButton.Location = new System.Drawing.Point(301, 3);
+            this.pageSetupButton.Name = StringDecoder.ci(1157251484);
+            this.pageSetupButton.Size = new System.Drawing.Size(98, 22);
+            this.pageSetupButton.StyleController = this.layoutControl;
+            this.pageSetupButton.TabIndex = 40;
+            this.pageSetupButton.Text = StringDecoder.ci(1157251468);
+            this.pageSetupButton.Click += new System.EventHandler(this.OnPageSetupClick);
             // 
             // customerTaxIdControl
             // 
@@ -398,53 +398,53 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.customerTaxIdControl.TabIndex = 41;
             this.customerTaxIdControl.TaxID = string.Empty;
             // 
+            // refreshLookupsButton
+            // 
+            this.refreshLookupsButton.ImageIndex = 42;
+            this.refreshLookupsButton.ImageList = this.imageCollection;
+            this.refreshLookupsButton.Location = new System.Drawing.Point(612, 3);
+            this.refreshLookupsButton.Name = StringDecoder.ci(1157251499);
+            this.refreshLookupsButton.Size = new System.Drawing.Size(128, 22);
+            this.refreshLookupsButton.StyleController = this.layoutControl;
+            this.refreshLookupsButton.TabIndex = 40;
+            this.refreshLookupsButton.Text = StringDecoder.ci(1157251160);
+            this.refreshLookupsButton.Click += new System.EventHandler(this.OnRefreshLookups);
+            // 
             // printButton
             // 
-            this.printButton.ImageIndex = 42;
+            this.printButton.ImageIndex = 9;
             this.printButton.ImageList = this.imageCollection;
-            this.printButton.Location = new System.Drawing.Point(612, 3);
-            this.printButton.Name = StringDecoder.ci(1157251499);
-            this.printButton.Size = new System.Drawing.Size(128, 22);
+            this.printButton.Location = new System.Drawing.Point(509, 3);
+            this.printButton.Name = StringDecoder.ci(1157251149);
+            this.printButton.Size = new System.Drawing.Size(99, 22);
             this.printButton.StyleController = this.layoutControl;
-            this.printButton.TabIndex = 40;
-            this.printButton.Text = StringDecoder.ci(1157251160);
-            this.printButton.Click += new System.EventHandler(this.OnRefreshLookups);
+            this.printButton.TabIndex = 39;
+            this.printButton.Text = StringDecoder.ci(1157251196);
+            this.printButton.Click += new System.EventHandler(this.OnPrintClick);
             // 
-            // exportButton
+            // previewButton
             // 
-            this.exportButton.ImageIndex = 9;
-            this.exportButton.ImageList = this.imageCollection;
-            this.exportButton.Location = new System.Drawing.Point(509, 3);
-            this.exportButton.Name = StringDecoder.ci(1157251149);
-            this.exportButton.Size = new System.Drawing.Size(99, 22);
-            this.exportButton.StyleController = this.layoutControl;
-            this.exportButton.TabIndex = 39;
-            this.exportButton.Text = StringDecoder.ci(1157251196);
-            this.exportButton.Click += new System.EventHandler(this.OnPrintClick);
+            this.previewButton.ImageIndex = 43;
+            this.previewButton.ImageList = this.imageCollection;
+            this.previewButton.Location = new System.Drawing.Point(403, 3);
+            this.previewButton.Name = StringDecoder.ci(1157251189);
+            this.previewButton.Size = new System.Drawing.Size(102, 22);
+            this.previewButton.StyleController = this.layoutControl;
+            this.previewButton.TabIndex = 38;
+            this.previewButton.Text = StringDecoder.ci(1157251170);
+            this.previewButton.Click += new System.EventHandler(this.OnPreviewClick);
             // 
-            // closeButton
+            // endEditButton
             // 
-            this.closeButton.ImageIndex = 43;
-            this.closeButton.ImageList = this.imageCollection;
-            this.closeButton.Location = new System.Drawing.Point(403, 3);
-            this.closeButton.Name = StringDecoder.ci(1157251189);
-            this.closeButton.Size = new System.Drawing.Size(102, 22);
-            this.closeButton.StyleController = this.layoutControl;
-            this.closeButton.TabIndex = 38;
-            this.closeButton.Text = StringDecoder.ci(1157251170);
-            this.closeButton.Click += new System.EventHandler(this.OnPreviewClick);
-            // 
-            // refreshButton
-            // 
-            this.refreshButton.ImageIndex = 13;
-            this.refreshButton.ImageList = this.imageCollection;
-            this.refreshButton.Location = new System.Drawing.Point(198, 3);
-            this.refreshButton.Name = StringDecoder.ci(1157251083);
-            this.refreshButton.Size = new System.Drawing.Size(99, 22);
-            this.refreshButton.StyleController = this.layoutControl;
-            this.refreshButton.TabIndex = 37;
-            this.refreshButton.Text = StringDecoder.ci(1157251131);
-            this.refreshButton.Click += new System.EventHandler(this.OnSaveCompleted);
+            this.endEditButton.ImageIndex = 13;
+            this.endEditButton.ImageList = this.imageCollection;
+            this.endEditButton.Location = new System.Drawing.Point(198, 3);
+            this.endEditButton.Name = StringDecoder.ci(1157251083);
+            this.endEditButton.Size = new System.Drawing.Size(99, 22);
+            this.endEditButton.StyleController = this.layoutControl;
+            this.endEditButton.TabIndex = 37;
+            this.endEditButton.Text = StringDecoder.ci(1157251131);
+            this.endEditButton.Click += new System.EventHandler(this.OnSaveCompleted);
             // 
             // saveButton
             // 
@@ -458,17 +458,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.saveButton.Text = StringDecoder.ci(1157251110);
             this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
             // 
-            // cancelButton
+            // addButton
             // 
-            this.cancelButton.ImageIndex = 6;
-            this.cancelButton.ImageList = this.imageCollection;
-            this.cancelButton.Location = new System.Drawing.Point(3, 3);
-            this.cancelButton.Name = StringDecoder.ci(1157251291);
-            this.cancelButton.Size = new System.Drawing.Size(93, 22);
-            this.cancelButton.StyleController = this.layoutControl;
-            this.cancelButton.TabIndex = 35;
-            this.cancelButton.Text = StringDecoder.ci(1157251276);
-            this.cancelButton.Click += new System.EventHandler(this.OnAddClick);
+            this.addButton.ImageIndex = 6;
+            this.addButton.ImageList = this.imageCollection;
+            this.addButton.Location = new System.Drawing.Point(3, 3);
+            this.addButton.Name = StringDecoder.ci(1157251291);
+            this.addButton.Size = new System.Drawing.Size(93, 22);
+            this.addButton.StyleController = this.layoutControl;
+            this.addButton.TabIndex = 35;
+            this.addButton.Text = StringDecoder.ci(1157251276);
+            this.addButton.Click += new System.EventHandler(this.OnAddClick);
             // 
             // historyGrid
             // 
@@ -1025,19 +1025,19 @@ namespace Perfect.Sale.Invoice.INVOICE
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryProductLookUp.Name = StringDecoder.ci(1157252908);
             // 
-            // searchButton
+            // printListButton
             // 
-            this.searchButton.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 8.25F, System.Drawing.FontStyle.Bold);
-            this.searchButton.Appearance.Options.UseFont = true;
-            this.searchButton.ImageList = this.imageCollection;
-            this.searchButton.Location = new System.Drawing.Point(654, 177);
-            this.searchButton.Margin = new System.Windows.Forms.Padding(0);
-            this.searchButton.Name = StringDecoder.ci(1157253084);
-            this.searchButton.Size = new System.Drawing.Size(86, 22);
-            this.searchButton.StyleController = this.layoutControl;
-            this.searchButton.TabIndex = 20;
-            this.searchButton.Text = StringDecoder.ci(1157253064);
-            this.searchButton.Click += new System.EventHandler(this.OnPrintListClick);
+            this.printListButton.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 8.25F, System.Drawing.FontStyle.Bold);
+            this.printListButton.Appearance.Options.UseFont = true;
+            this.printListButton.ImageList = this.imageCollection;
+            this.printListButton.Location = new System.Drawing.Point(654, 177);
+            this.printListButton.Margin = new System.Windows.Forms.Padding(0);
+            this.printListButton.Name = StringDecoder.ci(1157253084);
+            this.printListButton.Size = new System.Drawing.Size(86, 22);
+            this.printListButton.StyleController = this.layoutControl;
+            this.printListButton.TabIndex = 20;
+            this.printListButton.Text = StringDecoder.ci(1157253064);
+            this.printListButton.Click += new System.EventHandler(this.OnPrintListClick);
             // 
             // invoiceNumberEdit
             // 
@@ -1387,7 +1387,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // searchButtonItem
             // 
-            this.searchButtonItem.Control = this.searchButton;
+            this.searchButtonItem.Control = this.printListButton;
             this.searchButtonItem.CustomizationFormText = StringDecoder.ci(1157249909);
             this.searchButtonItem.Location = new System.Drawing.Point(651, 174);
             this.searchButtonItem.Name = StringDecoder.ci(1157249909);
@@ -1799,7 +1799,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // reportButtonItem
             // 
-            this.reportButtonItem.Control = this.reportButton;
+            this.reportButtonItem.Control = this.deleteButton;
             this.reportButtonItem.CustomizationFormText = StringDecoder.ci(1157250944);
             this.reportButtonItem.Location = new System.Drawing.Point(134, 0);
             this.reportButtonItem.Name = StringDecoder.ci(1157250944);
@@ -1811,7 +1811,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // saveButtonItem
             // 
-            this.saveButtonItem.Control = this.cancelButton;
+            this.saveButtonItem.Control = this.addButton;
             this.saveButtonItem.CustomizationFormText = StringDecoder.ci(1157250982);
             this.saveButtonItem.Location = new System.Drawing.Point(0, 0);
             this.saveButtonItem.Name = StringDecoder.ci(1157250982);
@@ -1835,7 +1835,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // refreshButtonLayoutItem
             // 
-            this.refreshButtonLayoutItem.Control = this.refreshButton;
+            this.refreshButtonLayoutItem.Control = this.endEditButton;
             this.refreshButtonLayoutItem.CustomizationFormText = StringDecoder.ci(1157250674);
             this.refreshButtonLayoutItem.Location = new System.Drawing.Point(195, 0);
             this.refreshButtonLayoutItem.Name = StringDecoder.ci(1157250674);
@@ -1847,7 +1847,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // exportButtonItem
             // 
-            this.exportButtonItem.Control = this.closeButton;
+            this.exportButtonItem.Control = this.previewButton;
             this.exportButtonItem.CustomizationFormText = StringDecoder.ci(1157250584);
             this.exportButtonItem.Location = new System.Drawing.Point(400, 0);
             this.exportButtonItem.Name = StringDecoder.ci(1157250584);
@@ -1859,7 +1859,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // closeButtonItem
             // 
-            this.closeButtonItem.Control = this.exportButton;
+            this.closeButtonItem.Control = this.printButton;
             this.closeButtonItem.CustomizationFormText = StringDecoder.ci(1157250622);
             this.closeButtonItem.Location = new System.Drawing.Point(506, 0);
             this.closeButtonItem.Name = StringDecoder.ci(1157250622);
@@ -1871,7 +1871,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // refreshButtonItem
             // 
-            this.refreshButtonItem.Control = this.printButton;
+            this.refreshButtonItem.Control = this.refreshLookupsButton;
             this.refreshButtonItem.CustomizationFormText = StringDecoder.ci(1157250596);
             this.refreshButtonItem.Location = new System.Drawing.Point(609, 0);
             this.refreshButtonItem.Name = StringDecoder.ci(1157250596);
@@ -1883,7 +1883,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // selectButtonItem
             // 
-            this.selectButtonItem.Control = this.selectButton;
+            this.selectButtonItem.Control = this.pageSetupButton;
             this.selectButtonItem.CustomizationFormText = StringDecoder.ci(1157250762);
             this.selectButtonItem.Location = new System.Drawing.Point(298, 0);
             this.selectButtonItem.Name = StringDecoder.ci(1157250762);

@@ -437,9 +437,9 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void Lock(Boolean Action)
         {
-            cancelButton.Enabled = !Action;
+            addButton.Enabled = !Action;
             saveButton.Enabled = Action;
-            refreshButton.Enabled = Action;
+            endEditButton.Enabled = Action;
         }
 
         public void Add()

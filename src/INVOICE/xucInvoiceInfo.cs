@@ -49,7 +49,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem grandTotalItem;
         private TextEdit referenceEdit;
         private LayoutControlItem remarkItem;
-        private SimpleButton searchButton;
+        private SimpleButton printListButton;
         private TextEdit invoiceNumberEdit;
         private LayoutControlItem searchTextItem;
         private LayoutControlItem searchButtonItem;
@@ -88,13 +88,13 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem historyGridItem;
         private LayoutControlGroup buttonGroup;
         private SimpleButton saveButton;
-        private SimpleButton cancelButton;
+        private SimpleButton addButton;
         private LayoutControlItem saveButtonItem;
         private LayoutControlItem cancelButtonItem;
+        private SimpleButton refreshLookupsButton;
         private SimpleButton printButton;
-        private SimpleButton exportButton;
-        private SimpleButton closeButton;
-        private SimpleButton refreshButton;
+        private SimpleButton previewButton;
+        private SimpleButton endEditButton;
         private LayoutControlItem printButtonItem;
         private LayoutControlItem exportButtonItem;
         private LayoutControlItem closeButtonItem;
@@ -156,7 +156,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private Perfect.Sale.Invoice.DS.dsProducts productsDataSet;
         private BindingSource productListBindingSource;
         private Perfect.Sale.Invoice.DS.dsProductsTableAdapters.tbPRODUCTTableAdapter productTableAdapter;
-        private SimpleButton selectButton;
+        private SimpleButton pageSetupButton;
         private DevExpress.Utils.ImageCollection imageCollection;
         private LayoutControlItem selectButtonItem;
         private GridLookUpEdit currencyLookUp;
@@ -184,7 +184,7 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private GridColumn historyTotalColumn;
         private SimpleButton historyButton;
         private LayoutControlItem historyButtonItem;
-        private SimpleButton reportButton;
+        private SimpleButton deleteButton;
         private LayoutControlItem reportButtonItem;
         private xucInvoiceInfo.ItemSelectedEventHander itemSelectedHandler;
         private Actions actions;
