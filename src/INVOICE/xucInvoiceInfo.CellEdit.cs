@@ -93,15 +93,15 @@ namespace Perfect.Sale.Invoice.INVOICE
                         if (nQty > 0)
                         {
                             this.columnInfo = Column.Lock;
-                            object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                            object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                            string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString();
+                            string sProductID = oProductID == null ? string.Empty : oProductID.ToString();
                             Perfect.Sale.Invoice.INVOICE.Business.tbProduct oProduct = new Business.tbProduct();
                             // The codes "E" and "I" and an empty code are swapped for the default
                             // product so the row gets a price and a line number. Any other code
                             // keeps its current price. If the default product cannot be loaded,
                             // the method releases the guard and returns.
-                            switch (sProductID1)
+                            switch (sProductID)
                             {
                                 case "E":
                                     if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
@@ -175,7 +175,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
 
                         // UnitPrice may be DBNull on a new row and is then treated as 0.
-                        Object obj = this.bandedGridView.GetRowCellValue(e.RowHandle, "UnitPrice");
+                        Object unitPrice = this.bandedGridView.GetRowCellValue(e.RowHandle, "UnitPrice");
                         this.columnInfo = Column.Lock;
                         double  dblTotal = 0;
                         // Import-cost lines are detected from the caption text of totalColumn.
@@ -186,10 +186,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                         if( this.totalColumn.Caption  == "Chi phí nhập khẩu" )
                         {
                             // Example: quantity 3, unit price 10.5 and rate 23000 give 724500.
-                            dblTotal = Math.Round(nQty * Convert.ToDouble(obj == DBNull.Value ? 0 : obj) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
+                            dblTotal = Math.Round(nQty * Convert.ToDouble(unitPrice == DBNull.Value ? 0 : unitPrice) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
                         }
                         else
-                            dblTotal = Math.Round(nQty * Convert.ToDouble(obj == DBNull.Value ? 0 : obj), AppPaths.GetRoundDigits());
+                            dblTotal = Math.Round(nQty * Convert.ToDouble(unitPrice == DBNull.Value ? 0 : unitPrice), AppPaths.GetRoundDigits());
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", dblTotal  );
                         this.bandedGridView.UpdateCurrentRow();
                         this.columnInfo = Column.None;
@@ -207,13 +207,13 @@ namespace Perfect.Sale.Invoice.INVOICE
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
-                        object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString();
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString();
                         // "E" and "I" only receive the default product ID and a line number. An
                         // empty code also copies the default product's unit name and sets the
                         // typed price, the price with tax and the total.
-                        switch (sProductID1)
+                        switch (sProductID)
                         {
                             case "E":
                                 this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
@@ -292,10 +292,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
-                        object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString()  ;
-                        switch (sProductID1)
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString()  ;
+                        switch (sProductID)
                         {
                             case "E":
                                 this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
@@ -506,10 +506,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                     {
                         if (e.RowHandle == 0)
                         { productNameEdit.Text = e.Value.ToString(); }
-                        object oProductID2 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID2 = oProductID2 == null ? string.Empty : oProductID2.ToString()  ;
-                        if (sProductID2 == string.Empty)
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString()  ;
+                        if (sProductID == string.Empty)
                         {
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductID"], "E");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], e.Value);

@@ -234,12 +234,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             else
             {
-                tbCurrency fs = new tbCurrency();
-                fs.Get(currencyLookUp.Text);
+                tbCurrency currency = new tbCurrency();
+                currency.Get(currencyLookUp.Text);
 
                 MyLib.Currency = currencyLookUp.Text;
-                MyLib.CurrencySymbol = fs.Unit;
-                MyLib.UnitSecond = fs.UnitSecond;
+                MyLib.CurrencySymbol = currency.Unit;
+                MyLib.UnitSecond = currency.UnitSecond;
                 
              }
             totalInWordsEdit.Text = MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value));    
@@ -349,14 +349,14 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (System.Windows.Forms.MessageBox.Show(StringDecoder.ci(1157245842), StringDecoder.ci(1157245515),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                string _value = historyGridView.GetDataRow(historyGridView.FocusedRowHandle)[StringDecoder.ci(1157266575)].ToString();
+                string number = historyGridView.GetDataRow(historyGridView.FocusedRowHandle)[StringDecoder.ci(1157266575)].ToString();
 
-                string[] _field = { "Number" };
-                string[] _value1 = { _value };
+                string[] fields = { "Number" };
+                string[] values = { number };
 
                 string _table = "INVOICE";
-                ConnectionManager r = new ConnectionManager();
-                r.t(_table, _field, _value1);
+                ConnectionManager db = new ConnectionManager();
+                db.t(_table, fields, values);
 
                 AddInvoiceList();
             }

@@ -31,8 +31,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void AddInvoiceList()
         {
-            string strSQL = String.Empty;
-            strSQL = "Pr_InvoiceList";
+            string strSQL = "Pr_InvoiceList";
             ConnectionManager da = new ConnectionManager();
             invoiceListTable = da.GetDataTable(strSQL);
             historyGrid.DataSource = invoiceListTable;
@@ -193,12 +192,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
-            ConnectionManager dt = new ConnectionManager();
+            ConnectionManager db = new ConnectionManager();
             string[] paramFields = { Resources.fields7, Resources.fields16 };
             string[] paramValues = { customer.CustomerID, invoiceID };
             string strSQL = "Pr_InvoiceViewByID";
 
-            DataTable data = dt.GetDataTable(strSQL, paramFields, paramValues);
+            DataTable data = db.GetDataTable(strSQL, paramFields, paramValues);
 
             // Filled detail rows overwrite the grid by position, so ClearDetail must run first to
             // supply enough blank rows to write into.
@@ -259,12 +258,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
-            ConnectionManager dt = new ConnectionManager();
+            ConnectionManager db = new ConnectionManager();
             string[] paramFields = { Resources.fields7 };
             string[] paramValues = { customer.CustomerID };
             string strSQL = "Pr_InvoiceViewByDateCustomer";
 
-            DataTable sale_detail = dt.GetDataTable(strSQL, paramFields, paramValues);
+            DataTable sale_detail = db.GetDataTable(strSQL, paramFields, paramValues);
 
             // Blank lines first, so no line of the previous customer stays below the filled ones.
             MakeDefault();
@@ -331,7 +330,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void Product_Init()
         {
-            ConnectionManager dt = new ConnectionManager();
+            ConnectionManager db = new ConnectionManager();
             // The adapter's connection string is set before Fill so the product list comes from
             // the same database as ConnectionManager.
             productTableAdapter.GetConnection().ConnectionString = ConnectionManager.GetConnectionString();
@@ -614,10 +613,9 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             tbInvoice invoice = new tbInvoice();
             tbInvoiceDetails invoiceDetails = new tbInvoiceDetails();
-            string result = string.Empty;
             // Detail rows are deleted before the header so child rows never outlive their parent
             // within the transaction.
-            result = invoiceDetails.Delete(conn.GetTransaction(), currentSymbol, currentNumber);
+            string result = invoiceDetails.Delete(conn.GetTransaction(), currentSymbol, currentNumber);
             if (result != Resources.fields)
                 return result;
             // The arguments are passed in a different order than in the detail delete above, so
@@ -683,8 +681,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     , Convert.ToDouble(grandTotalEdit.Value)
                     , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
-            string result = string.Empty;
-            result = invoice.Insert(conn.GetTransaction());
+            string result = invoice.Insert(conn.GetTransaction());
             if (result != Resources.fields)
                 return result;
             return result;

@@ -110,19 +110,19 @@ namespace Perfect.Sale.Invoice.INVOICE
 			double m_TaxRate = GetTaxRate(vatRateBox.Text);
 			// The tax is computed on the base total before the discount is taken off. For example,
 			// a base of 1000 at a rate of 0.05 gives 50 whatever the discount row holds.
-			double tex = m_TaxRate * baseTotal;
+			double tax = m_TaxRate * baseTotal;
 
 			if (localCurrencyBox.Text == StringDecoder.ci(1157251620))
 			{
-				tex = Math.Round(tex, 0, MidpointRounding.AwayFromZero);
+				tax = Math.Round(tax, 0, MidpointRounding.AwayFromZero);
 			}
 			else
 			{
-				tex = Math.Round(tex, 2, MidpointRounding.AwayFromZero);
+				tax = Math.Round(tax, 2, MidpointRounding.AwayFromZero);
 			}
 
-			vatAmountEdit.Value = Convert.ToDecimal(tex);
-			grandTotalEdit.Value = (decimal)Math.Round((vatAmountEdit.Value + subtotalEdit.Value), 2, MidpointRounding.AwayFromZero);
+			vatAmountEdit.Value = Convert.ToDecimal(tax);
+			grandTotalEdit.Value = Math.Round((vatAmountEdit.Value + subtotalEdit.Value), 2, MidpointRounding.AwayFromZero);
 
 			// This runs last because it reads subtotalEdit and vatAmountEdit, which are set
 			// just above, and it overwrites grandTotalEdit when it writes a row.
@@ -297,7 +297,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 					{
 						dr[StringDecoder.ci(1157267267)] = m_Tax_Amount;
 						bSet = true;
-						discountedAmountEdit.Value = Convert.ToDecimal(m_Tax_Amount);
+						discountedAmountEdit.Value = m_Tax_Amount;
 						grandTotalEdit.Value = subtotalEdit.Value + vatAmountEdit.Value - m_Tax_Amount;
 						break;
 					}
@@ -310,7 +310,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 						dr[StringDecoder.ci(1157263643)] = 0;
 
 						dr[StringDecoder.ci(1157267267)] = m_Tax_Amount;
-						discountedAmountEdit.Value = Convert.ToDecimal(m_Tax_Amount);
+						discountedAmountEdit.Value = m_Tax_Amount;
 						grandTotalEdit.Value = subtotalEdit.Value + vatAmountEdit.Value - m_Tax_Amount;
 						bSet = true;
 						break;
@@ -446,10 +446,10 @@ namespace Perfect.Sale.Invoice.INVOICE
 			xmldoc.XmlResolver = null;
 			xmldoc.Load(StringDecoder.ci(1157245022));
 			System.Xml.XmlNodeList nodes = xmldoc.SelectNodes(StringDecoder.ci(1157247999));
-			System.Xml.XmlElement m_oldVlaus = (System.Xml.XmlElement)nodes[0];
+			System.Xml.XmlElement counterElement = (System.Xml.XmlElement)nodes[0];
 			// Nothing is caught here, so a missing file, a missing node or an attribute that is
 			// not numeric ends the load with an exception.
-			int No = int.Parse(m_oldVlaus.GetAttribute(StringDecoder.ci(1157247984)));
+			int No = int.Parse(counterElement.GetAttribute(StringDecoder.ci(1157247984)));
 
 			// The number shown is the stored value plus one, and that same value is written back,
 			// so every click uses up one number even when no invoice is saved.
@@ -457,8 +457,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 			No++;
 
 			string query = StringDecoder.ci(1157247999);
-			System.Xml.XmlElement xe;
-			xe = (System.Xml.XmlElement)xmldoc.SelectSingleNode(query);
+			System.Xml.XmlElement xe = (System.Xml.XmlElement)xmldoc.SelectSingleNode(query);
 			xe.SetAttribute(StringDecoder.ci(1157247984), No.ToString());
 
 
