@@ -101,8 +101,8 @@ namespace Perfect.Sale.Invoice.Tests {
         /// <summary>Types a line into the grid: its code and its amount.</summary>
         private void Line(int row, string code, double total) {
             BandedGridView view = Get<BandedGridView>("bandedGridView");
-            view.SetRowCellValue(row, Get<BandedGridColumn>("quantityColumn"), code);
-            view.SetRowCellValue(row, Get<BandedGridColumn>("calcColumn"), total);
+            view.SetRowCellValue(row, Get<BandedGridColumn>("productIdColumn"), code);
+            view.SetRowCellValue(row, Get<BandedGridColumn>("totalColumn"), total);
         }
 
         /// <summary>Answers the modal windows that open while it lives: a message box with the answer given,
@@ -155,7 +155,7 @@ namespace Perfect.Sale.Invoice.Tests {
 
         [Fact]
         public void J2_ReloadFillsTheLookupsAndTheManager() {
-            Assert.Equal(Scalar("select Manager from tbCOMPANY where CompanyID = @v", "01"), Get<TextEdit>("codeTextEdit").Text);
+            Assert.Equal(Scalar("select Manager from tbCOMPANY where CompanyID = @v", "01"), Get<TextEdit>("managerEdit").Text);
             DataTable customers = (DataTable)Get<GridLookUpEdit>("companyLookUp").Properties.DataSource;
             Assert.Contains(customers.Rows.Cast<DataRow>(), r => r[Resources.ma_khach].ToString() == "T9KH1");
             Assert.Contains(Get<dsCurrency>("currencyDataSet").tbCURRENCY.Rows.Cast<DataRow>(), r => r[Resources.columnName_currencyID].ToString() == "T9U");
@@ -171,7 +171,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal("T9KH1", Get<TextEdit>("customerIdEdit").Text);
             Assert.Equal("Nguyễn Văn An", Get<TextEdit>("customerNameEdit").Text);
             Assert.Equal("12 Lê Lợi", Get<TextEdit>("addressEdit").Text);
-            Assert.Equal("0301234567", Get<TaxIdControl>("taxIdControl2").TaxID);
+            Assert.Equal("0301234567", Get<TaxIdControl>("customerTaxIdControl").TaxID);
             Assert.Equal("Công ty An Phát", Get<GridLookUpEdit>("companyLookUp").Text);
         }
 
@@ -197,13 +197,13 @@ namespace Perfect.Sale.Invoice.Tests {
         [Fact]
         public void J5_PickingACurrencySetsTheRateAndWritesTheTotalInWords() {
             Line(0, "T9P1", 100.5);
-            Get<GridLookUpEdit>("buyerLookUp").EditValue = "T9U";
+            Get<GridLookUpEdit>("currencyLookUp").EditValue = "T9U";
             Assert.Equal(23000m, Get<CalcEdit>("exchangeRateEdit").Value);
             Assert.True(Get<CalcEdit>("exchangeRateEdit").Enabled);
-            Assert.Equal("T9U", Get<BandedGridColumn>("calcColumn").Caption);
+            Assert.Equal("T9U", Get<BandedGridColumn>("totalColumn").Caption);
             Assert.Equal(100.5m, Get<CalcEdit>("grandTotalEdit").Value);
             Assert.Equal("100.5", Get<CalcEdit>("grandTotalEdit").Text);   // RoundDigits 2 (tests/App.config)
-            Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("noteTextEdit").Text);
+            Assert.Equal("Một trăm đô la năm mươi xu", Get<TextEdit>("totalInWordsEdit").Text);
         }
 
         [Fact]
@@ -212,7 +212,7 @@ namespace Perfect.Sale.Invoice.Tests {
             Line(1, "T9P2", 65000);
             BandedGridView view = Get<BandedGridView>("bandedGridView");
             view.FocusedRowHandle = 1;
-            view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
+            view.FocusedColumn = Get<BandedGridColumn>("totalColumn");
             Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
             string number = StringDecoder.ci(1157252590);
             Assert.Equal(1.0, Lines.Rows[0][number]);
@@ -228,15 +228,15 @@ namespace Perfect.Sale.Invoice.Tests {
             // The Delete key clears the discount row's amount; the recalculation writes it anew and takes it off.
             BandedGridView view = Get<BandedGridView>("bandedGridView");
             view.FocusedRowHandle = 1;
-            view.FocusedColumn = Get<BandedGridColumn>("calcColumn");
+            view.FocusedColumn = Get<BandedGridColumn>("totalColumn");
             Call(view, "RaiseKeyDown", new KeyEventArgs(Keys.Delete));
             Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
-            Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;   // the 10% rate
+            Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;   // the 10% rate
             Get<CalcEdit>("priceCalcEdit").EditValue = 2m;
             Assert.Equal(StringDecoder.ci(1157248341), Lines.Rows[1][StringDecoder.ci(1157263690)]);
             Assert.Equal(4000.0, Lines.Rows[1][StringDecoder.ci(1157267267)]);
             Assert.Equal(76000m, Get<CalcEdit>("subtotalEdit").Value);
-            Assert.Equal(8000m, Get<CalcEdit>("discountCalcEdit").Value);
+            Assert.Equal(8000m, Get<CalcEdit>("vatAmountEdit").Value);
             Assert.Equal(1680m, Get<CalcEdit>("discountedAmountEdit").Value);
             Assert.Equal(82320m, Get<CalcEdit>("grandTotalEdit").Value);
         }
@@ -244,9 +244,9 @@ namespace Perfect.Sale.Invoice.Tests {
         private string SaveInvoice(Dialogs dialogs) {
             string number = DateTime.Now.ToString("HHmmssfff");
             Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
-            Get<TextEdit>("customerNameTextEdit").Text = "T9/26";
-            Get<TextEdit>("customerCodeTextEdit").Text = number;
-            Get<TextEdit>("addressTextEdit").Text = "Bút bi";
+            Get<TextEdit>("symbolEdit").Text = "T9/26";
+            Get<TextEdit>("numberEdit").Text = number;
+            Get<TextEdit>("productNameEdit").Text = "Bút bi";
             Line(0, "T9P1", 15000);
             Get<CalcEdit>("discountPercentEdit").EditValue = 0m;
             Click("saveButton");
@@ -266,8 +266,8 @@ namespace Perfect.Sale.Invoice.Tests {
                 Assert.Equal(10L, Scalar("select count(*) from tbInvoiceDetails where Number = @v", number));
                 Assert.False(Get<SimpleButton>("saveButton").Enabled);
 
-                Click("cancelButton");   // a new invoice, given the saved number again
-                Get<TextEdit>("customerCodeTextEdit").Text = number;
+                Click("addButton");   // a new invoice, given the saved number again
+                Get<TextEdit>("numberEdit").Text = number;
                 Click("saveButton");
                 Assert.Equal(Resources.stringExist, dialogs.Seen.Last());
             }
@@ -277,7 +277,7 @@ namespace Perfect.Sale.Invoice.Tests {
         public void J9_ViewsAListedInvoiceSavesItInPlaceAndDeletingOneFailsOnAHiddenName() {
             using (Dialogs dialogs = new Dialogs()) {
                 SaveInvoice(dialogs);
-                Click("cancelButton");
+                Click("addButton");
                 dialogs.Answer = DialogResult.No;   // keeps the typed number: no switch to a new invoice at a cell edit
                 string number = SaveInvoice(dialogs);
                 // The list shown sorted by number puts the newer invoice after the older one, unlike its table.
@@ -287,7 +287,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Get<GridView>("historyGridView").FocusedRowHandle = row;
                 Get<GridLookUpEdit>("companyLookUp").EditValue = null;
                 Click("historyButton");
-                Assert.Equal(number, Get<TextEdit>("customerCodeTextEdit").Text);
+                Assert.Equal(number, Get<TextEdit>("numberEdit").Text);
                 Assert.Equal("T9KH1", Get<TextEdit>("customerIdEdit").Text);
                 // Saved again, the viewed invoice replaces its old header.
                 Click("saveButton");
@@ -296,16 +296,16 @@ namespace Perfect.Sale.Invoice.Tests {
 
                 // The list is read through a hidden column name that the list's table does not hold.
                 dialogs.Answer = DialogResult.Yes;
-                Assert.Throws<ArgumentException>(() => Click("reportButton"));
+                Assert.Throws<ArgumentException>(() => Click("deleteButton"));
             }
         }
 
         [Fact]
         public void J10_NewInvoiceTakesTheNextNumberAndBlankLines() {
-            Get<TextEdit>("customerCodeTextEdit").Text = "0000123";
+            Get<TextEdit>("numberEdit").Text = "0000123";
             Line(0, "T9P1", 15000);
-            Click("cancelButton");
-            Assert.Equal("0000124", Get<TextEdit>("customerCodeTextEdit").Text);
+            Click("addButton");
+            Assert.Equal("0000124", Get<TextEdit>("numberEdit").Text);
             Assert.Equal(10, Lines.Rows.Count);
             Assert.All(Lines.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r[StringDecoder.ci(1157263690)]));
             Assert.True(Get<SimpleButton>("saveButton").Enabled);
@@ -316,9 +316,9 @@ namespace Perfect.Sale.Invoice.Tests {
             using (Dialogs dialogs = new Dialogs()) {
                 Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
                 Line(0, "T9P1", 15000);
-                Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;
+                Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The invoice row takes the hidden string ci(1157247797) as its Discount, a number column.
-                Assert.Throws<ArgumentException>(() => Click("closeButton"));
+                Assert.Throws<ArgumentException>(() => Click("previewButton"));
                 Assert.Equal(new[] { StringDecoder.ci(1157245781) }, dialogs.Seen);
             }
         }
@@ -328,9 +328,9 @@ namespace Perfect.Sale.Invoice.Tests {
             using (Dialogs dialogs = new Dialogs()) {
                 Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
                 Line(0, "T9P1", 15000);
-                Get<ComboBoxEdit>("currencyComboBox").SelectedIndex = 3;
+                Get<ComboBoxEdit>("vatRateBox").SelectedIndex = 3;
                 // The counter file is named by the hidden string ci(1157245022), which no file bears.
-                Assert.Throws<FileNotFoundException>(() => Click("searchButton"));
+                Assert.Throws<FileNotFoundException>(() => Click("printListButton"));
                 Assert.Equal(new[] { "Form" }, dialogs.Seen);
             }
         }
@@ -346,7 +346,7 @@ namespace Perfect.Sale.Invoice.Tests {
                         ((NumericUpDown)f.GetType().GetField("topMarginEdit", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).Value = 33;
                         ((Button)f.GetType().GetField("okButton", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).PerformClick();
                     };
-                    Click("selectButton");
+                    Click("pageSetupButton");
                     Assert.Equal(new[] { "xfmPageSetup" }, dialogs.Seen);
                 }
                 Assert.Equal(new[] { 55, 20, 33 }, Margins());

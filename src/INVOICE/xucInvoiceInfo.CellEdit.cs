@@ -93,15 +93,15 @@ namespace Perfect.Sale.Invoice.INVOICE
                         if (nQty > 0)
                         {
                             this.columnInfo = Column.Lock;
-                            object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                            object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                            string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString();
+                            string sProductID = oProductID == null ? string.Empty : oProductID.ToString();
                             Perfect.Sale.Invoice.INVOICE.Business.tbProduct oProduct = new Business.tbProduct();
                             // The codes "E" and "I" and an empty code are swapped for the default
                             // product so the row gets a price and a line number. Any other code
                             // keeps its current price. If the default product cannot be loaded,
                             // the method releases the guard and returns.
-                            switch (sProductID1)
+                            switch (sProductID)
                             {
                                 case "E":
                                     if (oProduct.Get(DEFAULT.PRODUCT.ID) != Messages.MSG0001)
@@ -135,10 +135,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                         this.columnInfo = Column.None;
                                         return;
                                     }
-                                    // This writes the default product ID through quantityColumn,
+                                    // This writes the default product ID through productIdColumn,
                                     // not the ProductID column, so which field receives it depends
                                     // on how that column is bound.
-                                    this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                    this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], oProduct.UnitPrice);
@@ -175,21 +175,21 @@ namespace Perfect.Sale.Invoice.INVOICE
 
 
                         // UnitPrice may be DBNull on a new row and is then treated as 0.
-                        Object obj = this.bandedGridView.GetRowCellValue(e.RowHandle, "UnitPrice");
+                        Object unitPrice = this.bandedGridView.GetRowCellValue(e.RowHandle, "UnitPrice");
                         this.columnInfo = Column.Lock;
                         double  dblTotal = 0;
-                        // Import-cost lines are detected from the caption text of calcColumn.
+                        // Import-cost lines are detected from the caption text of totalColumn.
                         // Their total is converted with the exchange rate and rounded with
                         // midpoint away from zero. Other lines use the default Math.Round, which
                         // rounds a midpoint to even. For example, with 2 digits, 2.345 becomes
                         // 2.35 on an import line but 2.34 otherwise.
-                        if( this.calcColumn.Caption  == "Chi phí nhập khẩu" )
+                        if( this.totalColumn.Caption  == "Chi phí nhập khẩu" )
                         {
                             // Example: quantity 3, unit price 10.5 and rate 23000 give 724500.
-                            dblTotal = Math.Round(nQty * Convert.ToDouble(obj == DBNull.Value ? 0 : obj) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
+                            dblTotal = Math.Round(nQty * Convert.ToDouble(unitPrice == DBNull.Value ? 0 : unitPrice) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
                         }
                         else
-                            dblTotal = Math.Round(nQty * Convert.ToDouble(obj == DBNull.Value ? 0 : obj), AppPaths.GetRoundDigits());
+                            dblTotal = Math.Round(nQty * Convert.ToDouble(unitPrice == DBNull.Value ? 0 : unitPrice), AppPaths.GetRoundDigits());
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", dblTotal  );
                         this.bandedGridView.UpdateCurrentRow();
                         this.columnInfo = Column.None;
@@ -207,13 +207,13 @@ namespace Perfect.Sale.Invoice.INVOICE
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
-                        object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString();
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString();
                         // "E" and "I" only receive the default product ID and a line number. An
                         // empty code also copies the default product's unit name and sets the
                         // typed price, the price with tax and the total.
-                        switch (sProductID1)
+                        switch (sProductID)
                         {
                             case "E":
                                 this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
@@ -230,7 +230,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     this.columnInfo = Column.None;
                                     return;
                                 }
-                                this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], nPrice);
@@ -267,7 +267,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     }
                     this.columnInfo = Column.Lock;
                     double _dblTotal = 0;
-                    if( this.calcColumn.Caption  == "Chi phí nhập khẩu" )
+                    if( this.totalColumn.Caption  == "Chi phí nhập khẩu" )
                     {
                         // Same import-cost rule as the quantity branch: the exchange rate is
                         // applied and midpoints round away from zero.
@@ -278,8 +278,8 @@ namespace Perfect.Sale.Invoice.INVOICE
                     this.bandedGridView.SetRowCellValue(e.RowHandle, "Total", _dblTotal  );
                     // The price with tax is nPrice times (1 + rate), the inverse of the Price
                     // branch, which divides by (1 + rate); the rate is what GetTaxRate returns for
-                    // the selected currency text.
-                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * (1 + GetTaxRate(currencyComboBox.Text)));
+                    // the selected VAT rate text.
+                    this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", nPrice * (1 + GetTaxRate(vatRateBox.Text)));
                     this.bandedGridView.UpdateCurrentRow();
                     this.columnInfo = Column.None;
                     RenumberLines();
@@ -292,10 +292,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                     if (nPrice > 0)
                     {
                         this.columnInfo = Column.Lock;
-                        object oProductID1 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID1 = oProductID1 == null ? string.Empty : oProductID1.ToString()  ;
-                        switch (sProductID1)
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString()  ;
+                        switch (sProductID)
                         {
                             case "E":
                                 this.bandedGridView.SetRowCellValue(e.RowHandle, "ProductID", DEFAULT.PRODUCT.ID);
@@ -312,7 +312,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                     this.columnInfo = Column.None;
                                     return;
                                 }
-                                this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, DEFAULT.PRODUCT.ID);
+                                this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, DEFAULT.PRODUCT.ID);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], oProduct.UnitName);
                                 this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], nQty);
                                 // Example with a rate of 0.1: a price of 110 with tax gives a unit
@@ -350,9 +350,9 @@ namespace Perfect.Sale.Invoice.INVOICE
                         double dblUnitPrice = 0;
                         // For example, 110 / (1 + 0.1) gives 100. The tax-inclusive price edited
                         // by the user is kept as typed; the unit price and the total are rewritten.
-                        dblUnitPrice = nPrice / (1 + GetTaxRate(currencyComboBox.Text));
+                        dblUnitPrice = nPrice / (1 + GetTaxRate(vatRateBox.Text));
                         double dblLineTotal = 0;
-                        if (this.calcColumn.Caption == "Chi phí nhập khẩu")
+                        if (this.totalColumn.Caption == "Chi phí nhập khẩu")
                         {
                             dblLineTotal = Math.Round(dblUnitPrice * Convert.ToDouble( nQty) * Convert.ToDouble(exchangeRateEdit.Value), AppPaths.GetRoundDigits(), MidpointRounding.AwayFromZero);
                         }
@@ -372,7 +372,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     RenumberLines();
                     return;
                 // Editing the total derives the unit price from it. An empty or "E" code turns the
-                // row into an import-cost ("I") row with ID zero, written through quantityColumn,
+                // row into an import-cost ("I") row with ID zero, written through productIdColumn,
                 // and the typed total is kept.
                 case Column.Total:
                 {
@@ -385,7 +385,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         case "":
                             // This sets Quantity to 0, so the unit-price derivation below is
                             // skipped for rows converted here.
-                            this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, "I");
+                            this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, "I");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], DEFAULT.PRODUCT.NAME);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], string.Empty);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], 0);
@@ -396,7 +396,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                             this.bandedGridView.UpdateCurrentRow();
                             break;
                         case "E":
-                            this.bandedGridView.SetFocusedRowCellValue(this.quantityColumn, "I");
+                            this.bandedGridView.SetFocusedRowCellValue(this.productIdColumn, "I");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], string.Empty);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["Quantity"], 0);
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitPrice"], 0);
@@ -413,7 +413,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     // price.
                     if (e.Value != null && dblQuantity != 0)
                     {
-                        if (this.calcColumn.Caption == "Chi phí nhập khẩu")
+                        if (this.totalColumn.Caption == "Chi phí nhập khẩu")
                         {
                             // Example: a total of 690000 with a rate of 23000 and quantity 3 gives
                             // a unit price of 10, in the foreign currency.
@@ -422,7 +422,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                         else
                             dblUnitPrice = Convert.ToDouble(e.Value) / dblQuantity;
                         this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPrice", dblUnitPrice);
-                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * (1 + GetTaxRate(currencyComboBox.Text)));
+                        this.bandedGridView.SetRowCellValue(e.RowHandle, "UnitPriceVAT", dblUnitPrice * (1 + GetTaxRate(vatRateBox.Text)));
                         this.bandedGridView.UpdateCurrentRow();                    
                     }
                     RenumberLines();
@@ -474,10 +474,10 @@ namespace Perfect.Sale.Invoice.INVOICE
                                 // that was reset above.
                                 if (product.Get(str) == Messages.MSG0001)
                                 {
-                                    // addressTextEdit is filled from the product name only while
+                                    // productNameEdit is filled from the product name only while
                                     // it is blank, so a value the user typed is not overwritten.
-                                    if (addressTextEdit.Text.Trim() == string.Empty)
-                                        addressTextEdit.Text = product.ProductName;
+                                    if (productNameEdit.Text.Trim() == string.Empty)
+                                        productNameEdit.Text = product.ProductName;
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductID"], product.ProductID);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], product.ProductName);
                                     this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["UnitName"], product.UnitName);
@@ -499,17 +499,17 @@ namespace Perfect.Sale.Invoice.INVOICE
                     this.columnInfo = Column.None;
                     return;
                 // Typing a name on a row without a code marks it as a free-text "E" line with ID
-                // zero. Edits to row 0 also copy the name into addressTextEdit.
+                // zero. Edits to row 0 also copy the name into productNameEdit.
                 case Column.Name:
                     this.columnInfo = Column.Lock;
                     if (e.Value != null)
                     {
                         if (e.RowHandle == 0)
-                        { addressTextEdit.Text = e.Value.ToString(); }
-                        object oProductID2 = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
+                        { productNameEdit.Text = e.Value.ToString(); }
+                        object oProductID = this.bandedGridView.GetRowCellValue(e.RowHandle, "ProductID");
 
-                        string sProductID2 = oProductID2 == null ? string.Empty : oProductID2.ToString()  ;
-                        if (sProductID2 == string.Empty)
+                        string sProductID = oProductID == null ? string.Empty : oProductID.ToString()  ;
+                        if (sProductID == string.Empty)
                         {
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductID"], "E");
                             this.bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["ProductName"], e.Value);

@@ -24,85 +24,85 @@ namespace Perfect.Sale.Invoice.INVOICE
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(xucInvoiceInfo));
             DevExpress.Utils.SerializableAppearanceObject serializableAppearanceObject1 = new DevExpress.Utils.SerializableAppearanceObject();
             this.layoutControl = new DevExpress.XtraLayout.LayoutControl();
-            this.reportButton = new DevExpress.XtraEditors.SimpleButton();
+            this.deleteButton = new DevExpress.XtraEditors.SimpleButton();
             this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
             this.historyButton = new DevExpress.XtraEditors.SimpleButton();
-            this.selectButton = new DevExpress.XtraEditors.SimpleButton();
-            this.taxIdControl2 = new TaxIdControl();
+            this.pageSetupButton = new DevExpress.XtraEditors.SimpleButton();
+            this.customerTaxIdControl = new TaxIdControl();
+            this.refreshLookupsButton = new DevExpress.XtraEditors.SimpleButton();
             this.printButton = new DevExpress.XtraEditors.SimpleButton();
-            this.exportButton = new DevExpress.XtraEditors.SimpleButton();
-            this.closeButton = new DevExpress.XtraEditors.SimpleButton();
-            this.refreshButton = new DevExpress.XtraEditors.SimpleButton();
+            this.previewButton = new DevExpress.XtraEditors.SimpleButton();
+            this.endEditButton = new DevExpress.XtraEditors.SimpleButton();
             this.saveButton = new DevExpress.XtraEditors.SimpleButton();
-            this.cancelButton = new DevExpress.XtraEditors.SimpleButton();
+            this.addButton = new DevExpress.XtraEditors.SimpleButton();
             this.historyGrid = new DevExpress.XtraGrid.GridControl();
             this.historyGridBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.invoiceHistoryDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceHistory();
             this.historyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.historyDateColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.historyNumberColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.historyAmountColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.historyStatusColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyCreatedColumn = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.historyTotalColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.repositoryHistoryLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
             this.historyLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.codeTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.managerEdit = new DevExpress.XtraEditors.TextEdit();
             this.titleTextEdit = new DevExpress.XtraEditors.TextEdit();
             this.printRemarkText = new DevExpress.XtraEditors.TextEdit();
-            this.noteTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.totalInWordsEdit = new DevExpress.XtraEditors.TextEdit();
             this.grandTotalEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.discountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.vatAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.subtotalEdit = new DevExpress.XtraEditors.CalcEdit();
             this.localCurrencyBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.discountedAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.priceCalcEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.amountCalcEdit = new DevExpress.XtraEditors.CalcEdit();
+            this.discountAmountEdit = new DevExpress.XtraEditors.CalcEdit();
             this.discountPercentEdit = new DevExpress.XtraEditors.CalcEdit();
             this.detailGrid = new DevExpress.XtraGrid.GridControl();
             this.invoiceBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.invoiceDetailsDataSet = new Perfect.Sale.Invoice.DS.dsInvoiceDetails();
             this.bandedGridView = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridView();
             this.detailBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.itemCodeColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.itemNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.unitColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.invoiceNumberColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.invoiceSymbolColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.lineNumberColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryQuantityEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
-            this.quantityColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.repositoryCustomerLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
-            this.historyBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.productIdColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.repositoryProductIdLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
+            this.productLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.productsDataSet = new Perfect.Sale.Invoice.DS.dsProducts();
-            this.customerGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.productLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.productNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryNoteEdit = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
-            this.amountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.discountColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.priceColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
-            this.discountColumn2 = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.unitNameColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.quantityColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.unitPriceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.priceColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.amountBand = new DevExpress.XtraGrid.Views.BandedGrid.GridBand();
-            this.calcColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
+            this.totalColumn = new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn();
             this.repositoryAmountEdit = new DevExpress.XtraEditors.Repository.RepositoryItemCalcEdit();
             this.repositoryProductLookUp = new DevExpress.XtraEditors.Repository.RepositoryItemGridLookUpEdit();
-            this.searchButton = new DevExpress.XtraEditors.SimpleButton();
+            this.printListButton = new DevExpress.XtraEditors.SimpleButton();
             this.invoiceNumberEdit = new DevExpress.XtraEditors.TextEdit();
             this.referenceEdit = new DevExpress.XtraEditors.TextEdit();
             this.exchangeRateEdit = new DevExpress.XtraEditors.CalcEdit();
-            this.currencyComboBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.vatRateBox = new DevExpress.XtraEditors.ComboBoxEdit();
             this.invoiceDateEdit = new DevExpress.XtraEditors.DateEdit();
-            this.customerCodeTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.customerNameTextEdit = new DevExpress.XtraEditors.TextEdit();
-            this.customerTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
-            this.addressTextEdit = new DevExpress.XtraEditors.TextEdit();
+            this.numberEdit = new DevExpress.XtraEditors.TextEdit();
+            this.symbolEdit = new DevExpress.XtraEditors.TextEdit();
+            this.paymentTypeBox = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.productNameEdit = new DevExpress.XtraEditors.TextEdit();
             this.accountEdit = new DevExpress.XtraEditors.TextEdit();
             this.addressEdit = new DevExpress.XtraEditors.TextEdit();
             this.customerNameEdit = new DevExpress.XtraEditors.TextEdit();
             this.customerIdEdit = new DevExpress.XtraEditors.TextEdit();
             this.companyLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
-            this.currencyListBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.customerLookUpBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.customersDataSet = new Perfect.Sale.Invoice.DS.dsCustomers();
             this.customerLookUpView = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.nameColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.codeColumn = new DevExpress.XtraGrid.Columns.GridColumn();
             this.symbolColumn = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.buyerLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
+            this.currencyLookUp = new DevExpress.XtraEditors.GridLookUpEdit();
             this.currencyBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.currencyDataSet = new Perfect.Sale.Invoice.DS.dsCurrency();
             this.currencyGridView = new DevExpress.XtraGrid.Views.Grid.GridView();
@@ -195,49 +195,49 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.managerEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalInWordsEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountAmountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductIdLookUp)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpView)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatRateBox.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paymentTypeBox.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productNameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).BeginInit();
@@ -299,46 +299,46 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // layoutControl
             // 
-            this.layoutControl.Controls.Add(this.reportButton);
+            this.layoutControl.Controls.Add(this.deleteButton);
             this.layoutControl.Controls.Add(this.historyButton);
-            this.layoutControl.Controls.Add(this.selectButton);
-            this.layoutControl.Controls.Add(this.taxIdControl2);
+            this.layoutControl.Controls.Add(this.pageSetupButton);
+            this.layoutControl.Controls.Add(this.customerTaxIdControl);
+            this.layoutControl.Controls.Add(this.refreshLookupsButton);
             this.layoutControl.Controls.Add(this.printButton);
-            this.layoutControl.Controls.Add(this.exportButton);
-            this.layoutControl.Controls.Add(this.closeButton);
-            this.layoutControl.Controls.Add(this.refreshButton);
+            this.layoutControl.Controls.Add(this.previewButton);
+            this.layoutControl.Controls.Add(this.endEditButton);
             this.layoutControl.Controls.Add(this.saveButton);
-            this.layoutControl.Controls.Add(this.cancelButton);
+            this.layoutControl.Controls.Add(this.addButton);
             this.layoutControl.Controls.Add(this.historyGrid);
-            this.layoutControl.Controls.Add(this.codeTextEdit);
+            this.layoutControl.Controls.Add(this.managerEdit);
             this.layoutControl.Controls.Add(this.titleTextEdit);
             this.layoutControl.Controls.Add(this.printRemarkText);
-            this.layoutControl.Controls.Add(this.noteTextEdit);
+            this.layoutControl.Controls.Add(this.totalInWordsEdit);
             this.layoutControl.Controls.Add(this.grandTotalEdit);
-            this.layoutControl.Controls.Add(this.discountCalcEdit);
+            this.layoutControl.Controls.Add(this.vatAmountEdit);
             this.layoutControl.Controls.Add(this.subtotalEdit);
             this.layoutControl.Controls.Add(this.localCurrencyBox);
             this.layoutControl.Controls.Add(this.discountedAmountEdit);
             this.layoutControl.Controls.Add(this.priceCalcEdit);
-            this.layoutControl.Controls.Add(this.amountCalcEdit);
+            this.layoutControl.Controls.Add(this.discountAmountEdit);
             this.layoutControl.Controls.Add(this.discountPercentEdit);
             this.layoutControl.Controls.Add(this.detailGrid);
-            this.layoutControl.Controls.Add(this.searchButton);
+            this.layoutControl.Controls.Add(this.printListButton);
             this.layoutControl.Controls.Add(this.invoiceNumberEdit);
             this.layoutControl.Controls.Add(this.referenceEdit);
             this.layoutControl.Controls.Add(this.exchangeRateEdit);
-            this.layoutControl.Controls.Add(this.currencyComboBox);
+            this.layoutControl.Controls.Add(this.vatRateBox);
             this.layoutControl.Controls.Add(this.invoiceDateEdit);
-            this.layoutControl.Controls.Add(this.customerCodeTextEdit);
-            this.layoutControl.Controls.Add(this.customerNameTextEdit);
-            this.layoutControl.Controls.Add(this.customerTypeBox);
-            this.layoutControl.Controls.Add(this.addressTextEdit);
+            this.layoutControl.Controls.Add(this.numberEdit);
+            this.layoutControl.Controls.Add(this.symbolEdit);
+            this.layoutControl.Controls.Add(this.paymentTypeBox);
+            this.layoutControl.Controls.Add(this.productNameEdit);
             this.layoutControl.Controls.Add(this.accountEdit);
             this.layoutControl.Controls.Add(this.addressEdit);
             this.layoutControl.Controls.Add(this.customerNameEdit);
             this.layoutControl.Controls.Add(this.customerIdEdit);
             this.layoutControl.Controls.Add(this.companyLookUp);
-            this.layoutControl.Controls.Add(this.buyerLookUp);
+            this.layoutControl.Controls.Add(this.currencyLookUp);
             this.layoutControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl.Location = new System.Drawing.Point(0, 0);
             this.layoutControl.Name = StringDecoder.ci(1157265496);
@@ -347,17 +347,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.layoutControl.TabIndex = 0;
             this.layoutControl.Text = StringDecoder.ci(1157251399);
             // 
-            // reportButton
+            // deleteButton
             // 
-            this.reportButton.ImageIndex = 13;
-            this.reportButton.ImageList = this.imageCollection;
-            this.reportButton.Location = new System.Drawing.Point(881, 26);
-            this.reportButton.Name = StringDecoder.ci(1157251447);
-            this.reportButton.Size = new System.Drawing.Size(113, 22);
-            this.reportButton.StyleController = this.layoutControl;
-            this.reportButton.TabIndex = 43;
-            this.reportButton.Text = StringDecoder.ci(1157251358);
-            this.reportButton.Click += new System.EventHandler(this.OnDeleteInvoice);
+            this.deleteButton.ImageIndex = 13;
+            this.deleteButton.ImageList = this.imageCollection;
+            this.deleteButton.Location = new System.Drawing.Point(881, 26);
+            this.deleteButton.Name = StringDecoder.ci(1157251447);
+            this.deleteButton.Size = new System.Drawing.Size(113, 22);
+            this.deleteButton.StyleController = this.layoutControl;
+            this.deleteButton.TabIndex = 43;
+            this.deleteButton.Text = StringDecoder.ci(1157251358);
+            this.deleteButton.Click += new System.EventHandler(this.OnDeleteInvoice);
             // 
             // imageCollection
             // 
@@ -376,75 +376,75 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyButton.StyleController = this.layoutControl;
             this.historyButton.TabIndex = 42;
             this.historyButton.Text = StringDecoder.ci(1157251558);
-            this.historyButton.Click += new System.EventHandler(this.OnInvoiceRowSelected);
+            this.historyButton.Click += new System.EventHandler(this.OnViewInvoiceClick);
             // 
-            // selectButton
+            // pageSetupButton
             // 
-            this.selectButton.ImageIndex = 9;
-            this.selectButton.ImageList = this.imageCollection;
-            this.selectButton.Location = new System.Drawing.Point(301, 3);
-            this.selectButton.Name = StringDecoder.ci(1157251484);
-            this.selectButton.Size = new System.Drawing.Size(98, 22);
-            this.selectButton.StyleController = this.layoutControl;
-            this.selectButton.TabIndex = 40;
-            this.selectButton.Text = StringDecoder.ci(1157251468);
-            this.selectButton.Click += new System.EventHandler(this.OnPageSetupClick);
+            this.pageSetupButton.ImageIndex = 9;
+            this.pageSetupButton.ImageList = this.imageCollection;
+            this.pageSetupButton.Location = new System.Drawing.Point(301, 3);
+            this.pageSetupButton.Name = StringDecoder.ci(1157251484);
+            this.pageSetupButton.Size = new System.Drawing.Size(98, 22);
+            this.pageSetupButton.StyleController = this.layoutControl;
+            this.pageSetupButton.TabIndex = 40;
+            this.pageSetupButton.Text = StringDecoder.ci(1157251468);
+            this.pageSetupButton.Click += new System.EventHandler(this.OnPageSetupClick);
             // 
-            // taxIdControl2
+            // customerTaxIdControl
             // 
-            this.taxIdControl2.Location = new System.Drawing.Point(81, 148);
-            this.taxIdControl2.Name = StringDecoder.ci(1157251513);
-            this.taxIdControl2.Size = new System.Drawing.Size(416, 22);
-            this.taxIdControl2.TabIndex = 41;
-            this.taxIdControl2.TaxID = string.Empty;
+            this.customerTaxIdControl.Location = new System.Drawing.Point(81, 148);
+            this.customerTaxIdControl.Name = StringDecoder.ci(1157251513);
+            this.customerTaxIdControl.Size = new System.Drawing.Size(416, 22);
+            this.customerTaxIdControl.TabIndex = 41;
+            this.customerTaxIdControl.TaxID = string.Empty;
+            // 
+            // refreshLookupsButton
+            // 
+            this.refreshLookupsButton.ImageIndex = 42;
+            this.refreshLookupsButton.ImageList = this.imageCollection;
+            this.refreshLookupsButton.Location = new System.Drawing.Point(612, 3);
+            this.refreshLookupsButton.Name = StringDecoder.ci(1157251499);
+            this.refreshLookupsButton.Size = new System.Drawing.Size(128, 22);
+            this.refreshLookupsButton.StyleController = this.layoutControl;
+            this.refreshLookupsButton.TabIndex = 40;
+            this.refreshLookupsButton.Text = StringDecoder.ci(1157251160);
+            this.refreshLookupsButton.Click += new System.EventHandler(this.OnRefreshLookups);
             // 
             // printButton
             // 
-            this.printButton.ImageIndex = 42;
+            this.printButton.ImageIndex = 9;
             this.printButton.ImageList = this.imageCollection;
-            this.printButton.Location = new System.Drawing.Point(612, 3);
-            this.printButton.Name = StringDecoder.ci(1157251499);
-            this.printButton.Size = new System.Drawing.Size(128, 22);
+            this.printButton.Location = new System.Drawing.Point(509, 3);
+            this.printButton.Name = StringDecoder.ci(1157251149);
+            this.printButton.Size = new System.Drawing.Size(99, 22);
             this.printButton.StyleController = this.layoutControl;
-            this.printButton.TabIndex = 40;
-            this.printButton.Text = StringDecoder.ci(1157251160);
-            this.printButton.Click += new System.EventHandler(this.OnRefreshLookups);
+            this.printButton.TabIndex = 39;
+            this.printButton.Text = StringDecoder.ci(1157251196);
+            this.printButton.Click += new System.EventHandler(this.OnPrintClick);
             // 
-            // exportButton
+            // previewButton
             // 
-            this.exportButton.ImageIndex = 9;
-            this.exportButton.ImageList = this.imageCollection;
-            this.exportButton.Location = new System.Drawing.Point(509, 3);
-            this.exportButton.Name = StringDecoder.ci(1157251149);
-            this.exportButton.Size = new System.Drawing.Size(99, 22);
-            this.exportButton.StyleController = this.layoutControl;
-            this.exportButton.TabIndex = 39;
-            this.exportButton.Text = StringDecoder.ci(1157251196);
-            this.exportButton.Click += new System.EventHandler(this.OnPrintClick);
+            this.previewButton.ImageIndex = 43;
+            this.previewButton.ImageList = this.imageCollection;
+            this.previewButton.Location = new System.Drawing.Point(403, 3);
+            this.previewButton.Name = StringDecoder.ci(1157251189);
+            this.previewButton.Size = new System.Drawing.Size(102, 22);
+            this.previewButton.StyleController = this.layoutControl;
+            this.previewButton.TabIndex = 38;
+            this.previewButton.Text = StringDecoder.ci(1157251170);
+            this.previewButton.Click += new System.EventHandler(this.OnPreviewClick);
             // 
-            // closeButton
+            // endEditButton
             // 
-            this.closeButton.ImageIndex = 43;
-            this.closeButton.ImageList = this.imageCollection;
-            this.closeButton.Location = new System.Drawing.Point(403, 3);
-            this.closeButton.Name = StringDecoder.ci(1157251189);
-            this.closeButton.Size = new System.Drawing.Size(102, 22);
-            this.closeButton.StyleController = this.layoutControl;
-            this.closeButton.TabIndex = 38;
-            this.closeButton.Text = StringDecoder.ci(1157251170);
-            this.closeButton.Click += new System.EventHandler(this.OnPreviewClick);
-            // 
-            // refreshButton
-            // 
-            this.refreshButton.ImageIndex = 13;
-            this.refreshButton.ImageList = this.imageCollection;
-            this.refreshButton.Location = new System.Drawing.Point(198, 3);
-            this.refreshButton.Name = StringDecoder.ci(1157251083);
-            this.refreshButton.Size = new System.Drawing.Size(99, 22);
-            this.refreshButton.StyleController = this.layoutControl;
-            this.refreshButton.TabIndex = 37;
-            this.refreshButton.Text = StringDecoder.ci(1157251131);
-            this.refreshButton.Click += new System.EventHandler(this.OnSaveCompleted);
+            this.endEditButton.ImageIndex = 13;
+            this.endEditButton.ImageList = this.imageCollection;
+            this.endEditButton.Location = new System.Drawing.Point(198, 3);
+            this.endEditButton.Name = StringDecoder.ci(1157251083);
+            this.endEditButton.Size = new System.Drawing.Size(99, 22);
+            this.endEditButton.StyleController = this.layoutControl;
+            this.endEditButton.TabIndex = 37;
+            this.endEditButton.Text = StringDecoder.ci(1157251131);
+            this.endEditButton.Click += new System.EventHandler(this.OnSaveCompleted);
             // 
             // saveButton
             // 
@@ -458,17 +458,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.saveButton.Text = StringDecoder.ci(1157251110);
             this.saveButton.Click += new System.EventHandler(this.OnSaveClick);
             // 
-            // cancelButton
+            // addButton
             // 
-            this.cancelButton.ImageIndex = 6;
-            this.cancelButton.ImageList = this.imageCollection;
-            this.cancelButton.Location = new System.Drawing.Point(3, 3);
-            this.cancelButton.Name = StringDecoder.ci(1157251291);
-            this.cancelButton.Size = new System.Drawing.Size(93, 22);
-            this.cancelButton.StyleController = this.layoutControl;
-            this.cancelButton.TabIndex = 35;
-            this.cancelButton.Text = StringDecoder.ci(1157251276);
-            this.cancelButton.Click += new System.EventHandler(this.OnAddClick);
+            this.addButton.ImageIndex = 6;
+            this.addButton.ImageList = this.imageCollection;
+            this.addButton.Location = new System.Drawing.Point(3, 3);
+            this.addButton.Name = StringDecoder.ci(1157251291);
+            this.addButton.Size = new System.Drawing.Size(93, 22);
+            this.addButton.StyleController = this.layoutControl;
+            this.addButton.TabIndex = 35;
+            this.addButton.Text = StringDecoder.ci(1157251276);
+            this.addButton.Click += new System.EventHandler(this.OnAddClick);
             // 
             // historyGrid
             // 
@@ -482,7 +482,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGrid.TabIndex = 34;
             this.historyGrid.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.historyGridView});
-            this.historyGrid.DoubleClick += new System.EventHandler(this.OnFormClosed);
+            this.historyGrid.DoubleClick += new System.EventHandler(this.OnHistoryGridDoubleClick);
             this.historyGrid.Click += new System.EventHandler(this.OnPlaceholderClick);
             // 
             // historyGridBindingSource
@@ -500,8 +500,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.historyDateColumn,
             this.historyNumberColumn,
-            this.historyAmountColumn,
-            this.historyStatusColumn});
+            this.historyCreatedColumn,
+            this.historyTotalColumn});
             this.historyGridView.GridControl = this.historyGrid;
             this.historyGridView.Name = StringDecoder.ci(1157251256);
             this.historyGridView.OptionsLayout.StoreAllOptions = true;
@@ -519,7 +519,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyGridView.ShowButtonMode = DevExpress.XtraGrid.Views.Base.ShowButtonModeEnum.ShowAlways;
             this.historyGridView.VertScrollTipFieldName = StringDecoder.ci(1157266575);
             this.historyGridView.RowClick += new DevExpress.XtraGrid.Views.Grid.RowClickEventHandler(this.HandleRowClick);
-            this.historyGridView.DoubleClick += new System.EventHandler(this.OnFormLoad2);
+            this.historyGridView.DoubleClick += new System.EventHandler(this.OnHistoryViewDoubleClick);
             // 
             // historyDateColumn
             // 
@@ -534,28 +534,28 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyNumberColumn.Visible = true;
             this.historyNumberColumn.VisibleIndex = 0;
             // 
-            // historyAmountColumn
+            // historyCreatedColumn
             // 
-            this.historyAmountColumn.Caption = StringDecoder.ci(1157251947);
-            this.historyAmountColumn.DisplayFormat.FormatString = StringDecoder.ci(1157251856);
-            this.historyAmountColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
-            this.historyAmountColumn.FieldName = StringDecoder.ci(1157251841);
-            this.historyAmountColumn.Name = StringDecoder.ci(1157251891);
-            this.historyAmountColumn.Visible = true;
-            this.historyAmountColumn.VisibleIndex = 1;
-            this.historyAmountColumn.Width = 84;
+            this.historyCreatedColumn.Caption = StringDecoder.ci(1157251947);
+            this.historyCreatedColumn.DisplayFormat.FormatString = StringDecoder.ci(1157251856);
+            this.historyCreatedColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.DateTime;
+            this.historyCreatedColumn.FieldName = StringDecoder.ci(1157251841);
+            this.historyCreatedColumn.Name = StringDecoder.ci(1157251891);
+            this.historyCreatedColumn.Visible = true;
+            this.historyCreatedColumn.VisibleIndex = 1;
+            this.historyCreatedColumn.Width = 84;
             // 
-            // historyStatusColumn
+            // historyTotalColumn
             // 
-            this.historyStatusColumn.Caption = StringDecoder.ci(1157251872);
-            this.historyStatusColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252041);
-            this.historyStatusColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
-            this.historyStatusColumn.FieldName = StringDecoder.ci(1157267267);
-            this.historyStatusColumn.Name = StringDecoder.ci(1157252078);
-            this.historyStatusColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
-            this.historyStatusColumn.Visible = true;
-            this.historyStatusColumn.VisibleIndex = 2;
-            this.historyStatusColumn.Width = 93;
+            this.historyTotalColumn.Caption = StringDecoder.ci(1157251872);
+            this.historyTotalColumn.DisplayFormat.FormatString = StringDecoder.ci(1157252041);
+            this.historyTotalColumn.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
+            this.historyTotalColumn.FieldName = StringDecoder.ci(1157267267);
+            this.historyTotalColumn.Name = StringDecoder.ci(1157252078);
+            this.historyTotalColumn.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
+            this.historyTotalColumn.Visible = true;
+            this.historyTotalColumn.VisibleIndex = 2;
+            this.historyTotalColumn.Width = 93;
             // 
             // repositoryHistoryLookUp
             // 
@@ -572,13 +572,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.historyLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.historyLookUpView.OptionsView.ShowGroupPanel = false;
             // 
-            // codeTextEdit
+            // managerEdit
             // 
-            this.codeTextEdit.Location = new System.Drawing.Point(480, 672);
-            this.codeTextEdit.Name = StringDecoder.ci(1157251666);
-            this.codeTextEdit.Size = new System.Drawing.Size(255, 20);
-            this.codeTextEdit.StyleController = this.layoutControl;
-            this.codeTextEdit.TabIndex = 33;
+            this.managerEdit.Location = new System.Drawing.Point(480, 672);
+            this.managerEdit.Name = StringDecoder.ci(1157251666);
+            this.managerEdit.Size = new System.Drawing.Size(255, 20);
+            this.managerEdit.StyleController = this.layoutControl;
+            this.managerEdit.TabIndex = 33;
             // 
             // titleTextEdit
             // 
@@ -596,13 +596,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.printRemarkText.StyleController = this.layoutControl;
             this.printRemarkText.TabIndex = 31;
             // 
-            // noteTextEdit
+            // totalInWordsEdit
             // 
-            this.noteTextEdit.Location = new System.Drawing.Point(83, 632);
-            this.noteTextEdit.Name = StringDecoder.ci(1157251685);
-            this.noteTextEdit.Size = new System.Drawing.Size(652, 20);
-            this.noteTextEdit.StyleController = this.layoutControl;
-            this.noteTextEdit.TabIndex = 30;
+            this.totalInWordsEdit.Location = new System.Drawing.Point(83, 632);
+            this.totalInWordsEdit.Name = StringDecoder.ci(1157251685);
+            this.totalInWordsEdit.Size = new System.Drawing.Size(652, 20);
+            this.totalInWordsEdit.StyleController = this.layoutControl;
+            this.totalInWordsEdit.TabIndex = 30;
             // 
             // grandTotalEdit
             // 
@@ -613,17 +613,17 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.grandTotalEdit.Size = new System.Drawing.Size(145, 20);
             this.grandTotalEdit.StyleController = this.layoutControl;
             this.grandTotalEdit.TabIndex = 29;
-            this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged2);
+            this.grandTotalEdit.EditValueChanged += new System.EventHandler(this.OnGrandTotalChanged);
             // 
-            // discountCalcEdit
+            // vatAmountEdit
             // 
-            this.discountCalcEdit.Location = new System.Drawing.Point(475, 600);
-            this.discountCalcEdit.Name = StringDecoder.ci(1157251587);
-            this.discountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.vatAmountEdit.Location = new System.Drawing.Point(475, 600);
+            this.vatAmountEdit.Name = StringDecoder.ci(1157251587);
+            this.vatAmountEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.discountCalcEdit.Size = new System.Drawing.Size(111, 20);
-            this.discountCalcEdit.StyleController = this.layoutControl;
-            this.discountCalcEdit.TabIndex = 28;
+            this.vatAmountEdit.Size = new System.Drawing.Size(111, 20);
+            this.vatAmountEdit.StyleController = this.layoutControl;
+            this.vatAmountEdit.TabIndex = 28;
             // 
             // subtotalEdit
             // 
@@ -649,7 +649,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.localCurrencyBox.Size = new System.Drawing.Size(76, 20);
             this.localCurrencyBox.StyleController = this.layoutControl;
             this.localCurrencyBox.TabIndex = 26;
-            this.localCurrencyBox.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.localCurrencyBox.SelectedIndexChanged += new System.EventHandler(this.OnLocalCurrencyChanged);
             // 
             // discountedAmountEdit
             // 
@@ -673,16 +673,16 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.priceCalcEdit.TabIndex = 24;
             this.priceCalcEdit.EditValueChanged += new System.EventHandler(this.OnCalcChanged);
             // 
-            // amountCalcEdit
+            // discountAmountEdit
             // 
-            this.amountCalcEdit.Location = new System.Drawing.Point(184, 584);
-            this.amountCalcEdit.Name = StringDecoder.ci(1157251726);
-            this.amountCalcEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.discountAmountEdit.Location = new System.Drawing.Point(184, 584);
+            this.discountAmountEdit.Name = StringDecoder.ci(1157251726);
+            this.discountAmountEdit.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.amountCalcEdit.Size = new System.Drawing.Size(93, 20);
-            this.amountCalcEdit.StyleController = this.layoutControl;
-            this.amountCalcEdit.TabIndex = 23;
-            this.amountCalcEdit.EditValueChanged += new System.EventHandler(this.OnMarginChanged);
+            this.discountAmountEdit.Size = new System.Drawing.Size(93, 20);
+            this.discountAmountEdit.StyleController = this.layoutControl;
+            this.discountAmountEdit.TabIndex = 23;
+            this.discountAmountEdit.EditValueChanged += new System.EventHandler(this.OnDiscountAmountChanged);
             // 
             // discountPercentEdit
             // 
@@ -693,7 +693,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.discountPercentEdit.Size = new System.Drawing.Size(97, 20);
             this.discountPercentEdit.StyleController = this.layoutControl;
             this.discountPercentEdit.TabIndex = 22;
-            this.discountPercentEdit.EditValueChanged += new System.EventHandler(this.OnTotalsChanged);
+            this.discountPercentEdit.EditValueChanged += new System.EventHandler(this.OnDiscountPercentChanged);
             // 
             // detailGrid
             // 
@@ -705,7 +705,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.repositoryQuantityEdit,
             this.repositoryProductLookUp,
             this.repositoryAmountEdit,
-            this.repositoryCustomerLookUp,
+            this.repositoryProductIdLookUp,
             this.repositoryNoteEdit});
             this.detailGrid.Size = new System.Drawing.Size(737, 372);
             this.detailGrid.TabIndex = 21;
@@ -731,16 +731,16 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.detailBand,
             this.amountBand});
             this.bandedGridView.Columns.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.BandedGridColumn[] {
-            this.itemCodeColumn,
-            this.itemNameColumn,
-            this.unitColumn,
+            this.invoiceNumberColumn,
+            this.invoiceSymbolColumn,
+            this.lineNumberColumn,
+            this.productIdColumn,
+            this.productNameColumn,
+            this.unitNameColumn,
             this.quantityColumn,
+            this.unitPriceColumn,
             this.priceColumn,
-            this.amountColumn,
-            this.discountColumn,
-            this.priceColumn2,
-            this.discountColumn2,
-            this.calcColumn});
+            this.totalColumn});
             this.bandedGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
             this.bandedGridView.GridControl = this.detailGrid;
             this.bandedGridView.GroupFooterShowMode = DevExpress.XtraGrid.Views.Grid.GroupFooterShowMode.VisibleAlways;
@@ -773,52 +773,52 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.bandedGridView.CellValueChanged += new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(this.HandleCellValueChanged);
             this.bandedGridView.InitNewRow += new DevExpress.XtraGrid.Views.Grid.InitNewRowEventHandler(this.HandleInitNewRow);
             this.bandedGridView.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnGridKeyDown);
-            this.bandedGridView.DoubleClick += new System.EventHandler(this.OnDetailsChanged);
+            this.bandedGridView.DoubleClick += new System.EventHandler(this.OnDetailGridDoubleClick);
             // 
             // detailBand
             // 
             this.detailBand.AppearanceHeader.Options.UseTextOptions = true;
             this.detailBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.detailBand.Caption = StringDecoder.ci(1157252379);
-            this.detailBand.Columns.Add(this.itemCodeColumn);
-            this.detailBand.Columns.Add(this.itemNameColumn);
-            this.detailBand.Columns.Add(this.unitColumn);
+            this.detailBand.Columns.Add(this.invoiceNumberColumn);
+            this.detailBand.Columns.Add(this.invoiceSymbolColumn);
+            this.detailBand.Columns.Add(this.lineNumberColumn);
+            this.detailBand.Columns.Add(this.productIdColumn);
+            this.detailBand.Columns.Add(this.productNameColumn);
+            this.detailBand.Columns.Add(this.unitNameColumn);
             this.detailBand.Columns.Add(this.quantityColumn);
+            this.detailBand.Columns.Add(this.unitPriceColumn);
             this.detailBand.Columns.Add(this.priceColumn);
-            this.detailBand.Columns.Add(this.amountColumn);
-            this.detailBand.Columns.Add(this.discountColumn);
-            this.detailBand.Columns.Add(this.priceColumn2);
-            this.detailBand.Columns.Add(this.discountColumn2);
             this.detailBand.Name = StringDecoder.ci(1157252574);
             this.detailBand.Width = 464;
             // 
-            // itemCodeColumn
+            // invoiceNumberColumn
             // 
-            this.itemCodeColumn.FieldName = StringDecoder.ci(1157266575);
-            this.itemCodeColumn.Name = StringDecoder.ci(1157252558);
+            this.invoiceNumberColumn.FieldName = StringDecoder.ci(1157266575);
+            this.invoiceNumberColumn.Name = StringDecoder.ci(1157252558);
             // 
-            // itemNameColumn
+            // invoiceSymbolColumn
             // 
-            this.itemNameColumn.FieldName = StringDecoder.ci(1157266560);
-            this.itemNameColumn.Name = StringDecoder.ci(1157252606);
+            this.invoiceSymbolColumn.FieldName = StringDecoder.ci(1157266560);
+            this.invoiceSymbolColumn.Name = StringDecoder.ci(1157252606);
             // 
-            // unitColumn
+            // lineNumberColumn
             // 
-            this.unitColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.unitColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.unitColumn.ColumnEdit = this.repositoryQuantityEdit;
-            this.unitColumn.FieldName = StringDecoder.ci(1157252590);
-            this.unitColumn.Name = StringDecoder.ci(1157252580);
-            this.unitColumn.OptionsColumn.AllowEdit = false;
-            this.unitColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.AllowMove = false;
-            this.unitColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.unitColumn.OptionsColumn.FixedWidth = true;
-            this.unitColumn.OptionsColumn.ReadOnly = true;
-            this.unitColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.unitColumn.OptionsFilter.AllowAutoFilter = false;
-            this.unitColumn.OptionsFilter.AllowFilter = false;
+            this.lineNumberColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.lineNumberColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.lineNumberColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.lineNumberColumn.FieldName = StringDecoder.ci(1157252590);
+            this.lineNumberColumn.Name = StringDecoder.ci(1157252580);
+            this.lineNumberColumn.OptionsColumn.AllowEdit = false;
+            this.lineNumberColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.AllowMove = false;
+            this.lineNumberColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.lineNumberColumn.OptionsColumn.FixedWidth = true;
+            this.lineNumberColumn.OptionsColumn.ReadOnly = true;
+            this.lineNumberColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.lineNumberColumn.OptionsFilter.AllowAutoFilter = false;
+            this.lineNumberColumn.OptionsFilter.AllowFilter = false;
             // 
             // repositoryQuantityEdit
             // 
@@ -832,14 +832,111 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.repositoryQuantityEdit.Name = StringDecoder.ci(1157252482);
             this.repositoryQuantityEdit.ShowCloseButton = true;
             // 
+            // productIdColumn
+            // 
+            this.productIdColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.productIdColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.productIdColumn.Caption = StringDecoder.ci(1157252534);
+            this.productIdColumn.ColumnEdit = this.repositoryProductIdLookUp;
+            this.productIdColumn.FieldName = StringDecoder.ci(1157263690);
+            this.productIdColumn.Name = StringDecoder.ci(1157252527);
+            this.productIdColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.AllowMove = false;
+            this.productIdColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.productIdColumn.OptionsColumn.FixedWidth = true;
+            this.productIdColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.productIdColumn.OptionsFilter.AllowAutoFilter = false;
+            this.productIdColumn.OptionsFilter.AllowFilter = false;
+            this.productIdColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
+            this.productIdColumn.Visible = true;
+            // 
+            // repositoryProductIdLookUp
+            // 
+            this.repositoryProductIdLookUp.AutoComplete = false;
+            this.repositoryProductIdLookUp.AutoHeight = false;
+            this.repositoryProductIdLookUp.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
+            this.repositoryProductIdLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.repositoryProductIdLookUp.DataSource = this.productLookUpBindingSource;
+            this.repositoryProductIdLookUp.DisplayMember = StringDecoder.ci(1157263690);
+            this.repositoryProductIdLookUp.Name = StringDecoder.ci(1157252186);
+            this.repositoryProductIdLookUp.NullText = StringDecoder.ci(1157252171);
+            this.repositoryProductIdLookUp.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
+            this.repositoryProductIdLookUp.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.repositoryProductIdLookUp.ValidateOnEnterKey = true;
+            this.repositoryProductIdLookUp.ValueMember = StringDecoder.ci(1157263690);
+            this.repositoryProductIdLookUp.View = this.productLookUpView;
+            // 
+            // productLookUpBindingSource
+            // 
+            this.productLookUpBindingSource.DataMember = StringDecoder.ci(1157252218);
+            this.productLookUpBindingSource.DataSource = this.productsDataSet;
+            // 
+            // productsDataSet
+            // 
+            this.productsDataSet.DataSetName = StringDecoder.ci(1157252202);
+            this.productsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // productLookUpView
+            // 
+            this.productLookUpView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
+            this.productLookUpView.Name = StringDecoder.ci(1157252123);
+            this.productLookUpView.OptionsSelection.EnableAppearanceFocusedCell = false;
+            this.productLookUpView.OptionsView.ShowAutoFilterRow = true;
+            this.productLookUpView.OptionsView.ShowGroupPanel = false;
+            // 
+            // productNameColumn
+            // 
+            this.productNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.productNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.productNameColumn.Caption = StringDecoder.ci(1157252102);
+            this.productNameColumn.ColumnEdit = this.repositoryNoteEdit;
+            this.productNameColumn.FieldName = StringDecoder.ci(1157263738);
+            this.productNameColumn.Name = StringDecoder.ci(1157252153);
+            this.productNameColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.AllowMove = false;
+            this.productNameColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.productNameColumn.OptionsColumn.FixedWidth = true;
+            this.productNameColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.productNameColumn.OptionsFilter.AllowAutoFilter = false;
+            this.productNameColumn.OptionsFilter.AllowFilter = false;
+            this.productNameColumn.Visible = true;
+            this.productNameColumn.Width = 77;
+            // 
+            // repositoryNoteEdit
+            // 
+            this.repositoryNoteEdit.AutoHeight = false;
+            this.repositoryNoteEdit.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
+            this.repositoryNoteEdit.Name = StringDecoder.ci(1157252130);
+            // 
+            // unitNameColumn
+            // 
+            this.unitNameColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitNameColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitNameColumn.Caption = StringDecoder.ci(1157252308);
+            this.unitNameColumn.FieldName = StringDecoder.ci(1157263720);
+            this.unitNameColumn.Name = StringDecoder.ci(1157252291);
+            this.unitNameColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.AllowMove = false;
+            this.unitNameColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.unitNameColumn.OptionsColumn.FixedWidth = true;
+            this.unitNameColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.unitNameColumn.OptionsFilter.AllowAutoFilter = false;
+            this.unitNameColumn.OptionsFilter.AllowFilter = false;
+            this.unitNameColumn.Visible = true;
+            this.unitNameColumn.Width = 77;
+            // 
             // quantityColumn
             // 
             this.quantityColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.quantityColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.quantityColumn.Caption = StringDecoder.ci(1157252534);
-            this.quantityColumn.ColumnEdit = this.repositoryCustomerLookUp;
-            this.quantityColumn.FieldName = StringDecoder.ci(1157263690);
-            this.quantityColumn.Name = StringDecoder.ci(1157252527);
+            this.quantityColumn.Caption = StringDecoder.ci(1157252337);
+            this.quantityColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.quantityColumn.FieldName = StringDecoder.ci(1157263643);
+            this.quantityColumn.Name = StringDecoder.ci(1157252248);
             this.quantityColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.quantityColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.quantityColumn.OptionsColumn.AllowMove = false;
@@ -848,52 +945,36 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.quantityColumn.OptionsColumn.ShowInCustomizationForm = false;
             this.quantityColumn.OptionsFilter.AllowAutoFilter = false;
             this.quantityColumn.OptionsFilter.AllowFilter = false;
-            this.quantityColumn.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             this.quantityColumn.Visible = true;
+            this.quantityColumn.Width = 77;
             // 
-            // repositoryCustomerLookUp
+            // unitPriceColumn
             // 
-            this.repositoryCustomerLookUp.AutoComplete = false;
-            this.repositoryCustomerLookUp.AutoHeight = false;
-            this.repositoryCustomerLookUp.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;
-            this.repositoryCustomerLookUp.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
-            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.repositoryCustomerLookUp.DataSource = this.historyBindingSource;
-            this.repositoryCustomerLookUp.DisplayMember = StringDecoder.ci(1157263690);
-            this.repositoryCustomerLookUp.Name = StringDecoder.ci(1157252186);
-            this.repositoryCustomerLookUp.NullText = StringDecoder.ci(1157252171);
-            this.repositoryCustomerLookUp.PopupFilterMode = DevExpress.XtraEditors.PopupFilterMode.StartsWith;
-            this.repositoryCustomerLookUp.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.repositoryCustomerLookUp.ValidateOnEnterKey = true;
-            this.repositoryCustomerLookUp.ValueMember = StringDecoder.ci(1157263690);
-            this.repositoryCustomerLookUp.View = this.customerGridView;
-            // 
-            // historyBindingSource
-            // 
-            this.historyBindingSource.DataMember = StringDecoder.ci(1157252218);
-            this.historyBindingSource.DataSource = this.productsDataSet;
-            // 
-            // productsDataSet
-            // 
-            this.productsDataSet.DataSetName = StringDecoder.ci(1157252202);
-            this.productsDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // customerGridView
-            // 
-            this.customerGridView.FocusRectStyle = DevExpress.XtraGrid.Views.Grid.DrawFocusRectStyle.RowFocus;
-            this.customerGridView.Name = StringDecoder.ci(1157252123);
-            this.customerGridView.OptionsSelection.EnableAppearanceFocusedCell = false;
-            this.customerGridView.OptionsView.ShowAutoFilterRow = true;
-            this.customerGridView.OptionsView.ShowGroupPanel = false;
+            this.unitPriceColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.unitPriceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.unitPriceColumn.Caption = StringDecoder.ci(1157252230);
+            this.unitPriceColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.unitPriceColumn.FieldName = StringDecoder.ci(1157263678);
+            this.unitPriceColumn.Name = StringDecoder.ci(1157252275);
+            this.unitPriceColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.AllowMove = false;
+            this.unitPriceColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.unitPriceColumn.OptionsColumn.FixedWidth = true;
+            this.unitPriceColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.unitPriceColumn.OptionsFilter.AllowAutoFilter = false;
+            this.unitPriceColumn.OptionsFilter.AllowFilter = false;
+            this.unitPriceColumn.Visible = true;
+            this.unitPriceColumn.Width = 77;
             // 
             // priceColumn
             // 
             this.priceColumn.AppearanceHeader.Options.UseTextOptions = true;
             this.priceColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.priceColumn.Caption = StringDecoder.ci(1157252102);
-            this.priceColumn.ColumnEdit = this.repositoryNoteEdit;
-            this.priceColumn.FieldName = StringDecoder.ci(1157263738);
-            this.priceColumn.Name = StringDecoder.ci(1157252153);
+            this.priceColumn.Caption = StringDecoder.ci(1157252958);
+            this.priceColumn.ColumnEdit = this.repositoryQuantityEdit;
+            this.priceColumn.FieldName = StringDecoder.ci(1157263626);
+            this.priceColumn.Name = StringDecoder.ci(1157252933);
             this.priceColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
             this.priceColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
             this.priceColumn.OptionsColumn.AllowMove = false;
@@ -903,115 +984,34 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.priceColumn.OptionsFilter.AllowAutoFilter = false;
             this.priceColumn.OptionsFilter.AllowFilter = false;
             this.priceColumn.Visible = true;
-            this.priceColumn.Width = 77;
-            // 
-            // repositoryNoteEdit
-            // 
-            this.repositoryNoteEdit.AutoHeight = false;
-            this.repositoryNoteEdit.EditValueChangedFiringMode = DevExpress.XtraEditors.Controls.EditValueChangedFiringMode.Buffered;
-            this.repositoryNoteEdit.Name = StringDecoder.ci(1157252130);
-            // 
-            // amountColumn
-            // 
-            this.amountColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.amountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.amountColumn.Caption = StringDecoder.ci(1157252308);
-            this.amountColumn.FieldName = StringDecoder.ci(1157263720);
-            this.amountColumn.Name = StringDecoder.ci(1157252291);
-            this.amountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.AllowMove = false;
-            this.amountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.amountColumn.OptionsColumn.FixedWidth = true;
-            this.amountColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.amountColumn.OptionsFilter.AllowAutoFilter = false;
-            this.amountColumn.OptionsFilter.AllowFilter = false;
-            this.amountColumn.Visible = true;
-            this.amountColumn.Width = 77;
-            // 
-            // discountColumn
-            // 
-            this.discountColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.discountColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.discountColumn.Caption = StringDecoder.ci(1157252337);
-            this.discountColumn.ColumnEdit = this.repositoryQuantityEdit;
-            this.discountColumn.FieldName = StringDecoder.ci(1157263643);
-            this.discountColumn.Name = StringDecoder.ci(1157252248);
-            this.discountColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.AllowMove = false;
-            this.discountColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn.OptionsColumn.FixedWidth = true;
-            this.discountColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.discountColumn.OptionsFilter.AllowAutoFilter = false;
-            this.discountColumn.OptionsFilter.AllowFilter = false;
-            this.discountColumn.Visible = true;
-            this.discountColumn.Width = 77;
-            // 
-            // priceColumn2
-            // 
-            this.priceColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.priceColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.priceColumn2.Caption = StringDecoder.ci(1157252230);
-            this.priceColumn2.ColumnEdit = this.repositoryQuantityEdit;
-            this.priceColumn2.FieldName = StringDecoder.ci(1157263678);
-            this.priceColumn2.Name = StringDecoder.ci(1157252275);
-            this.priceColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.AllowMove = false;
-            this.priceColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.priceColumn2.OptionsColumn.FixedWidth = true;
-            this.priceColumn2.OptionsColumn.ShowInCustomizationForm = false;
-            this.priceColumn2.OptionsFilter.AllowAutoFilter = false;
-            this.priceColumn2.OptionsFilter.AllowFilter = false;
-            this.priceColumn2.Visible = true;
-            this.priceColumn2.Width = 77;
-            // 
-            // discountColumn2
-            // 
-            this.discountColumn2.AppearanceHeader.Options.UseTextOptions = true;
-            this.discountColumn2.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.discountColumn2.Caption = StringDecoder.ci(1157252958);
-            this.discountColumn2.ColumnEdit = this.repositoryQuantityEdit;
-            this.discountColumn2.FieldName = StringDecoder.ci(1157263626);
-            this.discountColumn2.Name = StringDecoder.ci(1157252933);
-            this.discountColumn2.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.AllowMove = false;
-            this.discountColumn2.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.discountColumn2.OptionsColumn.FixedWidth = true;
-            this.discountColumn2.OptionsColumn.ShowInCustomizationForm = false;
-            this.discountColumn2.OptionsFilter.AllowAutoFilter = false;
-            this.discountColumn2.OptionsFilter.AllowFilter = false;
-            this.discountColumn2.Visible = true;
-            this.discountColumn2.Width = 81;
+            this.priceColumn.Width = 81;
             // 
             // amountBand
             // 
             this.amountBand.AppearanceHeader.Options.UseTextOptions = true;
             this.amountBand.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.amountBand.Caption = StringDecoder.ci(1157252980);
-            this.amountBand.Columns.Add(this.calcColumn);
+            this.amountBand.Columns.Add(this.totalColumn);
             this.amountBand.Name = StringDecoder.ci(1157252891);
             this.amountBand.Width = 75;
             // 
-            // calcColumn
+            // totalColumn
             // 
-            this.calcColumn.AppearanceHeader.Options.UseTextOptions = true;
-            this.calcColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.calcColumn.Caption = StringDecoder.ci(1157251620);
-            this.calcColumn.ColumnEdit = this.repositoryAmountEdit;
-            this.calcColumn.FieldName = StringDecoder.ci(1157267267);
-            this.calcColumn.Name = StringDecoder.ci(1157252875);
-            this.calcColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.AllowMove = false;
-            this.calcColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
-            this.calcColumn.OptionsColumn.FixedWidth = true;
-            this.calcColumn.OptionsColumn.ShowInCustomizationForm = false;
-            this.calcColumn.OptionsFilter.AllowAutoFilter = false;
-            this.calcColumn.OptionsFilter.AllowFilter = false;
-            this.calcColumn.Visible = true;
+            this.totalColumn.AppearanceHeader.Options.UseTextOptions = true;
+            this.totalColumn.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
+            this.totalColumn.Caption = StringDecoder.ci(1157251620);
+            this.totalColumn.ColumnEdit = this.repositoryAmountEdit;
+            this.totalColumn.FieldName = StringDecoder.ci(1157267267);
+            this.totalColumn.Name = StringDecoder.ci(1157252875);
+            this.totalColumn.OptionsColumn.AllowGroup = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.AllowMerge = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.AllowMove = false;
+            this.totalColumn.OptionsColumn.AllowSort = DevExpress.Utils.DefaultBoolean.False;
+            this.totalColumn.OptionsColumn.FixedWidth = true;
+            this.totalColumn.OptionsColumn.ShowInCustomizationForm = false;
+            this.totalColumn.OptionsFilter.AllowAutoFilter = false;
+            this.totalColumn.OptionsFilter.AllowFilter = false;
+            this.totalColumn.Visible = true;
             // 
             // repositoryAmountEdit
             // 
@@ -1025,19 +1025,19 @@ namespace Perfect.Sale.Invoice.INVOICE
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
             this.repositoryProductLookUp.Name = StringDecoder.ci(1157252908);
             // 
-            // searchButton
+            // printListButton
             // 
-            this.searchButton.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 8.25F, System.Drawing.FontStyle.Bold);
-            this.searchButton.Appearance.Options.UseFont = true;
-            this.searchButton.ImageList = this.imageCollection;
-            this.searchButton.Location = new System.Drawing.Point(654, 177);
-            this.searchButton.Margin = new System.Windows.Forms.Padding(0);
-            this.searchButton.Name = StringDecoder.ci(1157253084);
-            this.searchButton.Size = new System.Drawing.Size(86, 22);
-            this.searchButton.StyleController = this.layoutControl;
-            this.searchButton.TabIndex = 20;
-            this.searchButton.Text = StringDecoder.ci(1157253064);
-            this.searchButton.Click += new System.EventHandler(this.OnFormLoad);
+            this.printListButton.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 8.25F, System.Drawing.FontStyle.Bold);
+            this.printListButton.Appearance.Options.UseFont = true;
+            this.printListButton.ImageList = this.imageCollection;
+            this.printListButton.Location = new System.Drawing.Point(654, 177);
+            this.printListButton.Margin = new System.Windows.Forms.Padding(0);
+            this.printListButton.Name = StringDecoder.ci(1157253084);
+            this.printListButton.Size = new System.Drawing.Size(86, 22);
+            this.printListButton.StyleController = this.layoutControl;
+            this.printListButton.TabIndex = 20;
+            this.printListButton.Text = StringDecoder.ci(1157253064);
+            this.printListButton.Click += new System.EventHandler(this.OnPrintListClick);
             // 
             // invoiceNumberEdit
             // 
@@ -1073,26 +1073,26 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.exchangeRateEdit.Size = new System.Drawing.Size(84, 20);
             this.exchangeRateEdit.StyleController = this.layoutControl;
             this.exchangeRateEdit.TabIndex = 17;
-            this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnRecalculateClick);
+            this.exchangeRateEdit.EditValueChanged += new System.EventHandler(this.OnExchangeRateChanged);
             // 
-            // currencyComboBox
+            // vatRateBox
             // 
-            this.currencyComboBox.EditValue = StringDecoder.ci(1157253048);
-            this.currencyComboBox.Location = new System.Drawing.Point(587, 126);
-            this.currencyComboBox.Name = StringDecoder.ci(1157252703);
-            this.currencyComboBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.vatRateBox.EditValue = StringDecoder.ci(1157253048);
+            this.vatRateBox.Location = new System.Drawing.Point(587, 126);
+            this.vatRateBox.Name = StringDecoder.ci(1157252703);
+            this.vatRateBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.currencyComboBox.Properties.Items.AddRange(new object[] {
+            this.vatRateBox.Properties.Items.AddRange(new object[] {
             StringDecoder.ci(1157253048),
             StringDecoder.ci(1157252688),
             StringDecoder.ci(1157252681),
             StringDecoder.ci(1157252734),
             StringDecoder.ci(1157252724)});
-            this.currencyComboBox.Size = new System.Drawing.Size(150, 20);
-            this.currencyComboBox.StyleController = this.layoutControl;
-            this.currencyComboBox.TabIndex = 15;
-            this.currencyComboBox.SelectedIndexChanged += new System.EventHandler(this.OnRecalculateAmounts);
-            this.currencyComboBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCurrencyOnTab);
+            this.vatRateBox.Size = new System.Drawing.Size(150, 20);
+            this.vatRateBox.StyleController = this.layoutControl;
+            this.vatRateBox.TabIndex = 15;
+            this.vatRateBox.SelectedIndexChanged += new System.EventHandler(this.OnRecalculateAmounts);
+            this.vatRateBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusCurrencyOnTab);
             // 
             // invoiceDateEdit
             // 
@@ -1106,54 +1106,54 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.invoiceDateEdit.Size = new System.Drawing.Size(150, 20);
             this.invoiceDateEdit.StyleController = this.layoutControl;
             this.invoiceDateEdit.TabIndex = 14;
-            this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnEmptyClick);
-            this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusDiscountOnTab);
+            this.invoiceDateEdit.EditValueChanged += new System.EventHandler(this.OnInvoiceDateChanged);
+            this.invoiceDateEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FocusVatRateOnTab);
             // 
-            // customerCodeTextEdit
+            // numberEdit
             // 
-            this.customerCodeTextEdit.Location = new System.Drawing.Point(587, 77);
-            this.customerCodeTextEdit.Name = StringDecoder.ci(1157252630);
-            this.customerCodeTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
-            this.customerCodeTextEdit.Properties.Appearance.Options.UseFont = true;
-            this.customerCodeTextEdit.Size = new System.Drawing.Size(150, 21);
-            this.customerCodeTextEdit.StyleController = this.layoutControl;
-            this.customerCodeTextEdit.TabIndex = 13;
-            this.customerCodeTextEdit.EditValueChanged += new System.EventHandler(this.OnNoOpClick);
-            this.customerCodeTextEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
-            this.customerCodeTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
+            this.numberEdit.Location = new System.Drawing.Point(587, 77);
+            this.numberEdit.Name = StringDecoder.ci(1157252630);
+            this.numberEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.numberEdit.Properties.Appearance.Options.UseFont = true;
+            this.numberEdit.Size = new System.Drawing.Size(150, 21);
+            this.numberEdit.StyleController = this.layoutControl;
+            this.numberEdit.TabIndex = 13;
+            this.numberEdit.EditValueChanged += new System.EventHandler(this.OnNumberChanged);
+            this.numberEdit.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.OnNumericKeyPress);
+            this.numberEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusDateKeyDown);
             // 
-            // customerNameTextEdit
+            // symbolEdit
             // 
-            this.customerNameTextEdit.Location = new System.Drawing.Point(587, 52);
-            this.customerNameTextEdit.Name = StringDecoder.ci(1157252614);
-            this.customerNameTextEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
-            this.customerNameTextEdit.Properties.Appearance.Options.UseFont = true;
-            this.customerNameTextEdit.Size = new System.Drawing.Size(150, 21);
-            this.customerNameTextEdit.StyleController = this.layoutControl;
-            this.customerNameTextEdit.TabIndex = 12;
-            this.customerNameTextEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusRemarkKeyDown);
+            this.symbolEdit.Location = new System.Drawing.Point(587, 52);
+            this.symbolEdit.Name = StringDecoder.ci(1157252614);
+            this.symbolEdit.Properties.Appearance.Font = new System.Drawing.Font(StringDecoder.ci(1157253342), 9F);
+            this.symbolEdit.Properties.Appearance.Options.UseFont = true;
+            this.symbolEdit.Size = new System.Drawing.Size(150, 21);
+            this.symbolEdit.StyleController = this.layoutControl;
+            this.symbolEdit.TabIndex = 12;
+            this.symbolEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnFocusNumberKeyDown);
             // 
-            // customerTypeBox
+            // paymentTypeBox
             // 
-            this.customerTypeBox.EditValue = StringDecoder.ci(1157252662);
-            this.customerTypeBox.Location = new System.Drawing.Point(383, 124);
-            this.customerTypeBox.Name = StringDecoder.ci(1157252655);
-            this.customerTypeBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.paymentTypeBox.EditValue = StringDecoder.ci(1157252662);
+            this.paymentTypeBox.Location = new System.Drawing.Point(383, 124);
+            this.paymentTypeBox.Name = StringDecoder.ci(1157252655);
+            this.paymentTypeBox.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.customerTypeBox.Properties.Items.AddRange(new object[] {
+            this.paymentTypeBox.Properties.Items.AddRange(new object[] {
             StringDecoder.ci(1157252662),
             StringDecoder.ci(1157252829)});
-            this.customerTypeBox.Size = new System.Drawing.Size(114, 20);
-            this.customerTypeBox.StyleController = this.layoutControl;
-            this.customerTypeBox.TabIndex = 10;
+            this.paymentTypeBox.Size = new System.Drawing.Size(114, 20);
+            this.paymentTypeBox.StyleController = this.layoutControl;
+            this.paymentTypeBox.TabIndex = 10;
             // 
-            // addressTextEdit
+            // productNameEdit
             // 
-            this.addressTextEdit.Location = new System.Drawing.Point(80, 177);
-            this.addressTextEdit.Name = StringDecoder.ci(1157252818);
-            this.addressTextEdit.Size = new System.Drawing.Size(93, 20);
-            this.addressTextEdit.StyleController = this.layoutControl;
-            this.addressTextEdit.TabIndex = 9;
+            this.productNameEdit.Location = new System.Drawing.Point(80, 177);
+            this.productNameEdit.Name = StringDecoder.ci(1157252818);
+            this.productNameEdit.Size = new System.Drawing.Size(93, 20);
+            this.productNameEdit.StyleController = this.layoutControl;
+            this.productNameEdit.TabIndex = 9;
             // 
             // accountEdit
             // 
@@ -1178,8 +1178,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.customerNameEdit.Size = new System.Drawing.Size(244, 20);
             this.customerNameEdit.StyleController = this.layoutControl;
             this.customerNameEdit.TabIndex = 5;
-            this.customerNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerLookupKeyDown);
-            this.customerNameEdit.TextChanged += new System.EventHandler(this.OnRemarkChanged);
+            this.customerNameEdit.KeyDown += new System.Windows.Forms.KeyEventHandler(this.OnCustomerNameKeyDown);
+            this.customerNameEdit.TextChanged += new System.EventHandler(this.OnCustomerNameChanged);
             // 
             // customerIdEdit
             // 
@@ -1199,7 +1199,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.companyLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo),
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Glyph, string.Empty, -1, true, true, false, DevExpress.XtraEditors.ImageLocation.MiddleCenter, ((System.Drawing.Image)(resources.GetObject(StringDecoder.ci(1157252774)))), new DevExpress.Utils.KeyShortcut(System.Windows.Forms.Keys.None), serializableAppearanceObject1, string.Empty, null, null, true)});
-            this.companyLookUp.Properties.DataSource = this.currencyListBindingSource;
+            this.companyLookUp.Properties.DataSource = this.customerLookUpBindingSource;
             this.companyLookUp.Properties.DisplayMember = StringDecoder.ci(1157267210);
             this.companyLookUp.Properties.NullText = string.Empty;
             this.companyLookUp.Properties.PopupSizeable = false;
@@ -1213,10 +1213,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.companyLookUp.TabStop = false;
             this.companyLookUp.EditValueChanged += new System.EventHandler(this.OnCustomerChanged);
             // 
-            // currencyListBindingSource
+            // customerLookUpBindingSource
             // 
-            this.currencyListBindingSource.DataMember = StringDecoder.ci(1157249395);
-            this.currencyListBindingSource.DataSource = this.customersDataSet;
+            this.customerLookUpBindingSource.DataMember = StringDecoder.ci(1157249395);
+            this.customerLookUpBindingSource.DataSource = this.customersDataSet;
             // 
             // customersDataSet
             // 
@@ -1264,26 +1264,26 @@ namespace Perfect.Sale.Invoice.INVOICE
             this.symbolColumn.VisibleIndex = 1;
             this.symbolColumn.Width = 200;
             // 
-            // buyerLookUp
+            // currencyLookUp
             // 
-            this.buyerLookUp.EditValue = StringDecoder.ci(1157251620);
-            this.buyerLookUp.Location = new System.Drawing.Point(587, 150);
-            this.buyerLookUp.Name = StringDecoder.ci(1157249412);
-            this.buyerLookUp.Properties.AutoComplete = false;
-            this.buyerLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.currencyLookUp.EditValue = StringDecoder.ci(1157251620);
+            this.currencyLookUp.Location = new System.Drawing.Point(587, 150);
+            this.currencyLookUp.Name = StringDecoder.ci(1157249412);
+            this.currencyLookUp.Properties.AutoComplete = false;
+            this.currencyLookUp.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.buyerLookUp.Properties.DataSource = this.currencyBindingSource;
-            this.buyerLookUp.Properties.DisplayMember = StringDecoder.ci(1157249458);
-            this.buyerLookUp.Properties.NullText = string.Empty;
-            this.buyerLookUp.Properties.PopupSizeable = false;
-            this.buyerLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
-            this.buyerLookUp.Properties.ValueMember = StringDecoder.ci(1157249458);
-            this.buyerLookUp.Properties.View = this.currencyGridView;
-            this.buyerLookUp.Size = new System.Drawing.Size(62, 20);
-            this.buyerLookUp.StyleController = this.layoutControl;
-            this.buyerLookUp.TabIndex = 16;
-            this.buyerLookUp.TabStop = false;
-            this.buyerLookUp.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged);
+            this.currencyLookUp.Properties.DataSource = this.currencyBindingSource;
+            this.currencyLookUp.Properties.DisplayMember = StringDecoder.ci(1157249458);
+            this.currencyLookUp.Properties.NullText = string.Empty;
+            this.currencyLookUp.Properties.PopupSizeable = false;
+            this.currencyLookUp.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.currencyLookUp.Properties.ValueMember = StringDecoder.ci(1157249458);
+            this.currencyLookUp.Properties.View = this.currencyGridView;
+            this.currencyLookUp.Size = new System.Drawing.Size(62, 20);
+            this.currencyLookUp.StyleController = this.layoutControl;
+            this.currencyLookUp.TabIndex = 16;
+            this.currencyLookUp.TabStop = false;
+            this.currencyLookUp.EditValueChanged += new System.EventHandler(this.OnCurrencyChanged);
             // 
             // currencyBindingSource
             // 
@@ -1354,7 +1354,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // statusItem
             // 
-            this.statusItem.Control = this.addressTextEdit;
+            this.statusItem.Control = this.productNameEdit;
             this.statusItem.CustomizationFormText = StringDecoder.ci(1157266745);
             this.statusItem.Location = new System.Drawing.Point(0, 174);
             this.statusItem.Name = StringDecoder.ci(1157266745);
@@ -1387,7 +1387,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // searchButtonItem
             // 
-            this.searchButtonItem.Control = this.searchButton;
+            this.searchButtonItem.Control = this.printListButton;
             this.searchButtonItem.CustomizationFormText = StringDecoder.ci(1157249909);
             this.searchButtonItem.Location = new System.Drawing.Point(651, 174);
             this.searchButtonItem.Name = StringDecoder.ci(1157249909);
@@ -1435,7 +1435,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // lineItem
             // 
-            this.lineItem.Control = this.noteTextEdit;
+            this.lineItem.Control = this.totalInWordsEdit;
             this.lineItem.CustomizationFormText = StringDecoder.ci(1157249793);
             this.lineItem.Location = new System.Drawing.Point(0, 48);
             this.lineItem.Name = StringDecoder.ci(1157249793);
@@ -1468,7 +1468,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // discountEditItem
             // 
-            this.discountEditItem.Control = this.amountCalcEdit;
+            this.discountEditItem.Control = this.discountAmountEdit;
             this.discountEditItem.CustomizationFormText = StringDecoder.ci(1157249956);
             this.discountEditItem.Location = new System.Drawing.Point(176, 0);
             this.discountEditItem.Name = StringDecoder.ci(1157249956);
@@ -1520,7 +1520,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             this.amountItem.AppearanceItemCaption.Options.UseTextOptions = true;
             this.amountItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.amountItem.Control = this.discountCalcEdit;
+            this.amountItem.Control = this.vatAmountEdit;
             this.amountItem.CustomizationFormText = StringDecoder.ci(1157249738);
             this.amountItem.Location = new System.Drawing.Point(467, 0);
             this.amountItem.Name = StringDecoder.ci(1157249789);
@@ -1572,7 +1572,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             this.statusEditItem.AppearanceItemCaption.Options.UseTextOptions = true;
             this.statusEditItem.AppearanceItemCaption.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
-            this.statusEditItem.Control = this.codeTextEdit;
+            this.statusEditItem.Control = this.managerEdit;
             this.statusEditItem.CustomizationFormText = StringDecoder.ci(1157250312);
             this.statusEditItem.Location = new System.Drawing.Point(472, 72);
             this.statusEditItem.Name = StringDecoder.ci(1157250351);
@@ -1651,7 +1651,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxIdItem
             // 
-            this.taxIdItem.Control = this.customerTypeBox;
+            this.taxIdItem.Control = this.paymentTypeBox;
             this.taxIdItem.CustomizationFormText = StringDecoder.ci(1157250156);
             this.taxIdItem.Location = new System.Drawing.Point(302, 72);
             this.taxIdItem.Name = StringDecoder.ci(1157266359);
@@ -1671,7 +1671,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // invoiceDateItem
             // 
-            this.invoiceDateItem.Control = this.customerNameTextEdit;
+            this.invoiceDateItem.Control = this.symbolEdit;
             this.invoiceDateItem.CustomizationFormText = StringDecoder.ci(1157250264);
             this.invoiceDateItem.Location = new System.Drawing.Point(506, 0);
             this.invoiceDateItem.Name = StringDecoder.ci(1157265993);
@@ -1682,7 +1682,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // currencyItem
             // 
-            this.currencyItem.Control = this.customerCodeTextEdit;
+            this.currencyItem.Control = this.numberEdit;
             this.currencyItem.CustomizationFormText = StringDecoder.ci(1157251917);
             this.currencyItem.Location = new System.Drawing.Point(506, 25);
             this.currencyItem.Name = StringDecoder.ci(1157265949);
@@ -1704,7 +1704,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxItem
             // 
-            this.taxItem.Control = this.currencyComboBox;
+            this.taxItem.Control = this.vatRateBox;
             this.taxItem.CustomizationFormText = StringDecoder.ci(1157249738);
             this.taxItem.Location = new System.Drawing.Point(506, 74);
             this.taxItem.Name = StringDecoder.ci(1157250187);
@@ -1715,7 +1715,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // netItem
             // 
-            this.netItem.Control = this.buyerLookUp;
+            this.netItem.Control = this.currencyLookUp;
             this.netItem.CustomizationFormText = StringDecoder.ci(1157249648);
             this.netItem.Location = new System.Drawing.Point(506, 98);
             this.netItem.Name = StringDecoder.ci(1157250225);
@@ -1749,7 +1749,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // taxControlItem
             // 
-            this.taxControlItem.Control = this.taxIdControl2;
+            this.taxControlItem.Control = this.customerTaxIdControl;
             this.taxControlItem.CustomizationFormText = StringDecoder.ci(1157250914);
             this.taxControlItem.Location = new System.Drawing.Point(0, 96);
             this.taxControlItem.Name = StringDecoder.ci(1157266405);
@@ -1799,7 +1799,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // reportButtonItem
             // 
-            this.reportButtonItem.Control = this.reportButton;
+            this.reportButtonItem.Control = this.deleteButton;
             this.reportButtonItem.CustomizationFormText = StringDecoder.ci(1157250944);
             this.reportButtonItem.Location = new System.Drawing.Point(134, 0);
             this.reportButtonItem.Name = StringDecoder.ci(1157250944);
@@ -1811,7 +1811,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // saveButtonItem
             // 
-            this.saveButtonItem.Control = this.cancelButton;
+            this.saveButtonItem.Control = this.addButton;
             this.saveButtonItem.CustomizationFormText = StringDecoder.ci(1157250982);
             this.saveButtonItem.Location = new System.Drawing.Point(0, 0);
             this.saveButtonItem.Name = StringDecoder.ci(1157250982);
@@ -1835,7 +1835,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // refreshButtonLayoutItem
             // 
-            this.refreshButtonLayoutItem.Control = this.refreshButton;
+            this.refreshButtonLayoutItem.Control = this.endEditButton;
             this.refreshButtonLayoutItem.CustomizationFormText = StringDecoder.ci(1157250674);
             this.refreshButtonLayoutItem.Location = new System.Drawing.Point(195, 0);
             this.refreshButtonLayoutItem.Name = StringDecoder.ci(1157250674);
@@ -1847,7 +1847,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // exportButtonItem
             // 
-            this.exportButtonItem.Control = this.closeButton;
+            this.exportButtonItem.Control = this.previewButton;
             this.exportButtonItem.CustomizationFormText = StringDecoder.ci(1157250584);
             this.exportButtonItem.Location = new System.Drawing.Point(400, 0);
             this.exportButtonItem.Name = StringDecoder.ci(1157250584);
@@ -1859,7 +1859,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // closeButtonItem
             // 
-            this.closeButtonItem.Control = this.exportButton;
+            this.closeButtonItem.Control = this.printButton;
             this.closeButtonItem.CustomizationFormText = StringDecoder.ci(1157250622);
             this.closeButtonItem.Location = new System.Drawing.Point(506, 0);
             this.closeButtonItem.Name = StringDecoder.ci(1157250622);
@@ -1871,7 +1871,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // refreshButtonItem
             // 
-            this.refreshButtonItem.Control = this.printButton;
+            this.refreshButtonItem.Control = this.refreshLookupsButton;
             this.refreshButtonItem.CustomizationFormText = StringDecoder.ci(1157250596);
             this.refreshButtonItem.Location = new System.Drawing.Point(609, 0);
             this.refreshButtonItem.Name = StringDecoder.ci(1157250596);
@@ -1883,7 +1883,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             // 
             // selectButtonItem
             // 
-            this.selectButtonItem.Control = this.selectButton;
+            this.selectButtonItem.Control = this.pageSetupButton;
             this.selectButtonItem.CustomizationFormText = StringDecoder.ci(1157250762);
             this.selectButtonItem.Location = new System.Drawing.Point(298, 0);
             this.selectButtonItem.Name = StringDecoder.ci(1157250762);
@@ -2121,49 +2121,49 @@ namespace Perfect.Sale.Invoice.INVOICE
             ((System.ComponentModel.ISupportInitialize)(this.historyGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryHistoryLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.historyLookUpView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.codeTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.managerEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.titleTextEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.printRemarkText.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.noteTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.totalInWordsEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grandTotalEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.discountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.subtotalEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.localCurrencyBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountedAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.priceCalcEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.amountCalcEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.discountAmountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.discountPercentEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.detailGrid)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDetailsDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bandedGridView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryQuantityEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.repositoryCustomerLookUp)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.historyBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.repositoryProductIdLookUp)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.productsDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerGridView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productLookUpView)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryNoteEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryAmountEdit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryProductLookUp)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceNumberEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.referenceEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.exchangeRateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyComboBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.vatRateBox.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties.VistaTimeProperties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.invoiceDateEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerCodeTextEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerNameTextEdit.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.customerTypeBox.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.addressTextEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numberEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.symbolEdit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.paymentTypeBox.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.productNameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.accountEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.addressEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerNameEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerIdEdit.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.companyLookUp.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.currencyListBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.customerLookUpBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customersDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.customerLookUpView)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.buyerLookUp.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.currencyLookUp.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.currencyGridView)).EndInit();

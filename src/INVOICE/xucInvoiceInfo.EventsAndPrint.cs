@@ -47,13 +47,13 @@ namespace Perfect.Sale.Invoice.INVOICE
 
         private double ApplyVat(double price)
         {
-            double vat = GetTaxRate(this.currencyComboBox.Text);
+            double vat = GetTaxRate(this.vatRateBox.Text);
             return price * (1 + vat);
         }
 
         private double RemoveVat(double price)
         {
-            double vat = GetTaxRate(this.currencyComboBox.Text);
+            double vat = GetTaxRate(this.vatRateBox.Text);
             return price / (1 + vat);
         }
 
@@ -97,7 +97,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
         }
 
-        private void OnDetailsChanged(object sender, EventArgs e)
+        private void OnDetailGridDoubleClick(object sender, EventArgs e)
         {
             this.RenumberLines();
             this.RecalculateTotals();          
@@ -131,24 +131,24 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 this.columnInfo = Column.Lock;
 
-                if (bandedGridView.FocusedColumn == discountColumn)
+                if (bandedGridView.FocusedColumn == quantityColumn)
                 {
                     bandedGridView.SetFocusedRowCellValue(this.bandedGridView.Columns["amt"], 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == discountColumn2)
+                else if (bandedGridView.FocusedColumn == priceColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(discountColumn2, 0);
+                    bandedGridView.SetFocusedRowCellValue(priceColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == priceColumn2)
+                else if (bandedGridView.FocusedColumn == unitPriceColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(priceColumn2, 0);
+                    bandedGridView.SetFocusedRowCellValue(unitPriceColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
-                else if (bandedGridView.FocusedColumn == calcColumn)
+                else if (bandedGridView.FocusedColumn == totalColumn)
                 {
-                    bandedGridView.SetFocusedRowCellValue(calcColumn, 0);
+                    bandedGridView.SetFocusedRowCellValue(totalColumn, 0);
                     bandedGridView.UpdateCurrentRow();
                 }
                 else
@@ -174,16 +174,16 @@ namespace Perfect.Sale.Invoice.INVOICE
 
         #region calculator
 
-        private void OnTotalsChanged(object sender, EventArgs e)
+        private void OnDiscountPercentChanged(object sender, EventArgs e)
         {
             this.RecalculateTotals();
         }
 
-        private void OnMarginChanged(object sender, EventArgs e)
+        private void OnDiscountAmountChanged(object sender, EventArgs e)
         {
             suppressCalculation = true;
             if (baseTotal != 0)
-                discountPercentEdit.Value = amountCalcEdit.Value / Convert.ToDecimal(baseTotal) * 100;
+                discountPercentEdit.Value = discountAmountEdit.Value / Convert.ToDecimal(baseTotal) * 100;
             else
                 discountPercentEdit.Value = 0;
             suppressCalculation = false;
@@ -209,9 +209,9 @@ namespace Perfect.Sale.Invoice.INVOICE
                 return;
             isEditing = true;
 
-            decimal sum = subtotalEdit.Value + discountCalcEdit.Value;
+            decimal sum = subtotalEdit.Value + vatAmountEdit.Value;
             if (sum != 0)
-                priceCalcEdit.Value = discountedAmountEdit.Value / (subtotalEdit.Value + discountCalcEdit.Value) * 100;
+                priceCalcEdit.Value = discountedAmountEdit.Value / (subtotalEdit.Value + vatAmountEdit.Value) * 100;
             else
                 priceCalcEdit.Value = 0;
 
@@ -219,12 +219,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             isEditing = false;
         }
 
-        private void OnValueChanged(object sender, System.EventArgs e)
+        private void OnLocalCurrencyChanged(object sender, System.EventArgs e)
         {
             this.RecalculateTotals();
         }
 
-        private void OnCurrencyChanged2(object sender, EventArgs e)
+        private void OnGrandTotalChanged(object sender, EventArgs e)
         {
             if (localCurrencyBox.Text == StringDecoder.ci(1157251620))
             {
@@ -234,15 +234,15 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             else
             {
-                tbCurrency fs = new tbCurrency();
-                fs.Get(buyerLookUp.Text);
+                tbCurrency currency = new tbCurrency();
+                currency.Get(currencyLookUp.Text);
 
-                MyLib.Currency = buyerLookUp.Text;
-                MyLib.CurrencySymbol = fs.Unit;
-                MyLib.UnitSecond = fs.UnitSecond;
+                MyLib.Currency = currencyLookUp.Text;
+                MyLib.CurrencySymbol = currency.Unit;
+                MyLib.UnitSecond = currency.UnitSecond;
                 
              }
-            noteTextEdit.Text = MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value));    
+            totalInWordsEdit.Text = MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value));    
         }
 
         #endregion
@@ -256,7 +256,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         private void PrintInvoice(bool _preview)
         {
             tbInvoice _invoice = new tbInvoice();
-            string st = _invoice.Get(customerCodeTextEdit.Text, customerNameTextEdit.Text);
+            string st = _invoice.Get(numberEdit.Text, symbolEdit.Text);
 
             if (companyLookUp.Text.Trim() == string.Empty)
             {
@@ -274,12 +274,12 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             dsInvoice _ds = new dsInvoice();
             _ds.Invoice.Rows.Clear();
-            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), customerCodeTextEdit.Text, customerNameTextEdit.Text, customerTypeBox.Text,
-                currencyComboBox.SelectedIndex, subtotalEdit.Text, discountCalcEdit.Text,
-                grandTotalEdit.Text, noteTextEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
-                codeTextEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,
-                addressEdit.Text, accountEdit.Text, taxIdControl2.TaxID, titleTextEdit.Text, printRemarkText.Text, StringDecoder.ci(1157247797),
-                StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), string.Empty, string.Empty, buyerLookUp.Text, exchangeRateEdit.Text);
+            _ds.Invoice.AddInvoiceRow(StringDecoder.ci(1157247797), numberEdit.Text, symbolEdit.Text, paymentTypeBox.Text,
+                vatRateBox.SelectedIndex, subtotalEdit.Text, vatAmountEdit.Text,
+                grandTotalEdit.Text, totalInWordsEdit.Text, invoiceDateEdit.DateTime, string.Empty, customerNameEdit.Text,
+                managerEdit.Text, companyLookUp.Text == string.Empty | companyLookUp.EditValue.ToString() == StringDecoder.ci(1157248099) ? string.Empty : companyLookUp.Text,
+                addressEdit.Text, accountEdit.Text, customerTaxIdControl.TaxID, titleTextEdit.Text, printRemarkText.Text, StringDecoder.ci(1157247797),
+                StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), StringDecoder.ci(1157247797), string.Empty, string.Empty, currencyLookUp.Text, exchangeRateEdit.Text);
 
             dsInvoiceDetails.tbInvoiceDetailDataTable table = new dsInvoiceDetails.tbInvoiceDetailDataTable();
             dsInvoiceDetails.tbInvoiceDetailDataTable table2 = invoiceDetailsDataSet.tbInvoiceDetail;
@@ -297,9 +297,9 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             
             string _conventrate = string.Empty;
-            if (buyerLookUp.Text != StringDecoder.ci(1157251620))
+            if (currencyLookUp.Text != StringDecoder.ci(1157251620))
             {
-                _conventrate = StringDecoder.ci(1157245732) + buyerLookUp.Text + StringDecoder.ci(1157245895) + exchangeRateEdit.Text;
+                _conventrate = StringDecoder.ci(1157245732) + currencyLookUp.Text + StringDecoder.ci(1157245895) + exchangeRateEdit.Text;
             }
             rptInvoice rpt = new rptInvoice(_ds.Invoice, table, _conventrate);
             if (_preview)
@@ -335,7 +335,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             
         }
 
-        private void OnRemarkChanged(object sender, System.EventArgs e)
+        private void OnCustomerNameChanged(object sender, System.EventArgs e)
         {
             printRemarkText.Text = customerNameEdit.Text;
         }
@@ -349,25 +349,25 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (System.Windows.Forms.MessageBox.Show(StringDecoder.ci(1157245842), StringDecoder.ci(1157245515),
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                string _value = historyGridView.GetDataRow(historyGridView.FocusedRowHandle)[StringDecoder.ci(1157266575)].ToString();
+                string number = historyGridView.GetDataRow(historyGridView.FocusedRowHandle)[StringDecoder.ci(1157266575)].ToString();
 
-                string[] _field = { "Number" };
-                string[] _value1 = { _value };
+                string[] fields = { "Number" };
+                string[] values = { number };
 
                 string _table = "INVOICE";
-                ConnectionManager r = new ConnectionManager();
-                r.t(_table, _field, _value1);
+                ConnectionManager db = new ConnectionManager();
+                db.t(_table, fields, values);
 
                 AddInvoiceList();
             }
         }
 
-        private void OnFormLoad2(object sender, System.EventArgs e)
+        private void OnHistoryViewDoubleClick(object sender, System.EventArgs e)
         {
            
         }
 
-        private void OnFormClosed(object sender, System.EventArgs e)
+        private void OnHistoryGridDoubleClick(object sender, System.EventArgs e)
         {
            
         }

@@ -31,8 +31,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void AddInvoiceList()
         {
-            string strSQL = String.Empty;
-            strSQL = "Pr_InvoiceList";
+            string strSQL = "Pr_InvoiceList";
             ConnectionManager da = new ConnectionManager();
             invoiceListTable = da.GetDataTable(strSQL);
             historyGrid.DataSource = invoiceListTable;
@@ -61,8 +60,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             subtotalEdit.Properties.DisplayFormat.FormatString = TotalFormat;
             subtotalEdit.Properties.EditFormat.FormatString = TotalFormat;
 
-            discountCalcEdit.Properties.DisplayFormat.FormatString = TotalFormat;
-            discountCalcEdit.Properties.EditFormat.FormatString = TotalFormat;
+            vatAmountEdit.Properties.DisplayFormat.FormatString = TotalFormat;
+            vatAmountEdit.Properties.EditFormat.FormatString = TotalFormat;
 
             grandTotalEdit.Properties.DisplayFormat.FormatString = TotalFormat;
             grandTotalEdit.Properties.EditFormat.FormatString = TotalFormat;
@@ -97,8 +96,8 @@ namespace Perfect.Sale.Invoice.INVOICE
             for (int i = 0; i < 10; i++)
             {
                 DataRow r = invoiceDetailsDataSet.tbInvoiceDetail.NewRow();
-                r[Resources.columnName_invoiceID] = customerCodeTextEdit.Text;
-                r[Resources.columnName_invoiceNo] = customerNameTextEdit.Text;
+                r[Resources.columnName_invoiceID] = numberEdit.Text;
+                r[Resources.columnName_invoiceNo] = symbolEdit.Text;
                 r[Resources.violationID] = string.Empty;
                 r[Resources.employeeId] = string.Empty;
                 r[Resources.reasonID] = string.Empty;
@@ -177,10 +176,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (customer.Get(customerID) != Resources.fields)
                 return;
 
-            customerCodeTextEdit.Text = invoiceID;
+            numberEdit.Text = invoiceID;
             // The keys that DeleteInvoice removes when this invoice is saved again.
-            currentCurrencyCode = invoiceID;
-            currentCustomerCode = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
+            currentNumber = invoiceID;
+            currentSymbol = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
 
             invoiceDateEdit.DateTime = Convert.ToDateTime(historyGridView.GetDataRow(focusedRowHandle)[Resources.fields6]);
 
@@ -190,15 +189,15 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerNameEdit.Text = customer.CustomerName;
             addressEdit.Text = customer.Address;
             accountEdit.Text = customer.Account;
-            taxIdControl2.TaxID = customer.TaxID;
+            customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
-            customerTypeBox.SelectedIndex = 0;
-            ConnectionManager dt = new ConnectionManager();
+            paymentTypeBox.SelectedIndex = 0;
+            ConnectionManager db = new ConnectionManager();
             string[] paramFields = { Resources.fields7, Resources.fields16 };
             string[] paramValues = { customer.CustomerID, invoiceID };
             string strSQL = "Pr_InvoiceViewByID";
 
-            DataTable data = dt.GetDataTable(strSQL, paramFields, paramValues);
+            DataTable data = db.GetDataTable(strSQL, paramFields, paramValues);
 
             // Filled detail rows overwrite the grid by position, so ClearDetail must run first to
             // supply enough blank rows to write into.
@@ -211,24 +210,24 @@ namespace Perfect.Sale.Invoice.INVOICE
             // entry mode.
             Lock(true);
             actions = Actions.Add;
-            // Clearing the current codes empties the keys that DeleteInvoice uses, so a later save
+            // Clearing the number and symbol keys that DeleteInvoice uses means a later save
             // in this state deletes nothing.
             columnInfo = Column.None;
-            customerCodeTextEdit.Enabled = true;
-            customerNameTextEdit.Enabled = true;
+            numberEdit.Enabled = true;
+            symbolEdit.Enabled = true;
 
-            currentCurrencyCode = string.Empty;
-            currentCustomerCode = string.Empty;
+            currentNumber = string.Empty;
+            currentSymbol = string.Empty;
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
-            amountCalcEdit.Value = 0;
+            discountAmountEdit.Value = 0;
 
             // Rebuilding the ten default rows gives FillInvoice rows to overwrite.
             MakeDefault();
         }
 
-        private void OnInvoiceRowSelected(object sender, EventArgs e)
+        private void OnViewInvoiceClick(object sender, EventArgs e)
         {
             // Clearing runs before loading so the selected invoice's lines never mix with the
             // previous invoice.
@@ -256,15 +255,15 @@ namespace Perfect.Sale.Invoice.INVOICE
             customerNameEdit.Text = customer.CustomerName;
             addressEdit.Text = customer.Address;
             accountEdit.Text = customer.Account;
-            taxIdControl2.TaxID = customer.TaxID;
+            customerTaxIdControl.TaxID = customer.TaxID;
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
-            customerTypeBox.SelectedIndex = 0;
-            ConnectionManager dt = new ConnectionManager();
+            paymentTypeBox.SelectedIndex = 0;
+            ConnectionManager db = new ConnectionManager();
             string[] paramFields = { Resources.fields7 };
             string[] paramValues = { customer.CustomerID };
             string strSQL = "Pr_InvoiceViewByDateCustomer";
 
-            DataTable sale_detail = dt.GetDataTable(strSQL, paramFields, paramValues);
+            DataTable sale_detail = db.GetDataTable(strSQL, paramFields, paramValues);
 
             // Blank lines first, so no line of the previous customer stays below the filled ones.
             MakeDefault();
@@ -331,7 +330,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void Product_Init()
         {
-            ConnectionManager dt = new ConnectionManager();
+            ConnectionManager db = new ConnectionManager();
             // The adapter's connection string is set before Fill so the product list comes from
             // the same database as ConnectionManager.
             productTableAdapter.GetConnection().ConnectionString = ConnectionManager.GetConnectionString();
@@ -367,25 +366,25 @@ namespace Perfect.Sale.Invoice.INVOICE
             currencyDataSet.tbCURRENCY.Merge(currency.LoadCombo());
             if (currencyDataSet.tbCURRENCY.Rows.Count > 0)
             {
-                buyerLookUp.Text = currencyDataSet.tbCURRENCY.Rows[0][Resources.columnName_currencyID].ToString();
+                currencyLookUp.Text = currencyDataSet.tbCURRENCY.Rows[0][Resources.columnName_currencyID].ToString();
             }
             // This unconditional assignment overrides the first-row choice above, so the default
             // currency is always the fields24 one.
-            buyerLookUp.Text = Resources.fields24;
+            currencyLookUp.Text = Resources.fields24;
         }
 
         public void Reload()
         {
             // AddField appends columns each time, so calling Reload more than once adds duplicate
             // product columns.
-            GridColumn colProductID = repositoryCustomerLookUp.View.Columns.AddField(Resources.violationID);
+            GridColumn colProductID = repositoryProductIdLookUp.View.Columns.AddField(Resources.violationID);
             colProductID.VisibleIndex = 0;
             colProductID.Width = 80;
             colProductID.Caption = Resources.columnPro;
             colProductID.OptionsColumn.FixedWidth = true;
             colProductID.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
 
-            GridColumn colProductName = repositoryCustomerLookUp.View.Columns.AddField(Resources.employeeId);
+            GridColumn colProductName = repositoryProductIdLookUp.View.Columns.AddField(Resources.employeeId);
             colProductName.VisibleIndex = 1;
             colProductName.Caption = Resources.fields7;
             colProductName.OptionsColumn.FixedWidth = true;
@@ -394,7 +393,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
             tbCompany company = new tbCompany();
             company.Get(Resources.fields25);
-            codeTextEdit.Text = company.Manager;
+            managerEdit.Text = company.Manager;
 
             // Products are loaded before the customer and currency lookups, and the currency load
             // ends by selecting the default currency.
@@ -437,27 +436,27 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         public void Lock(Boolean Action)
         {
-            cancelButton.Enabled = !Action;
+            addButton.Enabled = !Action;
             saveButton.Enabled = Action;
-            refreshButton.Enabled = Action;
+            endEditButton.Enabled = Action;
         }
 
         public void Add()
         {
             Lock(true);
             // The next number is derived from the number on screen, not from the database.
-            customerCodeTextEdit.Text = NextInvoiceNumber(customerCodeTextEdit.Text);
+            numberEdit.Text = NextInvoiceNumber(numberEdit.Text);
             actions = Actions.Add;
             columnInfo = Column.None;
-            customerCodeTextEdit.Enabled = true;
-            customerNameTextEdit.Enabled = true;
+            numberEdit.Enabled = true;
+            symbolEdit.Enabled = true;
 
-            currentCurrencyCode = string.Empty;
-            currentCustomerCode = string.Empty;
+            currentNumber = string.Empty;
+            currentSymbol = string.Empty;
             discountPercentEdit.Value = 0;
             discountedAmountEdit.Value = 0;
             priceCalcEdit.Value = 0;
-            amountCalcEdit.Value = 0;
+            discountAmountEdit.Value = 0;
         }
 
         private static string NextInvoiceNumber(string invoiceNo)
@@ -507,18 +506,18 @@ namespace Perfect.Sale.Invoice.INVOICE
                 companyLookUp.Focus();
                 return;
             }
-            if (customerNameTextEdit.Text.Trim() == string.Empty)
+            if (symbolEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.lblInvoiceNo
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                customerNameTextEdit.Focus();
+                symbolEdit.Focus();
                 return;
             }
-            if (customerCodeTextEdit.Text.Trim() == string.Empty)
+            if (numberEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.lblCustomerID
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                customerCodeTextEdit.Focus();
+                numberEdit.Focus();
                 return;
             }
             // A walk-in customer, either the default ID or a blank entry, must have a name typed
@@ -537,7 +536,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 companyLookUp.Focus();
                 return;
             }
-            if (addressTextEdit.Text.Trim() == string.Empty)
+            if (productNameEdit.Text.Trim() == string.Empty)
             {
                 XtraMessageBox.Show(Resources.sale_selectCount
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -554,7 +553,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 invoice = new tbInvoice();
                 // The duplicate check runs only when adding; updates go straight on to save.
-                if (invoice.Exist(customerCodeTextEdit.Text, customerNameTextEdit.Text))
+                if (invoice.Exist(numberEdit.Text, symbolEdit.Text))
                 {
                     XtraMessageBox.Show(Resources.stringExist
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -614,15 +613,14 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             tbInvoice invoice = new tbInvoice();
             tbInvoiceDetails invoiceDetails = new tbInvoiceDetails();
-            string result = string.Empty;
             // Detail rows are deleted before the header so child rows never outlive their parent
             // within the transaction.
-            result = invoiceDetails.Delete(conn.GetTransaction(), currentCustomerCode, currentCurrencyCode);
+            string result = invoiceDetails.Delete(conn.GetTransaction(), currentSymbol, currentNumber);
             if (result != Resources.fields)
                 return result;
             // The arguments are passed in a different order than in the detail delete above, so
             // the parameter order of each Delete governs which key is which.
-            result = invoice.Delete(conn.GetTransaction(), currentCurrencyCode, currentCustomerCode);
+            result = invoice.Delete(conn.GetTransaction(), currentNumber, currentSymbol);
             if (result != Resources.fields)
                 return result;
             return result;
@@ -637,13 +635,13 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 if (data.Rows[i].RowState != DataRowState.Deleted)
                 {
-                    // Each detail line gets a new GUID key, and lastStatus links it to the header
+                    // Each detail line gets a new GUID key, and invoiceId links it to the header
                     // GUID that InsertInvoice created.
-                    lastInvoiceNumber = Guid.NewGuid().ToString();
+                    detailId = Guid.NewGuid().ToString();
                     result = invoiceDetails.Insert(
                         conn.GetTransaction()
-                        , lastInvoiceNumber
-                        , lastStatus
+                        , detailId
+                        , invoiceId
                         , data.Rows[i][Resources.violationID].ToString()
                         , data.Rows[i][Resources.employeeId].ToString()
                         , data.Rows[i][Resources.reasonID].ToString()
@@ -663,28 +661,27 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             // A new header key is made on every save, so saving the same screen again creates a
             // separate header.
-            lastStatus = Guid.NewGuid().ToString();
+            invoiceId = Guid.NewGuid().ToString();
             tbInvoice invoice;
             // The walk-in branch stores the typed customer name in place of the lookup's display
             // text.
             if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID1)
             {
-                invoice = new tbInvoice(lastStatus, customerCodeTextEdit.Text, customerNameTextEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
-                    , taxIdControl2.TaxID, addressTextEdit.Text, customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
-                    , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
-                    , SessionState.GetUserId(), printRemarkText.Text, codeTextEdit.Text, true);
+                invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
+                    , customerTaxIdControl.TaxID, productNameEdit.Text, paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
+                    , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value), Convert.ToDouble(grandTotalEdit.Value), MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value))
+                    , SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
             else
             {
-                invoice = new tbInvoice(lastStatus, customerCodeTextEdit.Text, customerNameTextEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
-                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, taxIdControl2.TaxID, addressTextEdit.Text
-                    , customerTypeBox.Text, buyerLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
-                    , currencyComboBox.SelectedIndex, Convert.ToDouble(discountCalcEdit.Value)
+                invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text
+                    , customerNameEdit.Text, companyLookUp.Text, addressEdit.Text, customerTaxIdControl.TaxID, productNameEdit.Text
+                    , paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
+                    , vatRateBox.SelectedIndex, Convert.ToDouble(vatAmountEdit.Value)
                     , Convert.ToDouble(grandTotalEdit.Value)
-                    , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, codeTextEdit.Text, true);
+                    , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
-            string result = string.Empty;
-            result = invoice.Insert(conn.GetTransaction());
+            string result = invoice.Insert(conn.GetTransaction());
             if (result != Resources.fields)
                 return result;
             return result;
@@ -704,16 +701,16 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// <summary>
         /// Left empty on purpose so the event has a handler that does nothing.
         /// </summary>
-        private void OnEmptyClick(object sender, EventArgs e)
+        private void OnInvoiceDateChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void FocusDiscountOnTab(object sender, KeyEventArgs e)
+        private void FocusVatRateOnTab(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Tab)
             {
-                currencyComboBox.Focus();
+                vatRateBox.Focus();
             }
         }
         /// <summary>
@@ -725,7 +722,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             double quan, price, amount;
             // The value from GetTaxRate, keyed by the combo text, is multiplied into each row's
             // amount below.
-            double rate = GetTaxRate(currencyComboBox.Text);
+            double rate = GetTaxRate(vatRateBox.Text);
             for (int i = 0; i < dt.Rows.Count; i++)
             {
                 if (dt.Rows[i].RowState != DataRowState.Deleted)
@@ -747,7 +744,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                                 // The base currency (fields24) is converted by the exchange rate,
                                 // e.g. 2 × 50 × 1 = 100; other currencies store quantity times
                                 // price unchanged.
-                                if (calcColumn.Caption == Resources.fields24)
+                                if (totalColumn.Caption == Resources.fields24)
                                 {
                                     dt.Rows[i][Resources.fields23] = quan * price * Convert.ToDouble(exchangeRateEdit.Value);
                                 }
@@ -768,7 +765,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             if (e.KeyCode == Keys.Tab)
             {
-                buyerLookUp.Focus();
+                currencyLookUp.Focus();
             }
         }
         /// <summary>
@@ -776,17 +773,17 @@ namespace Perfect.Sale.Invoice.INVOICE
         /// </summary>
         private void OnCurrencyChanged(object sender, EventArgs e)
         {
-            if (buyerLookUp.Text == string.Empty)
+            if (currencyLookUp.Text == string.Empty)
                 return;
             tbCurrency currency = new tbCurrency();
             // The result of Get is not checked, so an unknown code leaves whatever Exchange the
             // new object holds.
-            currency.Get(buyerLookUp.Text);
+            currency.Get(currencyLookUp.Text);
             exchangeRateEdit.Value = Convert.ToDecimal(currency.Exchange);
-            if (buyerLookUp.Text == Resources.fields24)
+            if (currencyLookUp.Text == Resources.fields24)
             {
                 localCurrencyBox.EditValue = Resources.fields24;
-                calcColumn.Caption = Resources.fields24;
+                totalColumn.Caption = Resources.fields24;
                 localCurrencyBox.Enabled = false;
                 // The base currency is forced to rate 1 and locked, overriding the value loaded
                 // just above.
@@ -798,12 +795,12 @@ namespace Perfect.Sale.Invoice.INVOICE
                 // The currency is fetched a second time here; this result replaces the rate set
                 // before the branch.
                 tbCurrency cur = new tbCurrency();
-                cur.Get(buyerLookUp.Text);
+                cur.Get(currencyLookUp.Text);
                 exchangeRateEdit.Value = Convert.ToDecimal(cur.Exchange);
                 exchangeRateEdit.Enabled = true;
-                calcColumn.Caption = buyerLookUp.Text;
+                totalColumn.Caption = currencyLookUp.Text;
                 localCurrencyBox.Enabled = true;
-                localCurrencyBox.EditValue = buyerLookUp.Text;
+                localCurrencyBox.EditValue = currencyLookUp.Text;
             }
             // Totals are recomputed so they reflect the new rate, though the line amounts
             // themselves are not recalculated here.

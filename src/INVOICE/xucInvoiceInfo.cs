@@ -26,8 +26,8 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private EmptySpaceItem emptySpaceItem;
         private LayoutControlItem mainItem;
         private TaxIdControl taxIdControl;
-        private ComboBoxEdit customerTypeBox;
-        private TextEdit addressTextEdit;
+        private ComboBoxEdit paymentTypeBox;
+        private TextEdit productNameEdit;
         private TextEdit accountEdit;
         private TextEdit addressEdit;
         private LayoutControlItem addressItem;
@@ -37,10 +37,10 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem taxIdItem;
         private TaxIdControl secondTaxIdControl;
         private CalcEdit exchangeRateEdit;
-        private ComboBoxEdit currencyComboBox;
+        private ComboBoxEdit vatRateBox;
         private DateEdit invoiceDateEdit;
-        private TextEdit customerCodeTextEdit;
-        private TextEdit customerNameTextEdit;
+        private TextEdit numberEdit;
+        private TextEdit symbolEdit;
         private LayoutControlItem invoiceDateItem;
         private LayoutControlItem currencyItem;
         private LayoutControlItem discountItem;
@@ -49,19 +49,19 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem grandTotalItem;
         private TextEdit referenceEdit;
         private LayoutControlItem remarkItem;
-        private SimpleButton searchButton;
+        private SimpleButton printListButton;
         private TextEdit invoiceNumberEdit;
         private LayoutControlItem searchTextItem;
         private LayoutControlItem searchButtonItem;
         private GridControl detailGrid;
         private LayoutControlItem detailGridItem;
         private CalcEdit grandTotalEdit;
-        private CalcEdit discountCalcEdit;
+        private CalcEdit vatAmountEdit;
         private CalcEdit subtotalEdit;
         private ComboBoxEdit localCurrencyBox;
         private CalcEdit discountedAmountEdit;
         private CalcEdit priceCalcEdit;
-        private CalcEdit amountCalcEdit;
+        private CalcEdit discountAmountEdit;
         private CalcEdit discountPercentEdit;
         private LayoutControlItem subTotalItem;
         private LayoutControlItem discountEditItem;
@@ -71,12 +71,12 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem priceItem;
         private LayoutControlItem amountItem;
         private LayoutControlItem netEditItem;
-        private TextEdit noteTextEdit;
+        private TextEdit totalInWordsEdit;
         private LayoutControlItem noteItem;
         private LayoutControlItem lineItem;
         private LayoutControlGroup detailGroup;
         private LayoutControlGroup summaryGroup;
-        private TextEdit codeTextEdit;
+        private TextEdit managerEdit;
         private TextEdit titleTextEdit;
         private TextEdit printRemarkText;
         private LayoutControlItem codeItem;
@@ -88,19 +88,19 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private LayoutControlItem historyGridItem;
         private LayoutControlGroup buttonGroup;
         private SimpleButton saveButton;
-        private SimpleButton cancelButton;
+        private SimpleButton addButton;
         private LayoutControlItem saveButtonItem;
         private LayoutControlItem cancelButtonItem;
+        private SimpleButton refreshLookupsButton;
         private SimpleButton printButton;
-        private SimpleButton exportButton;
-        private SimpleButton closeButton;
-        private SimpleButton refreshButton;
+        private SimpleButton previewButton;
+        private SimpleButton endEditButton;
         private LayoutControlItem printButtonItem;
         private LayoutControlItem exportButtonItem;
         private LayoutControlItem closeButtonItem;
         private LayoutControlItem refreshButtonItem;
         private LayoutControlItem refreshButtonLayoutItem;
-        private TaxIdControl taxIdControl2;
+        private TaxIdControl customerTaxIdControl;
         private LayoutControlItem taxControlItem;
         private BindingSource invoiceBindingSource;
         private BindingSource invoiceDetailBindingSource;
@@ -131,20 +131,20 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private BarButtonItem moveUpItem;
         private BarButtonItem moveDownItem;
         private BarButtonItem undoItem;
-        private RepositoryItemGridLookUpEdit repositoryCustomerLookUp;
-        private GridView customerGridView;
+        private RepositoryItemGridLookUpEdit repositoryProductIdLookUp;
+        private GridView productLookUpView;
         private RepositoryItemTextEdit repositoryNoteEdit;
         private BandedGridView bandedGridView;
-        private BandedGridColumn itemCodeColumn;
-        private BandedGridColumn itemNameColumn;
-        private BandedGridColumn unitColumn;
+        private BandedGridColumn invoiceNumberColumn;
+        private BandedGridColumn invoiceSymbolColumn;
+        private BandedGridColumn lineNumberColumn;
+        private BandedGridColumn productIdColumn;
+        private BandedGridColumn productNameColumn;
+        private BandedGridColumn unitNameColumn;
         private BandedGridColumn quantityColumn;
+        private BandedGridColumn unitPriceColumn;
         private BandedGridColumn priceColumn;
-        private BandedGridColumn amountColumn;
-        private BandedGridColumn discountColumn;
-        private BandedGridColumn priceColumn2;
-        private BandedGridColumn discountColumn2;
-        private BandedGridColumn calcColumn;
+        private BandedGridColumn totalColumn;
         private GridBand detailBand;
         private GridBand amountBand;
         private GridLookUpEdit companyLookUp;
@@ -156,21 +156,21 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private Perfect.Sale.Invoice.DS.dsProducts productsDataSet;
         private BindingSource productListBindingSource;
         private Perfect.Sale.Invoice.DS.dsProductsTableAdapters.tbPRODUCTTableAdapter productTableAdapter;
-        private SimpleButton selectButton;
+        private SimpleButton pageSetupButton;
         private DevExpress.Utils.ImageCollection imageCollection;
         private LayoutControlItem selectButtonItem;
-        private GridLookUpEdit buyerLookUp;
+        private GridLookUpEdit currencyLookUp;
         private BindingSource currencyBindingSource;
         private Perfect.Sale.Invoice.DS.dsCurrency currencyDataSet;
         private GridView currencyGridView;
         private Perfect.Sale.Invoice.DS.dsCurrencyTableAdapters.tbCURRENCYTableAdapter currencyTableAdapter;
-        private BindingSource currencyListBindingSource;
+        private BindingSource customerLookUpBindingSource;
         private GridColumn codeColumn;
         private GridColumn nameColumn;
         private GridColumn symbolColumn;
         private GridColumn rateColumn;
         private GridColumn activeColumn;
-        private BindingSource historyBindingSource;
+        private BindingSource productLookUpBindingSource;
         private BindingSource historyDetailBindingSource;
         private Perfect.Sale.Invoice.DS.dsInvoiceHistory invoiceHistoryDataSet;
         private BindingSource historyListBindingSource;
@@ -180,11 +180,11 @@ namespace Perfect.Sale.Invoice.INVOICE {
         private BindingSource historyGridBindingSource;
         private GridColumn historyDateColumn;
         private GridColumn historyNumberColumn;
-        private GridColumn historyAmountColumn;
-        private GridColumn historyStatusColumn;
+        private GridColumn historyCreatedColumn;
+        private GridColumn historyTotalColumn;
         private SimpleButton historyButton;
         private LayoutControlItem historyButtonItem;
-        private SimpleButton reportButton;
+        private SimpleButton deleteButton;
         private LayoutControlItem reportButtonItem;
         private xucInvoiceInfo.ItemSelectedEventHander itemSelectedHandler;
         private Actions actions;
@@ -197,19 +197,19 @@ namespace Perfect.Sale.Invoice.INVOICE {
         /// </summary>
         private bool suppressCalculation;
         private bool isEditing;
-        private string currentCustomerCode = string.Empty;
-        private string currentCurrencyCode = string.Empty;
+        private string currentSymbol = string.Empty;
+        private string currentNumber = string.Empty;
         /// <summary>
         /// Holds the invoice list for this control, created empty so it is never null before data
         /// is loaded.
         /// </summary>
         private DataTable invoiceListTable = new DataTable();
-        private string lastInvoiceNumber = string.Empty;
-        private string lastStatus = string.Empty;
+        private string detailId = string.Empty;
+        private string invoiceId = string.Empty;
 
         /// <summary>
         /// Builds the designer controls, sets up a new invoice with today's date and a fresh
-        /// running number, then restores the customer and currency of the previous invoice from
+        /// running number, then restores the last invoice's customer, symbol, number and payment from
         /// lastinvoice.xml when that file is present.
         /// </summary>
         public xucInvoiceInfo() {
@@ -233,9 +233,9 @@ namespace Perfect.Sale.Invoice.INVOICE {
             ResetFormat();
             MakeDefault();
             ShowVersion();
-            // The customer type is first set to the first entry so the box always has a selection,
+            // The payment type is first set to the first entry so the box always has a selection,
             // then the saved file may overwrite it with its own text.
-            customerTypeBox.SelectedIndex = 0;
+            paymentTypeBox.SelectedIndex = 0;
             try {
                 // The saved file is read from the application's startup folder, not the user's
                 // profile, so every user of the same install shares the same previous-invoice
@@ -251,12 +251,12 @@ namespace Perfect.Sale.Invoice.INVOICE {
                         // as text, not as an edit value, so it is applied as typed text and not
                         // validated against the lookup's data source here.
                         companyLookUp.Text = dsi.Invoice.Rows[0]["Company"].ToString();
-                        // The column names for customer name, code and type come from
+                        // The column names for the invoice symbol, number and payment type come from
                         // StringDecoder at run time, so renaming those columns in dsInvoice must
                         // stay in step with what the decoder returns.
-                        customerNameTextEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266560)].ToString();
-                        customerCodeTextEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266575)].ToString();
-                        customerTypeBox.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266613)].ToString();
+                        symbolEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266560)].ToString();
+                        numberEdit.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266575)].ToString();
+                        paymentTypeBox.Text = dsi.Invoice.Rows[0][StringDecoder.Decode(1157266613)].ToString();
                     }
                 }
             } catch {
