@@ -77,8 +77,8 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal(Resources.Done, customer.Delete());
             Assert.Equal(ItemResult.Success, product.Delete());
             Assert.False(invoice.Exist("N" + key, "AA") || customer.Exist(customer.CustomerID) || product.Exist("P" + key));
-            db.t("tbCURRENCY", new[] { "CurrencyID" }, new[] { "U" + key });
-            db.t("tbCOMPANY", new[] { "CompanyID" }, new[] { "C" + key });
+            db.DeleteRows("tbCURRENCY", new[] { "CurrencyID" }, new[] { "U" + key });
+            db.DeleteRows("tbCOMPANY", new[] { "CompanyID" }, new[] { "C" + key });
         }
 
         [Fact]
@@ -130,7 +130,7 @@ namespace Perfect.Sale.Invoice.Tests {
             first.Get("N1" + key, "AA");
             Assert.Equal(99.0, first.Total);
             Assert.False(first.Exist("N1" + key, "BB"));
-            new ConnectionManager().t(Resources.HOA_DON, new[] { Resources.ky_hieu, Resources.tong_tien }, new[] { "AA", "99" });
+            new ConnectionManager().DeleteRows(Resources.HOA_DON, new[] { Resources.ky_hieu, Resources.tong_tien }, new[] { "AA", "99" });
             second.Delete();
         }
 

@@ -356,7 +356,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 
                 string _table = "INVOICE";
                 ConnectionManager db = new ConnectionManager();
-                db.t(_table, fields, values);
+                db.DeleteRows(_table, fields, values);
 
                 AddInvoiceList();
             }

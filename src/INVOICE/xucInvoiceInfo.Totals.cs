@@ -423,7 +423,7 @@ namespace Perfect.Sale.Invoice.INVOICE
 				dsInvoiceList dsInvoiceList1 = new dsInvoiceList();
 				// The order of the values must follow the column order of the typed table, because
 				// Rows.Add fills columns by position.
-				dsInvoiceList1.Tables[StringDecoder.ci(1157267238)].Rows.Add(new object[]{0, tbCompany1.CompanyName, tbCompany1.Address, tbCompany1.Accounting, SessionState.bn(),
+				dsInvoiceList1.Tables[StringDecoder.ci(1157267238)].Rows.Add(new object[]{0, tbCompany1.CompanyName, tbCompany1.Address, tbCompany1.Accounting, SessionState.GetUserName(),
 					tbCompany1.Cashier , tbCompany1.District, tbCompany1.City, tbCompany1.Manager, tbCompany1.TaxID});
 
 				//Detail

@@ -29,7 +29,7 @@ namespace Perfect.Common
         /// <summary>
         /// The name of the signed-in user, printed as the one who made the list.
         /// </summary>
-        public static string bn()
+        public static string GetUserName()
         {
             return Environment.UserName;
         }

@@ -172,7 +172,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		/// <summary>
 		/// Deletes the rows of a table whose fields hold the values.
 		/// </summary>
-		public string t(string table, string[] fields, string[] values)
+		public string DeleteRows(string table, string[] fields, string[] values)
 		{
 			return Execute(Resources.DELETE_CMD_SQL + table, fields, values);
 		}
