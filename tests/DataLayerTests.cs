@@ -23,9 +23,9 @@ namespace Perfect.Sale.Invoice.Tests {
             ConnectionManager conn = new ConnectionManager();
             conn.BeginTransaction();
             string result = Invoice(id, number, "KH-" + number).Insert(conn.GetTransaction());
-            for (int i = 0; i < lineIDs.Length && result == Resources.fields; i++)
+            for (int i = 0; i < lineIDs.Length && result == Resources.Done; i++)
                 result = new tbInvoiceDetails().Insert(conn.GetTransaction(), lineIDs[i], id, "P1", "Pen", "pcs", 2, 10, 20, 11);
-            if (result == Resources.fields && conn.Commit() == Resources.fields)
+            if (result == Resources.Done && conn.Commit() == Resources.Done)
                 return result;
             conn.Rollback();
             return result;
@@ -38,7 +38,7 @@ namespace Perfect.Sale.Invoice.Tests {
             customer.Company = "ACME " + key;
             Assert.Equal(Resources.Done, customer.Update());
             tbCustomer found = new tbCustomer();
-            Assert.Equal(Resources.fields, found.Get(customer.CustomerID));
+            Assert.Equal(Resources.Done, found.Get(customer.CustomerID));
             Assert.Equal(new[] { "ACME " + key, "0101" }, new[] { found.Company, found.TaxID });
             Assert.Contains(customer.CustomerID, found.LoadCombo().Rows.Cast<DataRow>().Select(r => r[Resources.ma_khach].ToString()));
             Assert.Equal(1, found.Search("nothing-" + key, "Buyer " + key).Rows.Count);
@@ -63,14 +63,14 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Equal("Boss", company.Manager);
 
             string id = Guid.NewGuid().ToString();
-            Assert.Equal(Resources.fields, Save(id, "N" + key, Guid.NewGuid().ToString()));
+            Assert.Equal(Resources.Done, Save(id, "N" + key, Guid.NewGuid().ToString()));
             tbInvoice invoice = new tbInvoice();
             Assert.Equal(Resources.Done, invoice.Get("N" + key, "AA"));
             Assert.Equal(new[] { "0101", "user1", "Pen", "TM" }, new[] { invoice.CustomerTax, invoice.UserID, invoice.ProductName, invoice.Payment });
-            DataTable lines = db.GetDataTable("Pr_InvoiceViewByID", new[] { Resources.fields7, Resources.fields16 }, new[] { "KH-N" + key, "N" + key });
-            Assert.Equal(new object[] { "Pen", 2.0, 10.0 }, new[] { lines.Rows[0][Resources.employeeId], lines.Rows[0][Resources.fields21], lines.Rows[0][Resources.fields22] });
+            DataTable lines = db.GetDataTable("Pr_InvoiceViewByID", new[] { Resources.param_CustomerID, Resources.param_Number }, new[] { "KH-N" + key, "N" + key });
+            Assert.Equal(new object[] { "Pen", 2.0, 10.0 }, new[] { lines.Rows[0][Resources.columnName_productName], lines.Rows[0][Resources.columnName_quantity], lines.Rows[0][Resources.columnName_unitPrice] });
             Assert.Equal(1, new tbInvoiceDetails().GetList("AA", "N" + key).Rows.Count);
-            Assert.Contains("N" + key, db.GetDataTable("Pr_InvoiceList").Rows.Cast<DataRow>().Select(r => r[Resources.columnName_invoiceID].ToString()));
+            Assert.Contains("N" + key, db.GetDataTable("Pr_InvoiceList").Rows.Cast<DataRow>().Select(r => r[Resources.columnName_invoiceNumber].ToString()));
 
             Assert.Equal(ItemResult.Success, new tbInvoiceDetails().Delete(null, "AA", "N" + key));
             Assert.Equal(Resources.Done, invoice.Delete());

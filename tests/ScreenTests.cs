@@ -161,8 +161,8 @@ namespace Perfect.Sale.Invoice.Tests {
             Assert.Contains(Get<dsCurrency>("currencyDataSet").tbCURRENCY.Rows.Cast<DataRow>(), r => r[Resources.columnName_currencyID].ToString() == "T9U");
             // The product lookup lists the three fixed lines (E, I and a blank one) before the products.
             DataTable products = Get<dsProducts>("productsDataSet").tbPRODUCT;
-            Assert.Equal("E", products.Rows[2][Resources.violationID]);
-            Assert.Contains(products.Rows.Cast<DataRow>(), r => r[Resources.violationID].ToString() == "T9P1");
+            Assert.Equal("E", products.Rows[2][Resources.columnName_productID]);
+            Assert.Contains(products.Rows.Cast<DataRow>(), r => r[Resources.columnName_productID].ToString() == "T9P1");
         }
 
         [Fact]
@@ -258,7 +258,7 @@ namespace Perfect.Sale.Invoice.Tests {
             using (Dialogs dialogs = new Dialogs()) {
                 Get<GridLookUpEdit>("companyLookUp").EditValue = "T9KH1";
                 Click("saveButton");
-                Assert.Equal(Resources.lblInvoiceNo, dialogs.Seen.Last());
+                Assert.Equal(Resources.sale_enterSymbol, dialogs.Seen.Last());
 
                 string number = SaveInvoice(dialogs);
                 Assert.Equal(Resources.sale_saved, dialogs.Seen.Last());
@@ -269,7 +269,7 @@ namespace Perfect.Sale.Invoice.Tests {
                 Click("addButton");   // a new invoice, given the saved number again
                 Get<TextEdit>("numberEdit").Text = number;
                 Click("saveButton");
-                Assert.Equal(Resources.stringExist, dialogs.Seen.Last());
+                Assert.Equal(Resources.sale_numberExists, dialogs.Seen.Last());
             }
         }
 

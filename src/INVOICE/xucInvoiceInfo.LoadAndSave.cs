@@ -96,20 +96,20 @@ namespace Perfect.Sale.Invoice.INVOICE
             for (int i = 0; i < 10; i++)
             {
                 DataRow r = invoiceDetailsDataSet.tbInvoiceDetail.NewRow();
-                r[Resources.columnName_invoiceID] = numberEdit.Text;
-                r[Resources.columnName_invoiceNo] = symbolEdit.Text;
-                r[Resources.violationID] = string.Empty;
-                r[Resources.employeeId] = string.Empty;
-                r[Resources.reasonID] = string.Empty;
+                r[Resources.columnName_invoiceNumber] = numberEdit.Text;
+                r[Resources.columnName_invoiceSymbol] = symbolEdit.Text;
+                r[Resources.columnName_productID] = string.Empty;
+                r[Resources.columnName_productName] = string.Empty;
+                r[Resources.columnName_unitName] = string.Empty;
 
                 // Numeric cells start at 0 rather than DBNull, so the recalculation and insert
                 // code can read them without first testing for null.
-                r[Resources.fields21] = 0;
-                r[Resources.fields22] = 0;
-                r[Resources.fields23] = 0;
-                r[Resources.fields18] = 0;
-                r[Resources.columnName_descriptionViolation] = 0;
-                r[Resources.columnName_originPrice] = 0;
+                r[Resources.columnName_quantity] = 0;
+                r[Resources.columnName_unitPrice] = 0;
+                r[Resources.columnName_total] = 0;
+                r[Resources.columnName_unitPriceVAT] = 0;
+                r[Resources.columnName_lineNo] = 0;
+                r[Resources.columnName_viewedTotal] = 0;
                 r[Resources.columnName_exchange] = 0;
                 r[Resources.columnName_vatRate] = 0;
                 invoiceDetailsDataSet.tbInvoiceDetail.Rows.Add(r);
@@ -167,21 +167,21 @@ namespace Perfect.Sale.Invoice.INVOICE
             // The row is the one the grid shows at the handle, however the grid is sorted or
             // filtered.
             string customerID = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_customerID].ToString();
-            string invoiceID = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceID].ToString();
+            string invoiceID = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNumber].ToString();
 
             tbCustomer customer = new tbCustomer();
             // Get signals success by returning the same resource string used for success
             // elsewhere; any other value means the customer could not be loaded and nothing is
             // filled.
-            if (customer.Get(customerID) != Resources.fields)
+            if (customer.Get(customerID) != Resources.Done)
                 return;
 
             numberEdit.Text = invoiceID;
             // The keys that DeleteInvoice removes when this invoice is saved again.
             currentNumber = invoiceID;
-            currentSymbol = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceNo].ToString();
+            currentSymbol = historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceSymbol].ToString();
 
-            invoiceDateEdit.DateTime = Convert.ToDateTime(historyGridView.GetDataRow(focusedRowHandle)[Resources.fields6]);
+            invoiceDateEdit.DateTime = Convert.ToDateTime(historyGridView.GetDataRow(focusedRowHandle)[Resources.columnName_invoiceDate]);
 
             companyLookUp.EditValue = customer.CustomerID;
             customerIdEdit.Text = customer.CustomerID;
@@ -193,7 +193,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
             ConnectionManager db = new ConnectionManager();
-            string[] paramFields = { Resources.fields7, Resources.fields16 };
+            string[] paramFields = { Resources.param_CustomerID, Resources.param_Number };
             string[] paramValues = { customer.CustomerID, invoiceID };
             string strSQL = "Pr_InvoiceViewByID";
 
@@ -244,7 +244,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (companyLookUp.EditValue == null)
                 return;
             tbCustomer customer = new tbCustomer();
-            if (customer.Get(companyLookUp.EditValue.ToString()) != Resources.fields)
+            if (customer.Get(companyLookUp.EditValue.ToString()) != Resources.Done)
                 return;
 
             // Writing back the same ID can raise this handler again; the reload it triggers gives
@@ -259,7 +259,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             customersDataSet.tbCUSTOMER.DisplayExpression = string.Empty;
             paymentTypeBox.SelectedIndex = 0;
             ConnectionManager db = new ConnectionManager();
-            string[] paramFields = { Resources.fields7 };
+            string[] paramFields = { Resources.param_CustomerID };
             string[] paramValues = { customer.CustomerID };
             string strSQL = "Pr_InvoiceViewByDateCustomer";
 
@@ -281,35 +281,35 @@ namespace Perfect.Sale.Invoice.INVOICE
             {
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.violationID]
-                    , sale_detail.Rows[i][Resources.violationID].ToString());
+                    , bandedGridView.Columns[Resources.columnName_productID]
+                    , sale_detail.Rows[i][Resources.columnName_productID].ToString());
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.employeeId]
-                    , sale_detail.Rows[i][Resources.employeeId].ToString());
+                    , bandedGridView.Columns[Resources.columnName_productName]
+                    , sale_detail.Rows[i][Resources.columnName_productName].ToString());
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.reasonID]
-                    , sale_detail.Rows[i][Resources.reasonID].ToString());
+                    , bandedGridView.Columns[Resources.columnName_unitName]
+                    , sale_detail.Rows[i][Resources.columnName_unitName].ToString());
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.fields21]
-                    , Convert.ToDouble(sale_detail.Rows[i][Resources.fields21].ToString()));
+                    , bandedGridView.Columns[Resources.columnName_quantity]
+                    , Convert.ToDouble(sale_detail.Rows[i][Resources.columnName_quantity].ToString()));
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.fields22]
-                    , Convert.ToDouble(sale_detail.Rows[i][Resources.fields22].ToString()));
+                    , bandedGridView.Columns[Resources.columnName_unitPrice]
+                    , Convert.ToDouble(sale_detail.Rows[i][Resources.columnName_unitPrice].ToString()));
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.fields18]
-                    , Convert.ToDouble(sale_detail.Rows[i][Resources.fields15].ToString()));
+                    , bandedGridView.Columns[Resources.columnName_unitPriceVAT]
+                    , Convert.ToDouble(sale_detail.Rows[i][Resources.columnName_viewedPrice].ToString()));
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.fields23]
-                    , Convert.ToDouble(sale_detail.Rows[i][Resources.columnName_originPrice].ToString()));
+                    , bandedGridView.Columns[Resources.columnName_total]
+                    , Convert.ToDouble(sale_detail.Rows[i][Resources.columnName_viewedTotal].ToString()));
                 bandedGridView.SetRowCellValue(
                     i
-                    , bandedGridView.Columns[Resources.columnName_descriptionViolation]
+                    , bandedGridView.Columns[Resources.columnName_lineNo]
                     , (i + 1));
             }
         }
@@ -321,7 +321,7 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             tbCustomer customer = new tbCustomer();
             companyLookUp.Properties.DataSource = customer.LoadCombo();
-            companyLookUp.Properties.DisplayMember = Resources.caption1;
+            companyLookUp.Properties.DisplayMember = Resources.customerDisplayMember;
             companyLookUp.Properties.ValueMember = Resources.ma_khach;
         }
 
@@ -339,18 +339,18 @@ namespace Perfect.Sale.Invoice.INVOICE
             // Each synthetic row is inserted at index 0, so the last one inserted (r2) ends up
             // first and r ends up third.
             DataRow r = productsDataSet.tbPRODUCT.NewRow();
-            r[Resources.violationID] = Resources.defaultProductID;
-            r[Resources.employeeId] = Resources.defaultProductID1;
+            r[Resources.columnName_productID] = Resources.otherCostCode;
+            r[Resources.columnName_productName] = Resources.otherCostName;
             productsDataSet.tbPRODUCT.Rows.InsertAt(r, 0);
 
             DataRow r1 = productsDataSet.tbPRODUCT.NewRow();
-            r1[Resources.violationID] = Resources.defaultID;
-            r1[Resources.employeeId] = Resources.columnName_productNameOther;
+            r1[Resources.columnName_productID] = Resources.importCostCode;
+            r1[Resources.columnName_productName] = Resources.importCostName;
             productsDataSet.tbPRODUCT.Rows.InsertAt(r1, 0);
 
             DataRow r2 = productsDataSet.tbPRODUCT.NewRow();
-            r2[Resources.violationID] = Resources.htxtAddIventories;
-            r2[Resources.employeeId] = Resources.columnName_nameMach;
+            r2[Resources.columnName_productID] = Resources.blankProductCode;
+            r2[Resources.columnName_productName] = Resources.blankProductName;
             productsDataSet.tbPRODUCT.Rows.InsertAt(r2, 0);
         }
 
@@ -369,30 +369,30 @@ namespace Perfect.Sale.Invoice.INVOICE
                 currencyLookUp.Text = currencyDataSet.tbCURRENCY.Rows[0][Resources.columnName_currencyID].ToString();
             }
             // This unconditional assignment overrides the first-row choice above, so the default
-            // currency is always the fields24 one.
-            currencyLookUp.Text = Resources.fields24;
+            // currency is always the localCurrency one.
+            currencyLookUp.Text = Resources.localCurrency;
         }
 
         public void Reload()
         {
             // AddField appends columns each time, so calling Reload more than once adds duplicate
             // product columns.
-            GridColumn colProductID = repositoryProductIdLookUp.View.Columns.AddField(Resources.violationID);
+            GridColumn colProductID = repositoryProductIdLookUp.View.Columns.AddField(Resources.columnName_productID);
             colProductID.VisibleIndex = 0;
             colProductID.Width = 80;
-            colProductID.Caption = Resources.columnPro;
+            colProductID.Caption = Resources.caption_productCode;
             colProductID.OptionsColumn.FixedWidth = true;
             colProductID.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
 
-            GridColumn colProductName = repositoryProductIdLookUp.View.Columns.AddField(Resources.employeeId);
+            GridColumn colProductName = repositoryProductIdLookUp.View.Columns.AddField(Resources.columnName_productName);
             colProductName.VisibleIndex = 1;
-            colProductName.Caption = Resources.fields7;
+            colProductName.Caption = Resources.param_CustomerID;
             colProductName.OptionsColumn.FixedWidth = true;
             colProductName.OptionsFilter.AutoFilterCondition = DevExpress.XtraGrid.Columns.AutoFilterCondition.Contains;
             colProductName.Width = 200;
 
             tbCompany company = new tbCompany();
-            company.Get(Resources.fields25);
+            company.Get(Resources.companyID);
             managerEdit.Text = company.Manager;
 
             // Products are loaded before the customer and currency lookups, and the currency load
@@ -501,30 +501,30 @@ namespace Perfect.Sale.Invoice.INVOICE
         {
             if (companyLookUp.Text.Trim() == string.Empty)
             {
-                XtraMessageBox.Show(Resources.txtInvoiceID
+                XtraMessageBox.Show(Resources.sale_chooseCustomer
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 companyLookUp.Focus();
                 return;
             }
             if (symbolEdit.Text.Trim() == string.Empty)
             {
-                XtraMessageBox.Show(Resources.lblInvoiceNo
+                XtraMessageBox.Show(Resources.sale_enterSymbol
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 symbolEdit.Focus();
                 return;
             }
             if (numberEdit.Text.Trim() == string.Empty)
             {
-                XtraMessageBox.Show(Resources.lblCustomerID
+                XtraMessageBox.Show(Resources.sale_enterNumber
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 numberEdit.Focus();
                 return;
             }
             // A walk-in customer, either the default ID or a blank entry, must have a name typed
             // in.
-            if ((companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString() == Resources.defaultCustomerID) && customerNameEdit.Text == string.Empty)
+            if ((companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString() == Resources.retailCustomerID) && customerNameEdit.Text == string.Empty)
             {
-                XtraMessageBox.Show(Resources.lblCustomerName
+                XtraMessageBox.Show(Resources.sale_enterCustomerName
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 customerNameEdit.Focus();
                 return;
@@ -538,7 +538,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             if (productNameEdit.Text.Trim() == string.Empty)
             {
-                XtraMessageBox.Show(Resources.sale_selectCount
+                XtraMessageBox.Show(Resources.sale_enterProductName
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
@@ -555,7 +555,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 // The duplicate check runs only when adding; updates go straight on to save.
                 if (invoice.Exist(numberEdit.Text, symbolEdit.Text))
                 {
-                    XtraMessageBox.Show(Resources.stringExist
+                    XtraMessageBox.Show(Resources.sale_numberExists
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
@@ -569,7 +569,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             if (actions == Actions.Update)
             {
                 result = DeleteInvoice(conn);
-                if (result != Resources.fields)
+                if (result != Resources.Done)
                 {
                     XtraMessageBox.Show(Resources.sale_invoiceMes + result, Resources.sale_caption
                         , MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -578,7 +578,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 }
             }
             result = InsertInvoice(conn);
-            if (result != Resources.fields)
+            if (result != Resources.Done)
             {
                 XtraMessageBox.Show(Resources.sale_invoiceMes + result, Resources.sale_caption
                     , MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -586,7 +586,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                 return;
             }
             result = InsertInvoiceDetails(conn);
-            if (result != Resources.fields)
+            if (result != Resources.Done)
             {
                 XtraMessageBox.Show(Resources.sale_invoiceMes + result, Resources.sale_caption
                     , MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -595,7 +595,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             }
             // The success message and Lock(false) happen only after Commit reports success; a
             // failed commit is rolled back.
-            if (result == Resources.fields && conn.Commit() == Resources.fields)
+            if (result == Resources.Done && conn.Commit() == Resources.Done)
             {
                 XtraMessageBox.Show(Resources.sale_saved
                     , Resources.sale_caption, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -616,12 +616,12 @@ namespace Perfect.Sale.Invoice.INVOICE
             // Detail rows are deleted before the header so child rows never outlive their parent
             // within the transaction.
             string result = invoiceDetails.Delete(conn.GetTransaction(), currentSymbol, currentNumber);
-            if (result != Resources.fields)
+            if (result != Resources.Done)
                 return result;
             // The arguments are passed in a different order than in the detail delete above, so
             // the parameter order of each Delete governs which key is which.
             result = invoice.Delete(conn.GetTransaction(), currentNumber, currentSymbol);
-            if (result != Resources.fields)
+            if (result != Resources.Done)
                 return result;
             return result;
         }
@@ -642,15 +642,15 @@ namespace Perfect.Sale.Invoice.INVOICE
                         conn.GetTransaction()
                         , detailId
                         , invoiceId
-                        , data.Rows[i][Resources.violationID].ToString()
-                        , data.Rows[i][Resources.employeeId].ToString()
-                        , data.Rows[i][Resources.reasonID].ToString()
-                        , Convert.ToDouble(data.Rows[i][Resources.fields21] == DBNull.Value ? 0 : data.Rows[i][Resources.fields21])
-                        , Convert.ToDouble(data.Rows[i][Resources.fields22] == DBNull.Value ? 0 : data.Rows[i][Resources.fields22])
-                        , Convert.ToDouble(data.Rows[i][Resources.fields23] == DBNull.Value ? 0 : data.Rows[i][Resources.fields23])
-                        , Convert.ToDouble(data.Rows[i][Resources.fields18] == DBNull.Value ? 0 : data.Rows[i][Resources.fields18]));
+                        , data.Rows[i][Resources.columnName_productID].ToString()
+                        , data.Rows[i][Resources.columnName_productName].ToString()
+                        , data.Rows[i][Resources.columnName_unitName].ToString()
+                        , Convert.ToDouble(data.Rows[i][Resources.columnName_quantity] == DBNull.Value ? 0 : data.Rows[i][Resources.columnName_quantity])
+                        , Convert.ToDouble(data.Rows[i][Resources.columnName_unitPrice] == DBNull.Value ? 0 : data.Rows[i][Resources.columnName_unitPrice])
+                        , Convert.ToDouble(data.Rows[i][Resources.columnName_total] == DBNull.Value ? 0 : data.Rows[i][Resources.columnName_total])
+                        , Convert.ToDouble(data.Rows[i][Resources.columnName_unitPriceVAT] == DBNull.Value ? 0 : data.Rows[i][Resources.columnName_unitPriceVAT]));
 
-                    if (result != Resources.fields)
+                    if (result != Resources.Done)
                         return result;
                 }
             }
@@ -665,7 +665,7 @@ namespace Perfect.Sale.Invoice.INVOICE
             tbInvoice invoice;
             // The walk-in branch stores the typed customer name in place of the lookup's display
             // text.
-            if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.defaultCustomerID1)
+            if (companyLookUp.Text.Trim() == string.Empty || companyLookUp.EditValue.ToString().ToLower() == Resources.retailCustomerID || companyLookUp.EditValue.ToString().ToLower() == Resources.casualCustomerID)
             {
                 invoice = new tbInvoice(invoiceId, numberEdit.Text, symbolEdit.Text, invoiceDateEdit.DateTime, customerIdEdit.Text, customerNameEdit.Text, customerNameEdit.Text, addressEdit.Text
                     , customerTaxIdControl.TaxID, productNameEdit.Text, paymentTypeBox.Text, currencyLookUp.Text, Convert.ToDouble(exchangeRateEdit.Value), Convert.ToDouble(subtotalEdit.Value), 0
@@ -682,7 +682,7 @@ namespace Perfect.Sale.Invoice.INVOICE
                     , MyLib.ToText(Convert.ToDouble(grandTotalEdit.Value)), SessionState.GetUserId(), printRemarkText.Text, managerEdit.Text, true);
             }
             string result = invoice.Insert(conn.GetTransaction());
-            if (result != Resources.fields)
+            if (result != Resources.Done)
                 return result;
             return result;
         }
@@ -729,28 +729,28 @@ namespace Perfect.Sale.Invoice.INVOICE
                 {
                     // Only real lines are recalculated; rows without a positive line number are
                     // skipped.
-                    if (dt.Rows[i][Resources.columnName_descriptionViolation] != null && dt.Rows[i][Resources.columnName_descriptionViolation] != DBNull.Value)
+                    if (dt.Rows[i][Resources.columnName_lineNo] != null && dt.Rows[i][Resources.columnName_lineNo] != DBNull.Value)
                     {
-                        if (Convert.ToInt32(dt.Rows[i][Resources.columnName_descriptionViolation]) > 0)
+                        if (Convert.ToInt32(dt.Rows[i][Resources.columnName_lineNo]) > 0)
                         {
-                            quan = Convert.ToDouble(dt.Rows[i][Resources.fields22] == DBNull.Value ? 0 : dt.Rows[i][Resources.fields22]);
+                            quan = Convert.ToDouble(dt.Rows[i][Resources.columnName_unitPrice] == DBNull.Value ? 0 : dt.Rows[i][Resources.columnName_unitPrice]);
                             // The price with tax is the unit price times one plus the rate, e.g.
                             // 5 × 1.1 = 5.5.
                             amount = quan * (1 + rate);
-                            dt.Rows[i][Resources.fields18] = amount;
-                            price = Convert.ToDouble(dt.Rows[i][Resources.fields21] == DBNull.Value ? 0 : dt.Rows[i][Resources.fields21]);
+                            dt.Rows[i][Resources.columnName_unitPriceVAT] = amount;
+                            price = Convert.ToDouble(dt.Rows[i][Resources.columnName_quantity] == DBNull.Value ? 0 : dt.Rows[i][Resources.columnName_quantity]);
                             if (price > 0)
                             {
-                                // The base currency (fields24) is converted by the exchange rate,
+                                // The base currency (localCurrency) is converted by the exchange rate,
                                 // e.g. 2 × 50 × 1 = 100; other currencies store quantity times
                                 // price unchanged.
-                                if (totalColumn.Caption == Resources.fields24)
+                                if (totalColumn.Caption == Resources.localCurrency)
                                 {
-                                    dt.Rows[i][Resources.fields23] = quan * price * Convert.ToDouble(exchangeRateEdit.Value);
+                                    dt.Rows[i][Resources.columnName_total] = quan * price * Convert.ToDouble(exchangeRateEdit.Value);
                                 }
                                 else
                                 {
-                                    dt.Rows[i][Resources.fields23] = quan * price;
+                                    dt.Rows[i][Resources.columnName_total] = quan * price;
                                 }
                             }
                         }
@@ -780,10 +780,10 @@ namespace Perfect.Sale.Invoice.INVOICE
             // new object holds.
             currency.Get(currencyLookUp.Text);
             exchangeRateEdit.Value = Convert.ToDecimal(currency.Exchange);
-            if (currencyLookUp.Text == Resources.fields24)
+            if (currencyLookUp.Text == Resources.localCurrency)
             {
-                localCurrencyBox.EditValue = Resources.fields24;
-                totalColumn.Caption = Resources.fields24;
+                localCurrencyBox.EditValue = Resources.localCurrency;
+                totalColumn.Caption = Resources.localCurrency;
                 localCurrencyBox.Enabled = false;
                 // The base currency is forced to rate 1 and locked, overriding the value loaded
                 // just above.

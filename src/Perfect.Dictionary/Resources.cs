@@ -8,7 +8,6 @@ namespace Perfect.Dictionary
     {
         // The success text that every data method returns and every caller compares with.
         public const string Done = "OK";
-        public const string fields = Done;
 
         public const string ProductName = "Invoice";
         public const string ProductVersion = "1.0";
@@ -29,14 +28,12 @@ namespace Perfect.Dictionary
         public const string HUY = " SET hieu_luc = '0' WHERE ";
         public const string SELECT_LIKE = "SELECT * FROM tbCUSTOMER WHERE ";
         public const string SELECT_CUSTOMER = " WHERE customername = '";
-        public const string FILTER = "'";
+        public const string QUOTE = "'";
         public const string FROM_DATE = " WHERE ngay_nhap BETWEEN '";
-        public const string FORMED = "'";
         public const string ORDER = " ORDER BY ngay_nhap";
         public const string WHERE = " WHERE ";
         public const string AND = " AND ";
         public const string EQUAL = " = ";
-        public const string ITEM = "'";
 
         // Tables.
         public const string KHACH_HANG = "tbCUSTOMER";
@@ -76,59 +73,59 @@ namespace Perfect.Dictionary
 
         // The invoice list (Pr_InvoiceList) and the arguments of Pr_InvoiceViewByID / ByDateCustomer.
         public const string columnName_customerID = "customerid";
-        public const string fields6 = "ngay_nhap";
-        public const string fields7 = "CustomerID";
-        public const string fields16 = "Number";
+        public const string columnName_invoiceDate = "ngay_nhap";
+        public const string param_CustomerID = "CustomerID";
+        public const string param_Number = "Number";
 
         // Columns of the invoice lines: the screen's tbInvoiceDetail, tbPRODUCT (ProductID, ProductName)
-        // and what Pr_InvoiceViewByID returns (fields15 and columnName_originPrice).
-        public const string columnName_invoiceID = "Number";
-        public const string columnName_invoiceNo = "Symbol";
-        public const string violationID = "ProductID";
-        public const string employeeId = "ProductName";
-        public const string reasonID = "UnitName";
-        public const string fields21 = "Quantity";
-        public const string fields22 = "UnitPrice";
-        public const string fields23 = "Total";
-        public const string fields18 = "UnitPriceVAT";
-        public const string fields15 = "Price";
-        public const string columnName_descriptionViolation = "ID";
-        public const string columnName_originPrice = "Total";
+        // and what Pr_InvoiceViewByID returns (columnName_viewedPrice and columnName_viewedTotal).
+        public const string columnName_invoiceNumber = "Number";
+        public const string columnName_invoiceSymbol = "Symbol";
+        public const string columnName_productID = "ProductID";
+        public const string columnName_productName = "ProductName";
+        public const string columnName_unitName = "UnitName";
+        public const string columnName_quantity = "Quantity";
+        public const string columnName_unitPrice = "UnitPrice";
+        public const string columnName_total = "Total";
+        public const string columnName_unitPriceVAT = "UnitPriceVAT";
+        public const string columnName_viewedPrice = "Price";
+        public const string columnName_lineNo = "ID";
+        public const string columnName_viewedTotal = "Total";
         public const string columnName_exchange = "Exchange";
         public const string columnName_vatRate = "Vat";
 
         // The rows that the product lookup lists before the products: code and name.
-        public const string htxtAddIventories = "";
-        public const string columnName_nameMach = "";
-        public const string defaultID = "I";
-        public const string columnName_productNameOther = "Chi phí nhập khẩu";
-        public const string defaultProductID = "E";
-        public const string defaultProductID1 = "Chi phí khác";
+        public const string blankProductCode = "";
+        public const string blankProductName = "";
+        public const string importCostCode = "I";
+        public const string importCostName = "Chi phí nhập khẩu";
+        public const string otherCostCode = "E";
+        public const string otherCostName = "Chi phí khác";
 
         // Currency and company.
         public const string columnName_currencyID = "CurrencyID";
-        public const string fields24 = "VND";
-        public const string fields25 = "01";
+        public const string localCurrency = "VND";
+        public const string companyID = "01";
 
         // Customer lookup: the column shown, and the codes of a walk-in customer.
-        public const string caption1 = "company";
-        public const string defaultCustomerID = "khachle";
-        public const string defaultCustomerID1 = "vanglai";
+        public const string customerDisplayMember = "company";
+        public const string retailCustomerID = "khachle";
+        public const string casualCustomerID = "vanglai";
 
         // Captions and messages.
-        public const string columnPro = "Mã hàng";
+        public const string caption_productCode = "Mã hàng";
         public const string sale_caption = "Hóa đơn";
         public const string sale_invoiceNo = "Số: ";
         public const string sale_selectInvoice = "Hãy chọn một hóa đơn.";
         public const string sale_nodata = "Không có hóa đơn nào.";
-        public const string txtInvoiceID = "Hãy chọn khách hàng.";
-        public const string lblInvoiceNo = "Hãy nhập ký hiệu hóa đơn.";
-        public const string lblCustomerID = "Hãy nhập số hóa đơn.";
-        public const string lblCustomerName = "Hãy nhập tên khách hàng.";
+        public const string sale_chooseCustomer = "Hãy chọn khách hàng.";
+        public const string sale_enterSymbol = "Hãy nhập ký hiệu hóa đơn.";
+        public const string sale_enterNumber = "Hãy nhập số hóa đơn.";
+        public const string sale_enterCustomerName = "Hãy nhập tên khách hàng.";
         public const string sale_selectCustomer = "Hãy chọn khách hàng trong danh sách.";
-        public const string sale_selectCount = "Hãy nhập tên hàng.";
+        public const string sale_enterProductName = "Hãy nhập tên hàng.";
         public const string maxRow = "Một hóa đơn có nhiều nhất 10 dòng.";
-        public const string stringExist = "Số hóa đơn này đã có.";
+        public const string sale_numberExists = "Số hóa đơn này đã có.";
         public const string sale_invoiceMes = "Không lưu được hóa đơn: ";
         public const string sale_saved = "Đã lưu hóa đơn.";
     }

@@ -182,7 +182,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 
             // The name is spliced into the SQL text, so single quotes are doubled to keep the
             // literal closed; a null name becomes an empty string.
-            SqlDataReader myReader = MyData.GetDataRows(Resources.SELECT_CMD_SQL + Resources.KHACH_HANG + Resources.SELECT_CUSTOMER + (CustomerName ?? string.Empty).Replace("'", "''") + Resources.FILTER);
+            SqlDataReader myReader = MyData.GetDataRows(Resources.SELECT_CMD_SQL + Resources.KHACH_HANG + Resources.SELECT_CUSTOMER + (CustomerName ?? string.Empty).Replace("'", "''") + Resources.QUOTE);
 
             if (myReader != null)
             {

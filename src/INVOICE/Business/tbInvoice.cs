@@ -627,7 +627,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 		/// </summary>
 		public string Delete(SqlTransaction myTransaction, string Number, string Symbol)
         {
-			return new ConnectionManager().Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.ITEM + (Number ?? string.Empty).Replace("'", "''") + Resources.ITEM + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.ITEM + (Symbol ?? string.Empty).Replace("'", "''") + Resources.ITEM);
+			return new ConnectionManager().Execute(myTransaction, Resources.DELETE_CMD_SQL + Resources.HOA_DON + Resources.WHERE + Resources.so_hoa_don + Resources.EQUAL + Resources.QUOTE + (Number ?? string.Empty).Replace("'", "''") + Resources.QUOTE + Resources.AND + Resources.ky_hieu + Resources.EQUAL + Resources.QUOTE + (Symbol ?? string.Empty).Replace("'", "''") + Resources.QUOTE);
 		}
 
 		/// <summary>
@@ -661,7 +661,7 @@ namespace Perfect.Sale.Invoice.INVOICE.Business
 
             ConnectionManager MyData = new ConnectionManager();
 
-            return MyData.GetTable(Resources.SELECT_CMD_SQL + Resources.HOA_DON + Resources.FROM_DATE + dates[0] + Resources.FORMED + Resources.AND + Resources.FORMED + dates[1] + Resources.FORMED + Resources.ORDER);
+            return MyData.GetTable(Resources.SELECT_CMD_SQL + Resources.HOA_DON + Resources.FROM_DATE + dates[0] + Resources.QUOTE + Resources.AND + Resources.QUOTE + dates[1] + Resources.QUOTE + Resources.ORDER);
         }
 
 		/// <summary>
